@@ -1,0 +1,13 @@
+namespace Lorrira.Core.Models.AccountsAndCards.Cards
+{
+    /// <summary>
+    /// Account and CardNumber name the card, and Status is a bare int.
+    /// </summary>
+    public class CardArchivedConfigRequest
+    {
+        public int Email { get; set; }
+        public string Account { get; set; }
+        public string CardNumber { get; set; }
+        public int Status { get; set; }
+    }
+}

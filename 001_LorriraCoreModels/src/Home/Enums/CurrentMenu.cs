@@ -1,0 +1,9 @@
+namespace Lorrira.Core.Models.Home.Enums
+{
+    public enum CurrentMenu
+    {
+        Parent,
+        Child,
+        ChildChild
+    }
+}

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using Lorrira.Core.Models.Entities.Apis;
+
+namespace Lorrira.Core.Models.Home
+{
+   public class UsersMenusConfiguration: ResponseBase
+    {
+        /// <summary>
+        /// The collection is null unless it is assigned.
+        /// </summary>
+        public List<UserMenuConfiguration> UsersMenusConfigurationCollection { get; set; }
+        
+    }
+}

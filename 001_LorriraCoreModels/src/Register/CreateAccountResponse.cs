@@ -1,0 +1,14 @@
+using Lorrira.Core.Models.Shared;
+using System.Collections.Generic;
+
+namespace Lorrira.Core.Models.Register
+{
+    /// <summary>
+    /// Walkthrough screens may be null, so callers must check before enumerating.
+    /// </summary>
+    public class CreateAccountResponse : BaseResponse
+    {
+        public IEnumerable<WalkthroughItem>? WalkthroughItems { get; set; }
+        public EnrollmentType EnrollmentType { get; set; }
+    }
+}

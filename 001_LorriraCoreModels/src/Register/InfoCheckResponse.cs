@@ -1,0 +1,14 @@
+using Lorrira.Core.Models.Entities.Apis;
+using Lorrira.Core.Models.Shared;
+using System.Collections.Generic;
+
+namespace Lorrira.Core.Models.Register
+{
+    /// <summary>
+    /// OCR fields keyed by name; null when nothing was read.
+    /// </summary>
+    public class InfoCheckResponse : ResponseBase
+    {
+        public Dictionary<string,string>? Ocr { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Lorrira.Core.Models.Register
+{
+	public class PldAverageAmount
+	{
+		/// <summary>
+		/// Nullable, so a missing Id stays null instead of becoming 0.
+		/// </summary>
+		public int? Id { get; set; }
+		public int? IdCountry { get; set; }
+		public string Detail { get; set; }
+	}
+}

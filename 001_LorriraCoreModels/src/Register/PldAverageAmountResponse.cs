@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using Lorrira.Core.Models.Entities.Apis;
+
+namespace Lorrira.Core.Models.Register
+{
+	public class PldAverageAmountResponse : ResponseBase
+	{
+		public IEnumerable<PldAverageAmountDetail> List { get; set; }
+	}
+
+	/// <summary>
+	/// Adds a decimal MinValue–MaxValue pair and a Status flag to each catalogue entry.
+	/// </summary>
+	public class PldAverageAmountDetail : PldAverageAmount
+	{
+		public decimal MaxValue { get; set; }
+		public decimal MinValue { get; set; }
+		public bool Status { get; set; }
+	}
+}

@@ -1,0 +1,33 @@
+using System;
+using Lorrira.Core.Models.Remittances.Galileo.Base;
+using Newtonsoft.Json;
+
+namespace Lorrira.Core.Models.Remittances.Galileo.BankTransfer
+{
+    /// <summary>
+    /// Edits an existing linked account by its id.
+    /// </summary>
+    public class RequestModifyAchAccount : BaseRequestGalileo
+    {
+        [JsonProperty("accountNo")]
+        public string AccountNo { get; set; }
+
+        [JsonProperty("achAccountId")]
+        public int AchAccountId { get; set; }
+
+        [JsonProperty("name")]
+        public string Name { get; set; }
+
+        [JsonProperty("type")]
+        public string Type { get; set; }
+
+        [JsonProperty("achAccountNo")]
+        public string AchAccountNo { get; set; }
+
+        /// <summary>
+        /// Typed as an int here. A routing number with leading zeros will lose them in this form.
+        /// </summary>
+        [JsonProperty("achRoutingNo")]
+        public int AchRoutingNo { get; set; }
+    }
+}

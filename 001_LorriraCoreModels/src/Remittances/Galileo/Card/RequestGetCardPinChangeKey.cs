@@ -1,0 +1,20 @@
+using System.ComponentModel.DataAnnotations;
+using Lorrira.Core.Models.Remittances.Galileo.Base;
+using Newtonsoft.Json;
+
+namespace Lorrira.Core.Models.Remittances.Galileo.Card
+{
+    /// <summary>
+    /// Request for the key used in a card PIN change; only the account number is added to the
+    /// shared request fields.
+    /// </summary>
+    public class RequestGetCardPinChangeKey : BaseRequestGalileo
+    {
+        /// <summary>
+        /// Account No. Joint card is associated with
+        /// </summary>
+        [Required]
+        [JsonProperty("accountNo")]
+        public string AccountNo { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using Lorrira.Core.Models.Remittances.Galileo.Base;
+using Newtonsoft.Json;
+
+namespace Lorrira.Core.Models.Remittances.Galileo.Transactions
+{
+    // XMP 18
+    public class RequestReversePayment : BaseRequestGalileo
+    {
+        // Required  The Bnr Account
+        [JsonProperty("accountNo")]
+        public string AccountNo { get; set; }
+        // Required   "0" for valid transaction, "1" to simulate error
+        // Note: Passed in as boolean
+        [JsonProperty("verifyOnly")]
+        public bool? VerifyOnly { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using Lorrira.Core.Models.Remittances.Galileo.Base;
+using Lorrira.Core.Models.Remittances.Galileo.General;
+using Newtonsoft.Json;
+
+namespace Lorrira.Core.Models.Remittances.Galileo.TransactionsUSA
+{
+    /// <summary>
+    /// Card lookup response. The card details arrive under "response_data".
+    /// </summary>
+    public class ResponseGetCardUSA : BaseResponseGalileo
+    {
+        [JsonProperty("response_data")]
+        public Card ResponseData { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using Lorrira.Core.Models.Entities.Apis;
+
+namespace Lorrira.Core.Models.Transfer.InterbankKey
+{
+    public class InterbankKeyValidateResponse : ResponseBase
+    {
+    }
+}

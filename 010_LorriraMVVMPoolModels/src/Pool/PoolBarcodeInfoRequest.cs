@@ -1,0 +1,7 @@
+namespace Lorrira.MVVM.Pool.Models.Pool
+{
+    public class PoolBarcodeInfoRequest
+    {
+        public string CodeReference { get; set; }
+    }
+}

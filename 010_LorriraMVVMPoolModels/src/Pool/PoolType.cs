@@ -1,0 +1,17 @@
+namespace Lorrira.MVVM.Pool.Models.Pool
+{
+    /// <summary>
+    /// Tipos de pool
+    /// </summary>
+    public enum PoolType
+    {
+        /// <summary>
+        /// Publico 
+        /// </summary>
+        Public = 1,
+        /// <summary>
+        /// Privado
+        /// </summary>
+        Private = 2
+    }
+}

@@ -1,0 +1,9 @@
+using Lorrira.Core.Models.Entities.Cards;
+
+namespace Lorrira.MVVM.Pool.Models.Pool
+{
+    public class SearchPoolRequest
+    {
+        public int IdPool { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using Lorrira.Core.Models.Entities.Cards;
+
+namespace Lorrira.MVVM.Pool.Models
+{
+    public class PoolRequestBase
+    {
+        public string Platform { get; set; }
+        public string BearerToken { get; set; }
+    }
+}

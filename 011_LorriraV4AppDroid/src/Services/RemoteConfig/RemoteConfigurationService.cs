@@ -1,0 +1,16 @@
+using Lorrira.V4.App.Services;
+
+using Java.Util.Concurrent;
+
+namespace Lorrira.V4.App.Droid.Services.RemoteConfig
+{
+    /// <summary>
+    /// Holds no state, and its constructor does nothing.
+    /// </summary>
+    public class RemoteConfigurationService
+    {
+        public RemoteConfigurationService()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using Middleware.Gateway.Contracts.Model.Requests;
+
+namespace Middleware.Gateway.Contracts.Model.Requests
+{
+    /// <summary>
+    /// Adds nothing to RequestBase.
+    /// </summary>
+    public class ConciliacionRequest : RequestBase
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace Middleware.Gateway.Contracts.Model.Responses;
+
+/// <summary>
+/// Average rating of a merchant.
+/// </summary>
+public class FetchAverageResponse
+{
+    public long MerchantId { get; set; }
+
+    public float Average { get; set; }    
+}

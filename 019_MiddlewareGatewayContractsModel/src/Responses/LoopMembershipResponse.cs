@@ -1,0 +1,11 @@
+namespace Middleware.Gateway.Contracts.Model.Responses;
+
+/// <summary>
+/// Affiliation entry with its id.
+/// </summary>
+public class LoopMembershipResponse
+{
+    public int Id { get; set; }
+
+    public string Afiliacion { get; set; }
+}

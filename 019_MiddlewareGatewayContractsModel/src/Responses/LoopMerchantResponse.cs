@@ -1,0 +1,9 @@
+namespace Middleware.Gateway.Contracts.Model.Responses;
+
+/// <summary>
+/// Merchant id only.
+/// </summary>
+public class LoopMerchantResponse
+{
+    public long MerchantID { get; set; }
+}
