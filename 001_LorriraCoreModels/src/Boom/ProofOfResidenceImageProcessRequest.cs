@@ -1,4 +1,3 @@
-using Lorrira.Core.Models.Entities.Boom;
 
 namespace Lorrira.Core.Models.Boom
 {

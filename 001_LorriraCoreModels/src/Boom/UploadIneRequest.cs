@@ -1,4 +1,3 @@
-using Lorrira.Core.Models.Entities.Enums;
 
 namespace Lorrira.Core.Models.Boom
 {

@@ -1,5 +1,4 @@
 using Lorrira.Core.Models.Home;
-using Lorrira.Core.Models.Storage;
 
 namespace Lorrira.Core.Models.Home
 {

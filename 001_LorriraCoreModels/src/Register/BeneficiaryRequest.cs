@@ -1,4 +1,3 @@
-using Lorrira.Core.Models.Shared;
 using System.ComponentModel.DataAnnotations;
 
 namespace Lorrira.Core.Models.Register

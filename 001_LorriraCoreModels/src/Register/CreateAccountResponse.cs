@@ -1,4 +1,3 @@
-using Lorrira.Core.Models.Shared;
 using System.Collections.Generic;
 
 namespace Lorrira.Core.Models.Register

@@ -1,5 +1,4 @@
 using Lorrira.Core.Models.Register.Enums;
-using Lorrira.Core.Models.Shared;
 using System;
 
 namespace Lorrira.Core.Models.Register

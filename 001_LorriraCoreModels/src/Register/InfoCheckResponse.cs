@@ -1,5 +1,4 @@
 using Lorrira.Core.Models.Entities.Apis;
-using Lorrira.Core.Models.Shared;
 using System.Collections.Generic;
 
 namespace Lorrira.Core.Models.Register

@@ -1,5 +1,4 @@
 using Lorrira.Core.Models.Entities.Ocr;
-using Lorrira.Core.Models.Shared;
 
 namespace Lorrira.Core.Models.Register
 {

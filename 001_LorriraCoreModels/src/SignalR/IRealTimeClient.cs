@@ -1,5 +1,4 @@
 using Lorrira.Core.Models.Boom;
-using Lorrira.Core.Models.Entities.SignalR;
 using System;
 using System.Threading.Tasks;
 

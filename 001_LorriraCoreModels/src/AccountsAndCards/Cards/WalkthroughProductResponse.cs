@@ -1,3 +1,4 @@
+using Lorrira.Core.Models.Register;
 using System.Collections.Generic;
 using Lorrira.Core.Models.AccountsAndCards.Walkthrough;
 using Lorrira.Core.Models.Entities.Apis;

@@ -14,6 +14,8 @@ using Lorrira.Core.Models.AccountsAndCards.Walkthrough;
 using Lorrira.Core.Models.LorriraApi;
 using Lorrira.Core.Models.Entities.Apis;
 using Lorrira.Core.Models.Register;
+using BaseResponse = Lorrira.Core.Models.Register.BaseResponse;
+using EnrollmentType = Lorrira.Core.Models.Register.EnrollmentType;
 using Lorrira.Core.Models.Services.AppInitialization;
 using Lorrira.Core.Models.Sofipo;
 using Lorrira.Core.Models.Sofipo.Enums;

@@ -1,3 +1,4 @@
+using Lorrira.Core.Models.Register;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Lorrira.Core.Models.AccountsAndCards.Accounts;

@@ -1,3 +1,4 @@
+using Lorrira.Core.Models.Register;
 using Lorrira.Core.Models.AccountsAndCards.Walkthrough;
 using System.Collections.Generic;
 

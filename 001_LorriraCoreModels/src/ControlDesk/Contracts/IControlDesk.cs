@@ -2,6 +2,7 @@ using Lorrira.Core.Models.LorriraApi;
 using Lorrira.Core.Models.Entities.Ocr;
 using Lorrira.Core.Models.Loans;
 using Lorrira.Core.Models.Register;
+using BaseResponse = Lorrira.Core.Models.Register.BaseResponse;
 using System.Data;
 using System.Threading.Tasks;
 

@@ -1,3 +1,4 @@
+using Lorrira.Core.Models.Register;
 using Lorrira.Core.Models.DocumentService.Enums;
 using Lorrira.Core.Models.DocumentsService;
 using Lorrira.Core.Models.Entities.Apis;

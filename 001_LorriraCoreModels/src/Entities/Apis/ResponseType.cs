@@ -10,6 +10,9 @@ namespace Lorrira.Core.Models.Entities.Apis
         NotAuthorized = 401,
         InternalError = 500,
         TooManyRequest = 429,
-        NotAcceptable = 406
+        NotAcceptable = 406,
+        Success = Okay,
+        ServerError = InternalError,
+        Warning = 299
     }
 }

@@ -1,4 +1,3 @@
-using Lorrira.Core.Models.Cat.BackOffice;
 using Lorrira.Core.Models.Movements;
 using Lorrira.Core.Models.Movements.Clarifications;
 using Lorrira.Core.Models.Movements.MovementsV2;

@@ -1,3 +1,4 @@
+using Lorrira.Core.Models.Loans.Boom;
 using Lorrira.Core.Models.Register.Boom;
 
 namespace Lorrira.Core.Models.ExternalEndpoints.BoomServices

@@ -1,14 +1,10 @@
 using Lorrira.Core.Models.AccountsAndCards.Cards;
 using Lorrira.Core.Models.AccountsAndCards.Menu;
-using Lorrira.Core.Models.AppInitializationCsp;
-using Lorrira.Core.Models.AppInitializationCsp.GetActionMenus;
 using Lorrira.Core.Models.LorriraApi;
 using Lorrira.Core.Models.Entities.Apis;
 using Lorrira.Core.Models.Favorites;
-using Lorrira.Core.Models.Generic;
 using Lorrira.Core.Models.Home.Enums;
 using Lorrira.Core.Models.Home.OutService;
-using Lorrira.Core.Models.ProfileSettings;
 using Lorrira.Core.Models.Services.CustomFeatures;
 using Lorrira.Core.Models.Sofipo.Enums;
 using Lorrira.Core.Models.Travel;

@@ -1,3 +1,4 @@
+using Lorrira.Core.Models.Register;
 using System.Data;
 using System.Threading.Tasks;
 

@@ -3,7 +3,6 @@ using System.Net.Http;
 using System.Threading.Tasks;
 
 using Lorrira.Core.Models.Entities.Apis;
-using Lorrira.Core.Models.Inmex.Profile;
 using Lorrira.Core.Models.Login.Enums;
 using Lorrira.Core.Models.Login.Notifications;
 using Lorrira.Core.Models.LoginBack;

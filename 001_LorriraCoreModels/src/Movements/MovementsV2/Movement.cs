@@ -1,4 +1,3 @@
-using Lorrira.Core.Models.Cat.BackOffice;
 
 namespace Lorrira.Core.Models.Movements.MovementsV2
 {

@@ -1,4 +1,3 @@
-using Lorrira.Core.Models.ServicePayments.Entities;
 using Lorrira.Core.Models.LorriraApi;
 using System.Threading.Tasks;
 using Lorrira.Core.Models.LorriraApi.PaymentServices;

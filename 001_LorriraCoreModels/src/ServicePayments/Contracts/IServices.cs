@@ -1,11 +1,8 @@
-using Lorrira.Core.Models.ServicePayments.Entities;
 using Lorrira.Core.Models.Entities.Apis;
 using Lorrira.Core.Models.LorriraApi;
-using Lorrira.Core.Models.LorriraApi.PaymentServices.Requests;
 using Lorrira.Core.Models.LorriraApi.PaymentServices;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Lorrira.Core.Models.LorriraApi.PaymentServices.Responses;
 
 namespace Lorrira.Core.Models.ServicePayments.Contracts
 {

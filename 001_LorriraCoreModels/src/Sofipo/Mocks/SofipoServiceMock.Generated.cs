@@ -557,12 +557,12 @@ namespace Lorrira.Core.Models.Sofipo.Mocks
             throw new NotImplementedException();
         }
 
-        public Task<IEnumerable<(string text, int value)>> GetSecuritySecurityQuestionsAsync()
+        public Task<IEnumerable<(string QuestionText, int Id)>> GetSecuritySecurityQuestionsAsync()
         {
             throw new NotImplementedException();
         }
 
-        public Task<bool> SaveSecurityQuestionsAsync(IEnumerable<(int id, string Answer)> securityQuestions)
+        public Task<bool> SaveSecurityQuestionsAsync(IEnumerable<(int SelectedQuestionId, string Answer)> securityQuestions)
         {
             throw new NotImplementedException();
         }

@@ -1,6 +1,4 @@
-using Lorrira.Core.Models.Entities.Apis.Responses;
 using Lorrira.Core.Models.Home.GenericOtp;
-using Lorrira.Core.Models.Home.Responses;
 
 using System.Threading.Tasks;
 namespace Lorrira.Core.Models.Stable.Contracts

@@ -1,3 +1,4 @@
+using Lorrira.Core.Models.Register;
 using Lorrira.Core.Models.Home.GenericOtp;
 using Lorrira.Core.Models.Login;
 using Lorrira.Core.Models.Transfer.Spei;

@@ -1,5 +1,4 @@
 using Lorrira.Core.Models.Entities.Apis;
-using Lorrira.Core.Models.Entities.Transfer;
 
 namespace Lorrira.Core.Models.Transfer.CashOut
 {

@@ -1,7 +1,5 @@
 using System.Threading.Tasks;
 using Lorrira.Core.Models.Entities.Apis;
-using Lorrira.Core.Models.Transfer.Requests;
-using Lorrira.Core.Models.Transfer.Responses;
 
 namespace Lorrira.Core.Models.Transfer.Dapp
 {

@@ -1,5 +1,5 @@
+using Lorrira.Core.Models.Loans.Boom;
 using Lorrira.Core.Models.ExternalEndpoints.ServiceNowServices;
-using Lorrira.Core.Models.ExternalEndpoints.ServiceNowServices.Legal;
 using Lorrira.Core.Models.Register.Boom;
 using Lorrira.Core.Models.Sofipo;
 using System.Data;

@@ -1,5 +1,4 @@
 using Lorrira.Core.Models.ExternalEndpoints.ServiceNowServices;
-using Lorrira.Core.Models.ExternalEndpoints.ServiceNowServices.Legal;
 using System.Threading.Tasks;
 
 namespace Lorrira.Core.Models.Register.Contracts.Logics

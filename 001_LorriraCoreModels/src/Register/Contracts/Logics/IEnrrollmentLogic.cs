@@ -1,3 +1,4 @@
+using Lorrira.Core.Models.Loans.Boom;
 using System.Threading.Tasks;
 using Lorrira.Core.Models.Register.Boom;
 

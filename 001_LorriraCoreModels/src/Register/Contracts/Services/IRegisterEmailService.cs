@@ -7,7 +7,7 @@ namespace Lorrira.Core.Models.Register.Contracts.Services
     /// </summary>
     public interface IRegisterEmailService
     {
-        Task<Sofipo.ValidateEmailResult> FilterEmail(string email);
+        Task<global::Lorrira.Core.Models.Sofipo.ValidateEmailResult> FilterEmail(string email);
 
 
     }

@@ -10,6 +10,6 @@ namespace Lorrira.Core.Models.Remittances.Galileo.TransactionsUSA
     public class ResponseInactivateCard : BaseResponseGalileo
     {
         [JsonProperty("response_data")]
-        public Card ResponseData { get; set; }
+        public global::Lorrira.Core.Models.Remittances.Galileo.General.Card ResponseData { get; set; }
     }
 }

@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.AccountsAndCards.Movements
+{
+    public class Movimiento
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.Azure
+{
+    public class Face
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.Boom
+{
+    public class IpGeolocalization
+    {
+    }
+}

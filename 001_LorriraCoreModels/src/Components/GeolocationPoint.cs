@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.Components
+{
+    public class GeolocationPoint
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.ControlDesk
+{
+    public class SignUniqueContractRequest
+    {
+    }
+}

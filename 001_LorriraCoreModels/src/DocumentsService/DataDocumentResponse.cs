@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.DocumentsService
+{
+    public class DataDocumentResponse
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.Entities.ConfigurationSettings
+{
+    public class SharedImageRepository
+    {
+    }
+}

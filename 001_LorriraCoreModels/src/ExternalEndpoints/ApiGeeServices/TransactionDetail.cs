@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.ExternalEndpoints.ApiGeeServices
+{
+    public class TransactionDetail
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.Home
+{
+    public class TokenSORResponse
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.In
+{
+    public class BankResponse
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.Login
+{
+    public class GetFuncsQuickActionsResponse
+    {
+    }
+}

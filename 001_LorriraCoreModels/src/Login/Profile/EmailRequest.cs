@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.Login.Profile
+{
+    public class EmailRequest
+    {
+    }
+}

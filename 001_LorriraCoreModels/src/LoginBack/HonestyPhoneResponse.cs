@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.LoginBack
+{
+    public class HonestyPhoneResponse
+    {
+    }
+}

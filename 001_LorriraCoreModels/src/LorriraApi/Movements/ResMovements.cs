@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.LorriraApi.Movements
+{
+    public class ResMovements
+    {
+    }
+}

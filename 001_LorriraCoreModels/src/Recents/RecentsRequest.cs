@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.Recents
+{
+    public class RecentsRequest
+    {
+    }
+}

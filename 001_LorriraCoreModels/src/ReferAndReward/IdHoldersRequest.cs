@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.ReferAndReward
+{
+    public class IdHoldersRequest
+    {
+    }
+}

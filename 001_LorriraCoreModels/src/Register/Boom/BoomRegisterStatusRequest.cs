@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.Register.Boom
+{
+    public class BoomRegisterStatusRequest
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.Remittances.Galileo.General
+{
+    public class Carrier
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.Transfer.Contacts
+{
+    public class Transaction
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.Transfer.FundingSources
+{
+    public class PrimaryNumber
+    {
+    }
+}

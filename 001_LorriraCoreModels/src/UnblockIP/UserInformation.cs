@@ -1,0 +1,6 @@
+namespace Lorrira.Core.Models.UnblockIP
+{
+    public class UserInformation
+    {
+    }
+}
