@@ -1,0 +1,9 @@
+namespace Lorrira.V4.App.Models.Services.HTMLtoPDF
+{
+    public enum PDFConversionStatus
+    {
+        None,
+        Success,
+        Error
+    }
+}

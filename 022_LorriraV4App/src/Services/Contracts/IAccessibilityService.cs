@@ -1,0 +1,7 @@
+namespace Lorrira.V4.App.Services.Contracts
+{
+    public interface IAccessibilityService
+    {
+        double GetAccessibilityFontScale();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Lorrira.V4.App.Services
+{
+    public interface ITurnOnBluetooth
+    {
+        void Enable();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Lorrira.V4.App.Services.Orientation
+{
+    public interface IOrientation
+    {
+        void ChangeOrientation(Models.Orientation.Orientation orientation);
+    }
+}

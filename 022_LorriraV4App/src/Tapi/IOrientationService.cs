@@ -1,0 +1,8 @@
+namespace Xamarin.Tapi.Services
+{
+    public interface IOrientationService
+    {
+        void Landscape();
+        void Portrait();
+    }
+}
