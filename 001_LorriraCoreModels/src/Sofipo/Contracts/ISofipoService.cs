@@ -2,6 +2,7 @@ using Lorrira.Core.Models.Boom;
 using Lorrira.Core.Models.Entities.Apis;
 using Lorrira.Core.Models.Register;
 using Lorrira.Core.Models.Register.Boom;
+using Lorrira.Core.Models.Register.Generic;
 using Lorrira.Core.Models.Register.Request;
 using Lorrira.Core.Models.Register.Sofipo;
 using Lorrira.Core.Models.Sofipo.Enums;
@@ -256,6 +257,17 @@ namespace Lorrira.Core.Models.Sofipo.Contracts
         /// Books the call at the given time and returns a flag and a message.
         /// </summary>
         Task<(bool, string)> SetVideConferenceDateAsync(DateTime scheduledDateTime);
+        /// <summary>
+        /// The name the scheduling screen books the call by: SetVideConferenceDateAsync, with no
+        /// booking when no date is chosen.
+        /// </summary>
+        async Task<GenericLogicModel<DateTime?>> UpdateScheduled(DateTime? scheduledDateTime)
+        {
+            if (scheduledDateTime == null)
+                return new GenericLogicModel<DateTime?>();
+            var (success, message) = await SetVideConferenceDateAsync(scheduledDateTime.Value);
+            return new GenericLogicModel<DateTime?> { success = success, message = message, Model = scheduledDateTime };
+        }
         /// <summary>
         /// Handles the CallUser sent when a call comes in; its signature fits an event handler.
         /// </summary>
