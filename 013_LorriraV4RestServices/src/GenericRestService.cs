@@ -1,6 +1,4 @@
 using Lorrira.Core.Models.Remittances.Galileo;
-using Lorrira.Core.Models.Remittances.RestServices;
-using Lorrira.V4.RestServices.Handler;
 using Polly;
 using System;
 using System.Net;

@@ -14,7 +14,7 @@ namespace Lorrira.V4.RestServices
     using System.Text;
     using System.Threading;
     using System.Threading.Tasks;
-    using TypeLog = Lorrira.Core.Models.Entities.Internal.TypeLog;
+    using Polly;
 
     /// <summary>
     /// Métodos generales para consumir los servicios REST

@@ -14,7 +14,13 @@ namespace Lorrira.Core.Models.AccountsAndCards.Accounts
         FinaBienPathward,
         USAMCB,
         DolphinsMCB,
-        FinaBienMCB
+        FinaBienMCB,
+        T2,
+        T3,
+        T4,
+        usFinancial,
+        speiInAdvice,
+        openPay
     }
 
     public enum ProductsB2C
