@@ -1,4 +1,3 @@
-using Lorrira.Core.Models.Entities.Cards;
 
 namespace Lorrira.MVVM.Pool.Models
 {

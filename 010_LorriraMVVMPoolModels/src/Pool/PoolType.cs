@@ -12,6 +12,11 @@ namespace Lorrira.MVVM.Pool.Models.Pool
         /// <summary>
         /// Privado
         /// </summary>
-        Private = 2
+        Private = 2,
+        /// <summary>
+        /// Solidario: the open (public) pool, under the name BasicPaymentDetailResponse reads; it maps
+        /// every other value to Private.
+        /// </summary>
+        Solidario = Public
     }
 }
