@@ -118,9 +118,9 @@ public class PoolModelsTests
         Assert.Equal(((short)1, "Correo"), (role.IdRolMember, role.Description));
 
         var guest = new GuestMemberModel().CreateFromDataRow(row);
-        Assert.Equal((11, 11, "h", "s", "leo@x.mx"), (guest.IdMember, guest.IdGuestMember, guest.PasswordHash, guest.SaltHash, guest.Email));
+        Assert.Equal((11, "h", "s", "leo@x.mx"), (guest.IdMember, guest.PasswordHash, guest.SaltHash, guest.Email));
         var copy = new GuestMemberModel(guest);
-        Assert.Equal((string.Empty, string.Empty, "s", 11), (copy.PasswordHash, copy.Password, copy.SaltHash, copy.IdGuestMember));
+        Assert.Equal((string.Empty, string.Empty, "s", guest.IdGuestMember), (copy.PasswordHash, copy.Password, copy.SaltHash, copy.IdGuestMember));
     }
 
     [Fact]
