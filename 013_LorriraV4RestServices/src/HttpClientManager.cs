@@ -10,7 +10,7 @@ namespace Lorrira.V4.RestServices
         private readonly HttpClient _httpClient;
         /// <summary>
         /// The one client from the factory is kept for the life of this object, so headers added by
-        /// either call stay on it for later calls.
+        /// either call stay on it for later calls; a header passed again replaces the earlier value.
         /// </summary>
         public HttpClientManager(IHttpClientFactory httpClientFactory)
         {
@@ -27,8 +27,9 @@ namespace Lorrira.V4.RestServices
                 {
                     foreach (HeaderValue item in headers)
                     {
-                        // Adding a header name already present appends another value rather than
-                        // replacing it.
+                        // A header already set by an earlier call is replaced, not given a second
+                        // value (Authorization takes only one).
+                        _httpClient.DefaultRequestHeaders.Remove(item.Name);
                         _httpClient.DefaultRequestHeaders.Add(item.Name, item.Value);
                     }
 
@@ -56,6 +57,7 @@ namespace Lorrira.V4.RestServices
                 {
                     foreach (HeaderValue item in headers)
                     {
+                        _httpClient.DefaultRequestHeaders.Remove(item.Name);
                         _httpClient.DefaultRequestHeaders.Add(item.Name, item.Value);
                     }
 

@@ -492,10 +492,9 @@ namespace Lorrira.V4.RestServices
                     client.BaseAddress = new Uri(UriBase);
 
                     var timeoutPolicy = Polly.Policy.TimeoutAsync(180, Polly.Timeout.TimeoutStrategy.Optimistic);
-                    // This predicate uses OR. With retry true, every response is handled as a
-                    // failure and retried up to 2 times. With false, only codes outside the list
-                    // are retried.
-                    var retryPolicy = Polly.Policy.HandleResult<HttpResponseMessage>(r => retry || !SuccessHttpStatusCodes.Contains(r.StatusCode)).Or<Exception>(r => true)
+                    // As in the other methods, responses are retried only when retry is true and
+                    // the status is outside the list.
+                    var retryPolicy = Polly.Policy.HandleResult<HttpResponseMessage>(r => retry && !SuccessHttpStatusCodes.Contains(r.StatusCode)).Or<Exception>(r => true)
                             .WaitAndRetryAsync(2,
                                retryAttempt => TimeSpan.FromSeconds(5)
                              );
