@@ -32,7 +32,9 @@ namespace Lorrira.V4.Utilities
                 // The public point is recomputed as G·D and normalised so its affine X and Y can
                 // be read.
                 var q = privateKey?.Parameters.G.Multiply(privateKey.D).Normalize();
-                var d = privateKey?.D.ToByteArrayUnsigned();
+                // D is padded to the curve's 32 bytes, as ImportParameters needs; a scalar with
+                // leading zero bytes is shorter.
+                var d = privateKey == null ? null : Org.BouncyCastle.Utilities.BigIntegers.AsUnsignedByteArray(32, privateKey.D);
                 var x = q?.AffineXCoord.GetEncoded();
                 var y = q?.AffineYCoord.GetEncoded();
 

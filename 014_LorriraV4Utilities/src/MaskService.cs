@@ -18,7 +18,7 @@ namespace Lorrira.V4.Utilities
                     return string.Empty;
                 }
                 var indexOfNextFour = text.Length - 4;
-                result = StringAllMasked(text, "*").Substring(0, indexOfNextFour) + text.Substring(indexOfNextFour, 4);
+                result = StringAllMasked(text, character).Substring(0, indexOfNextFour) + text.Substring(indexOfNextFour, 4);
             }
             catch (System.Exception ex)
             {

@@ -39,9 +39,8 @@ namespace Lorrira.V4.Utilities
                     foreach (PropertyInfo prop in props)
                     {
                         // The match is a case-sensitive substring: "Card" also blanks
-                        // "CardNumber". Setting a non-string property throws, and any later
-                        // properties stay unchanged.
-                        if (prop.Name.Contains(nameProp))
+                        // "CardNumber". Only string properties can be blanked; others are skipped.
+                        if (prop.Name.Contains(nameProp) && prop.PropertyType == typeof(string))
                         {
                             prop.SetValue(obj, string.Empty, null);
                         }
