@@ -14,7 +14,7 @@ namespace Lorrira.DataAccess.Interface
     /// </summary>
     public class DynamicallyProvidedDataBase : IDataBase
     {
-        internal DbProviderFactory Factory { get; set; }
+        public DbProviderFactory Factory { get; set; }
 
         public string ConnectionString { get; set; }
         /// <summary>
