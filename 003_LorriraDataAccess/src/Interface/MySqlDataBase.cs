@@ -70,7 +70,7 @@ namespace Lorrira.DataAccess.Interface
             {
                 success=false;
                 _telemetryClient?.TrackException(ex); 
-                return Result.Fail<Tmodel>(null);
+                return Result.Fail<Tmodel>(ex.Message);
             }
             finally {
  

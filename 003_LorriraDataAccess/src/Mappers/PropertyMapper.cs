@@ -41,11 +41,11 @@ namespace Lorrira.DataAccess.Mappers
                         // The first property that matches wins; columns with no matching property
                         // are skipped.
                         var property = properties.FirstOrDefault(x => SimilarNames(x.Name, column.ColumnName));
-                        if (property != null)
+                        // A NULL leaves the property at its default; a nullable property takes
+                        // its underlying type.
+                        if (property != null && row[column] != DBNull.Value)
                         {
-                            // Convert.ChangeType throws on DBNull or a nullable property type,
-                            // which fails the whole map.
-                            property.SetValue(modelT, Convert.ChangeType(row[column], property.PropertyType));
+                            property.SetValue(modelT, Convert.ChangeType(row[column], Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType));
                         }
                     }
                     result.Add(modelT);
