@@ -71,6 +71,9 @@ namespace DataAccess.Tests
             var db = manager.GetDb(engine);
             Assert.IsType(engineClass, db);
             Assert.NotSame(db, manager.GetDb(engine));
+            Assert.Null(manager.GetDb(SupportedDataBases.MySql));
+            string typeName = engine == TestDb.MySql ? "system.data.mysqlclient" : "system.data.sqlclient";
+            Assert.IsType(engineClass, DataBaseFactory.CreateDataBase(fixture.ConnectionString(engine), typeName, null));
             await db.OpenConnectionAsync();
             Assert.Equal(ConnectionState.Open, db.GetConnectionState());
             await db.CloseConnectionAsync();
@@ -95,7 +98,7 @@ namespace DataAccess.Tests
             foreach (var result in new[] { items, itemsAsync })
             {
                 Assert.True(result.Success, result.Message);
-                Assert.Equal(new[] { "Pan", "Leche", "Cafe" }, result.Value.Select(i => i.Name));
+                Assert.Equal(new[] { "Pan", "Leche", "Cafe \"Oro\"" }, result.Value.Select(i => i.Name));
                 Assert.Equal(12.50m, result.Value[0].Price);
                 // Stock is a nullable column: 10, NULL, 3
                 Assert.Equal(new int?[] { 10, null, 3 }, result.Value.Select(i => i.Stock));
@@ -119,7 +122,7 @@ namespace DataAccess.Tests
                 Assert.True(result.Success, result.Message);
                 Assert.Equal(2, result.Value.Tables.Count);
                 Assert.Equal(3, result.Value.Tables[0].Rows.Count);
-                Assert.Equal("Cafe", result.Value.Tables[0].Rows[2]["Name"]);
+                Assert.Equal("Cafe \"Oro\"", result.Value.Tables[0].Rows[2]["Name"]);
                 Assert.Equal(3L, Convert.ToInt64(result.Value.Tables[1].Rows[0]["Total"]));
                 Assert.Equal(135.40m, result.Value.Tables[1].Rows[0]["Amount"]);
             }
@@ -145,6 +148,8 @@ namespace DataAccess.Tests
                 Assert.Equal("Leche", rows[1]["Name"]);
                 Assert.Equal("", rows[1]["Stock"]);
                 Assert.Equal("3", rows[2]["ItemId"]);
+                // a value holding quotes stays valid JSON
+                Assert.Equal("Cafe \"Oro\"", rows[2]["Name"]);
             }
         }
 

@@ -1,6 +1,7 @@
 using Lorrira.DataAccess.Interface;
 using System.Data;
 using System.Text;
+using System.Text.Json;
 
 namespace Lorrira.DataAccess.Mappers
 {
@@ -22,15 +23,14 @@ namespace Lorrira.DataAccess.Mappers
                     JSONString.Append("{");
                     for (int j = 0; j < dt.Columns.Count; j++)
                     {
-                        // Every value is written as a string, with no escaping of quotes in names
-                        // or values.
+                        // Every value is written as a string; names and values are JSON-escaped.
                         if (j < dt.Columns.Count - 1)
                         {
-                            JSONString.Append("\"" + dt.Columns[j].ColumnName.ToString() + "\":" + "\"" + dt.Rows[i][j].ToString() + "\",");
+                            JSONString.Append("\"" + JsonEncodedText.Encode(dt.Columns[j].ColumnName) + "\":" + "\"" + JsonEncodedText.Encode(dt.Rows[i][j].ToString()) + "\",");
                         }
                         else if (j == dt.Columns.Count - 1)
                         {
-                            JSONString.Append("\"" + dt.Columns[j].ColumnName.ToString() + "\":" + "\"" + dt.Rows[i][j].ToString() + "\"");
+                            JSONString.Append("\"" + JsonEncodedText.Encode(dt.Columns[j].ColumnName) + "\":" + "\"" + JsonEncodedText.Encode(dt.Rows[i][j].ToString()) + "\"");
                         }
                     }
                     // Each row closes with "}", and every row except the last also gets a comma.

@@ -10,7 +10,7 @@ CREATE TABLE Item (
     Price DECIMAL(10,2) NOT NULL,
     Stock INT NULL
 );
-INSERT INTO Item (ItemId, Name, Price, Stock) VALUES (1, 'Pan', 12.50, 10), (2, 'Leche', 23.00, NULL), (3, 'Cafe', 99.90, 3);
+INSERT INTO Item (ItemId, Name, Price, Stock) VALUES (1, 'Pan', 12.50, 10), (2, 'Leche', 23.00, NULL), (3, 'Cafe "Oro"', 99.90, 3);
 
 DROP TABLE IF EXISTS Movement;
 CREATE TABLE Movement (
