@@ -211,6 +211,8 @@ namespace Lorrira.Stubs.SqlServer
                     Database = database,
                     SslMode = MySqlSslMode.Disabled,
                     AllowPublicKeyRetrieval = true,
+                    // a MariaDB connection lives as long as its TDS session and carries no state over
+                    Pooling = false,
                 };
                 try
                 {
