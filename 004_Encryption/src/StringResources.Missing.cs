@@ -6,7 +6,6 @@ using System;
 internal static partial class StringResources {
 	[Flags]
 	private enum StringCacheOptions {
-		None = 0,
 		Initialized = 1
 	}
 
