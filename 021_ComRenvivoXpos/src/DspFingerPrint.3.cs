@@ -9,17 +9,6 @@ namespace Com.Renvivo.Xpos
 		public sealed partial class Error : global::Java.Lang.Enum {
 
 			/// <summary>
-			/// Resolves the Java class on first use and keeps it in java_class_handle, so later
-			/// calls reuse that handle instead of looking the class up again. Every field and
-			/// method ID below is resolved against this class.
-			/// </summary>
-			internal static IntPtr class_ref {
-				get {
-					return JNIEnv.FindClass ("com/renvivo/xpos/DspFingerPrint$Error", ref java_class_handle);
-				}
-			}
-
-			/// <summary>
 			/// ThresholdClass and ThresholdType tell the Java.Lang.Object base which Java class and
 			/// managed type this binding stands for. They must name this enum, or calls would be
 			/// dispatched as if on another type.

@@ -5,7 +5,6 @@ namespace Com.Renvivo.Xpos
 {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.renvivo.xpos']/class[@name='DspFingerPrint']"
-	[global::Android.Runtime.Register ("com/renvivo/xpos/DspFingerPrint", DoNotGenerateAcw=true)]
 	public partial class DspFingerPrint : global::Java.Lang.Object
 	{
 

@@ -5,7 +5,6 @@ using Android.Runtime;
 
 namespace Com.Renvivo.Xpos
 {
-	[global::Android.Runtime.Register ("com/renvivo/xpos/QPOSService", DoNotGenerateAcw=true)]
 	public partial class QPOSService : global::Java.Lang.Object {
 
 		[global::Android.Runtime.Register ("openUartK7", "()V", "GetOpenUartK7Handler")]

@@ -3,21 +3,9 @@ using Android.Runtime;
 using Android.Content;
 using Android.Hardware.Usb;
 using Java.Util;
-using Com.Renvivo.Xpos.Utils;
-using Com.Renvivo.Xpos.Wifi;
-using Java.IO;
-using Com.Renvivo.Xpos.BLEUtils;
-using Com.Newland.Mtype.Module.Common.Emv;
-using Com.Newland.Mtype.Module.External;
 using Android.Bluetooth;
-using Com.Renvivo.Xpos.Contactless.Util.Apdu;
 using Android.OS;
-using Tlv;
-using Com.Renvivo.Xpos.Tlv;
-using Com.Renvivo.Xpos.KPI;
 using static Com.Renvivo.Xpos.QPOSService;
-using Android.Util;
-using Com.Renvivo.Xpos.Forinterface;
 
 namespace Com.Renvivo.Xpos;
 public partial class QPOSService : Java.Lang.Object

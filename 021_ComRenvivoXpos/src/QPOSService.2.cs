@@ -1,7 +1,6 @@
 using Android.Runtime;
 using System;
 namespace Com.Renvivo.Xpos {
-  [Register("com/renvivo/xpos/QPOSService", DoNotGenerateAcw=true)]
   public partial class QPOSService : global::Java.Lang.Object {
 
     /// <summary>
@@ -610,17 +609,6 @@ namespace Com.Renvivo.Xpos {
       } finally {
         JNIEnv.DeleteLocalRef (native_macStr);
       }
-    }
-
-    /// <summary>
-    /// This handler delegate takes a string and an int, so it must stay in step with the
-    /// (Ljava/lang/String;I)V descriptor of calcMacSingleAll.
-    /// </summary>
-    private static Delegate GetCalcMacSingleAll_Ljava_lang_String_IHandler ()
-    {
-      if (cb_calcMacSingleAll_Ljava_lang_String_I == null)
-        cb_calcMacSingleAll_Ljava_lang_String_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int>) n_CalcMacSingleAll_Ljava_lang_String_I);
-      return cb_calcMacSingleAll_Ljava_lang_String_I;
     }
   }
 }

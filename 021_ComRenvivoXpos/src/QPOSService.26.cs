@@ -1,19 +1,8 @@
 using System;
 using Android.Runtime;
-using Java.Nio;
-using Java.Security.Interfaces;
-using Java.Security.Spec;
-using Java.Text;
 using Java.Util;
-using Org.Json;
 using Android.Bluetooth;
-using Java.Security;
-using Java.IO;
-using Android.Net;
-using Java.Util.Concurrent;
-using Android.Telecom;
 using Android.OS;
-using Android.Views;
 
 namespace Com.Renvivo.Xpos
 {

@@ -75,7 +75,6 @@ namespace Com.Renvivo.Xpos
 			/// may call through it. Without this, the garbage collector could reclaim it and leave
 			/// the JNI side holding a dangling function pointer.
 			/// </summary>
-			static Delegate cb_getMifareCardVersion_Ljava_util_Hashtable_;
 #pragma warning disable 0169
 			/// <summary>
 			/// Created lazily and reused after that. The Action parameter list must match the
@@ -106,7 +105,6 @@ namespace Com.Renvivo.Xpos
 			/// The method ID is cached per instance, and IntPtr.Zero means "not yet looked up". The
 			/// lookup is done once against class_ref and reused on later calls.
 			/// </summary>
-			IntPtr id_getMifareCardVersion_Ljava_util_Hashtable_;
 			public unsafe void GetMifareCardVersion (global::Java.Util.Hashtable p0)
 			{
 				if (id_getMifareCardVersion_Ljava_util_Hashtable_ == IntPtr.Zero)
@@ -119,7 +117,6 @@ namespace Com.Renvivo.Xpos
 				JNIEnv.CallVoidMethod  (Handle, id_getMifareCardVersion_Ljava_util_Hashtable_, __args);
 			}
 
-			static Delegate cb_getMifareFastReadData_Ljava_util_Hashtable_;
 #pragma warning disable 0169
 			static Delegate GetGetMifareFastReadData_Ljava_util_Hashtable_Handler ()
 			{
@@ -136,7 +133,6 @@ namespace Com.Renvivo.Xpos
 			}
 #pragma warning restore 0169
 
-			IntPtr id_getMifareFastReadData_Ljava_util_Hashtable_;
 			public unsafe void GetMifareFastReadData (global::Java.Util.Hashtable p0)
 			{
 				if (id_getMifareFastReadData_Ljava_util_Hashtable_ == IntPtr.Zero)
@@ -146,7 +142,6 @@ namespace Com.Renvivo.Xpos
 				JNIEnv.CallVoidMethod  (Handle, id_getMifareFastReadData_Ljava_util_Hashtable_, __args);
 			}
 
-			static Delegate cb_getMifareReadData_Ljava_util_Hashtable_;
 #pragma warning disable 0169
 			static Delegate GetGetMifareReadData_Ljava_util_Hashtable_Handler ()
 			{
@@ -163,7 +158,6 @@ namespace Com.Renvivo.Xpos
 			}
 #pragma warning restore 0169
 
-			IntPtr id_getMifareReadData_Ljava_util_Hashtable_;
 			public unsafe void GetMifareReadData (global::Java.Util.Hashtable p0)
 			{
 				if (id_getMifareReadData_Ljava_util_Hashtable_ == IntPtr.Zero)
@@ -173,7 +167,6 @@ namespace Com.Renvivo.Xpos
 				JNIEnv.CallVoidMethod  (Handle, id_getMifareReadData_Ljava_util_Hashtable_, __args);
 			}
 
-			static Delegate cb_onAddKey_Z;
 #pragma warning disable 0169
 			static Delegate GetOnAddKey_ZHandler ()
 			{
@@ -193,7 +186,6 @@ namespace Com.Renvivo.Xpos
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onAddKey_Z;
 			public unsafe void OnAddKey (bool p0)
 			{
 				if (id_onAddKey_Z == IntPtr.Zero)
@@ -203,7 +195,6 @@ namespace Com.Renvivo.Xpos
 				JNIEnv.CallVoidMethod  (Handle, id_onAddKey_Z, __args);
 			}
 
-			static Delegate cb_onBatchReadMifareCardResult_Ljava_lang_String_Ljava_util_Hashtable_;
 #pragma warning disable 0169
 			static Delegate GetOnBatchReadMifareCardResult_Ljava_lang_String_Ljava_util_Hashtable_Handler ()
 			{
@@ -226,7 +217,6 @@ namespace Com.Renvivo.Xpos
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onBatchReadMifareCardResult_Ljava_lang_String_Ljava_util_Hashtable_;
 			public unsafe void OnBatchReadMifareCardResult (string p0, global::Java.Util.Hashtable p1)
 			{
 				if (id_onBatchReadMifareCardResult_Ljava_lang_String_Ljava_util_Hashtable_ == IntPtr.Zero)
@@ -244,7 +234,6 @@ namespace Com.Renvivo.Xpos
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
-			static Delegate cb_onBatchWriteMifareCardResult_Ljava_lang_String_Ljava_util_Hashtable_;
 #pragma warning disable 0169
 			static Delegate GetOnBatchWriteMifareCardResult_Ljava_lang_String_Ljava_util_Hashtable_Handler ()
 			{
@@ -262,7 +251,6 @@ namespace Com.Renvivo.Xpos
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onBatchWriteMifareCardResult_Ljava_lang_String_Ljava_util_Hashtable_;
 			public unsafe void OnBatchWriteMifareCardResult (string p0, global::Java.Util.Hashtable p1)
 			{
 				if (id_onBatchWriteMifareCardResult_Ljava_lang_String_Ljava_util_Hashtable_ == IntPtr.Zero)
@@ -277,7 +265,6 @@ namespace Com.Renvivo.Xpos
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
-			static Delegate cb_onBluetoothBoardStateResult_Z;
 #pragma warning disable 0169
 			static Delegate GetOnBluetoothBoardStateResult_ZHandler ()
 			{
@@ -293,7 +280,6 @@ namespace Com.Renvivo.Xpos
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onBluetoothBoardStateResult_Z;
 			public unsafe void OnBluetoothBoardStateResult (bool p0)
 			{
 				if (id_onBluetoothBoardStateResult_Z == IntPtr.Zero)
@@ -303,7 +289,6 @@ namespace Com.Renvivo.Xpos
 				JNIEnv.CallVoidMethod  (Handle, id_onBluetoothBoardStateResult_Z, __args);
 			}
 
-			static Delegate cb_onBluetoothBondFailed;
 #pragma warning disable 0169
 			static Delegate GetOnBluetoothBondFailedHandler ()
 			{
@@ -323,7 +308,6 @@ namespace Com.Renvivo.Xpos
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onBluetoothBondFailed;
 			public void OnBluetoothBondFailed ()
 			{
 				if (id_onBluetoothBondFailed == IntPtr.Zero)
@@ -331,7 +315,6 @@ namespace Com.Renvivo.Xpos
 				JNIEnv.CallVoidMethod  (Handle, id_onBluetoothBondFailed);
 			}
 
-			static Delegate cb_onBluetoothBondTimeout;
 #pragma warning disable 0169
 			static Delegate GetOnBluetoothBondTimeoutHandler ()
 			{
@@ -347,7 +330,6 @@ namespace Com.Renvivo.Xpos
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onBluetoothBondTimeout;
 			public void OnBluetoothBondTimeout ()
 			{
 				if (id_onBluetoothBondTimeout == IntPtr.Zero)
@@ -355,7 +337,6 @@ namespace Com.Renvivo.Xpos
 				JNIEnv.CallVoidMethod  (Handle, id_onBluetoothBondTimeout);
 			}
 
-			static Delegate cb_onBluetoothBonded;
 #pragma warning disable 0169
 			static Delegate GetOnBluetoothBondedHandler ()
 			{
@@ -371,7 +352,6 @@ namespace Com.Renvivo.Xpos
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onBluetoothBonded;
 			public void OnBluetoothBonded ()
 			{
 				if (id_onBluetoothBonded == IntPtr.Zero)
@@ -379,7 +359,6 @@ namespace Com.Renvivo.Xpos
 				JNIEnv.CallVoidMethod  (Handle, id_onBluetoothBonded);
 			}
 
-			static Delegate cb_onBluetoothBonding;
 #pragma warning disable 0169
 			static Delegate GetOnBluetoothBondingHandler ()
 			{
@@ -395,7 +374,6 @@ namespace Com.Renvivo.Xpos
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onBluetoothBonding;
 			public void OnBluetoothBonding ()
 			{
 				if (id_onBluetoothBonding == IntPtr.Zero)
@@ -403,7 +381,6 @@ namespace Com.Renvivo.Xpos
 				JNIEnv.CallVoidMethod  (Handle, id_onBluetoothBonding);
 			}
 
-			static Delegate cb_onCbcMacResult_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetOnCbcMacResult_Ljava_lang_String_Handler ()
 			{
@@ -420,7 +397,6 @@ namespace Com.Renvivo.Xpos
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onCbcMacResult_Ljava_lang_String_;
 			public unsafe void OnCbcMacResult (string p0)
 			{
 				if (id_onCbcMacResult_Ljava_lang_String_ == IntPtr.Zero)
@@ -434,7 +410,6 @@ namespace Com.Renvivo.Xpos
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
-			static Delegate cb_onConfirmAmountResult_Z;
 #pragma warning disable 0169
 			static Delegate GetOnConfirmAmountResult_ZHandler ()
 			{
@@ -450,7 +425,6 @@ namespace Com.Renvivo.Xpos
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onConfirmAmountResult_Z;
 			public unsafe void OnConfirmAmountResult (bool p0)
 			{
 				if (id_onConfirmAmountResult_Z == IntPtr.Zero)
@@ -460,7 +434,6 @@ namespace Com.Renvivo.Xpos
 				JNIEnv.CallVoidMethod  (Handle, id_onConfirmAmountResult_Z, __args);
 			}
 
-			static Delegate cb_onDeviceFound_Landroid_bluetooth_BluetoothDevice_;
 #pragma warning disable 0169
 			static Delegate GetOnDeviceFound_Landroid_bluetooth_BluetoothDevice_Handler ()
 			{
@@ -481,7 +454,6 @@ namespace Com.Renvivo.Xpos
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onDeviceFound_Landroid_bluetooth_BluetoothDevice_;
 			public unsafe void OnDeviceFound (global::Android.Bluetooth.BluetoothDevice p0)
 			{
 				if (id_onDeviceFound_Landroid_bluetooth_BluetoothDevice_ == IntPtr.Zero)
@@ -491,7 +463,6 @@ namespace Com.Renvivo.Xpos
 				JNIEnv.CallVoidMethod  (Handle, id_onDeviceFound_Landroid_bluetooth_BluetoothDevice_, __args);
 			}
 
-			static Delegate cb_onDoTradeResult_Lcom_renvivo_xpos_QPOSService_DoTradeResult_Ljava_util_Hashtable_;
 #pragma warning disable 0169
 			static Delegate GetOnDoTradeResult_Lcom_renvivo_xpos_QPOSService_DoTradeResult_Ljava_util_Hashtable_Handler ()
 			{
@@ -513,7 +484,6 @@ namespace Com.Renvivo.Xpos
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onDoTradeResult_Lcom_renvivo_xpos_QPOSService_DoTradeResult_Ljava_util_Hashtable_;
 			public unsafe void OnDoTradeResult (QPOSService.DoTradeResult p0, global::Java.Util.Hashtable p1)
 			{
 				if (id_onDoTradeResult_Lcom_renvivo_xpos_QPOSService_DoTradeResult_Ljava_util_Hashtable_ == IntPtr.Zero)
@@ -524,7 +494,6 @@ namespace Com.Renvivo.Xpos
 				JNIEnv.CallVoidMethod  (Handle, id_onDoTradeResult_Lcom_renvivo_xpos_QPOSService_DoTradeResult_Ljava_util_Hashtable_, __args);
 			}
 
-			static Delegate cb_onEmvICCExceptionData_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetOnEmvICCExceptionData_Ljava_lang_String_Handler ()
 			{
@@ -545,7 +514,6 @@ namespace Com.Renvivo.Xpos
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onEmvICCExceptionData_Ljava_lang_String_;
 			public unsafe void OnEmvICCExceptionData (string p0)
 			{
 				if (id_onEmvICCExceptionData_Ljava_lang_String_ == IntPtr.Zero)
@@ -558,7 +526,6 @@ namespace Com.Renvivo.Xpos
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
-			static Delegate cb_onEncryptData_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetOnEncryptData_Ljava_lang_String_Handler ()
 			{
@@ -575,7 +542,6 @@ namespace Com.Renvivo.Xpos
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onEncryptData_Ljava_lang_String_;
 			public unsafe void OnEncryptData (string p0)
 			{
 				if (id_onEncryptData_Ljava_lang_String_ == IntPtr.Zero)
@@ -589,7 +555,6 @@ namespace Com.Renvivo.Xpos
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
-			static Delegate cb_onError_Lcom_renvivo_xpos_QPOSService_Error_;
 #pragma warning disable 0169
 			static Delegate GetOnError_Lcom_renvivo_xpos_QPOSService_Error_Handler ()
 			{
@@ -610,7 +575,6 @@ namespace Com.Renvivo.Xpos
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onError_Lcom_renvivo_xpos_QPOSService_Error_;
 			public unsafe void OnError (QPOSService.Error p0)
 			{
 				if (id_onError_Lcom_renvivo_xpos_QPOSService_Error_ == IntPtr.Zero)

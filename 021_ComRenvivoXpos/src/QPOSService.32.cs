@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Android.Runtime;
-using Java.Interop;
 
 namespace Com.Renvivo.Xpos {
     public partial class QPOSService : global::Java.Lang.Object {
@@ -13,7 +12,6 @@ namespace Com.Renvivo.Xpos {
 			/// instance is reused every time it is registered and stays reachable while native code
 			/// can call it.
 			/// </summary>
-			static Delegate cb_onFinishMifareCardResult_Z;
 			static Delegate GetOnFinishMifareCardResult_ZHandler ()
 			{
 				// The delegate is built lazily on first request and reused on every later request.
@@ -39,7 +37,6 @@ namespace Com.Renvivo.Xpos {
 			/// This caches the JNI method ID per instance. IntPtr.Zero means it has not been looked
 			/// up yet.
 			/// </summary>
-			IntPtr id_onFinishMifareCardResult_Z;
 			public unsafe void OnFinishMifareCardResult (bool p0)
 			{
 				// The method ID is looked up only once per instance. The name and the descriptor
@@ -56,7 +53,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onFinishMifareCardResult_Z, __args);
 			}
 
-			static Delegate cb_onGet8583Message_ZLjava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetOnGet8583Message_ZLjava_lang_String_Handler ()
 			{
@@ -75,7 +71,6 @@ namespace Com.Renvivo.Xpos {
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onGet8583Message_ZLjava_lang_String_;
 			public unsafe void OnGet8583Message (bool p0, string p1)
 			{
 				if (id_onGet8583Message_ZLjava_lang_String_ == IntPtr.Zero)
@@ -94,7 +89,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
 
-			static Delegate cb_onGetBuzzerStatusResult_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetOnGetBuzzerStatusResult_Ljava_lang_String_Handler ()
 			{
@@ -111,7 +105,6 @@ namespace Com.Renvivo.Xpos {
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onGetBuzzerStatusResult_Ljava_lang_String_;
 			public unsafe void OnGetBuzzerStatusResult (string p0)
 			{
 				if (id_onGetBuzzerStatusResult_Ljava_lang_String_ == IntPtr.Zero)
@@ -123,7 +116,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
-			static Delegate cb_onGetCardNoResult_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetOnGetCardNoResult_Ljava_lang_String_Handler ()
 			{
@@ -144,7 +136,6 @@ namespace Com.Renvivo.Xpos {
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onGetCardNoResult_Ljava_lang_String_;
 			public unsafe void OnGetCardNoResult (string p0)
 			{
 				if (id_onGetCardNoResult_Ljava_lang_String_ == IntPtr.Zero)
@@ -158,7 +149,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
-			static Delegate cb_onGetDevicePubKey_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetOnGetDevicePubKey_Ljava_lang_String_Handler ()
 			{
@@ -175,7 +165,6 @@ namespace Com.Renvivo.Xpos {
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onGetDevicePubKey_Ljava_lang_String_;
 			public unsafe void OnGetDevicePubKey (string p0)
 			{
 				if (id_onGetDevicePubKey_Ljava_lang_String_ == IntPtr.Zero)
@@ -187,7 +176,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
-			static Delegate cb_onGetInputAmountResult_ZLjava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetOnGetInputAmountResult_ZLjava_lang_String_Handler ()
 			{
@@ -208,7 +196,6 @@ namespace Com.Renvivo.Xpos {
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onGetInputAmountResult_ZLjava_lang_String_;
 			public unsafe void OnGetInputAmountResult (bool p0, string p1)
 			{
 				if (id_onGetInputAmountResult_ZLjava_lang_String_ == IntPtr.Zero)
@@ -223,7 +210,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
 
-			static Delegate cb_onGetKeyCheckValue_Ljava_util_List_;
 #pragma warning disable 0169
 			static Delegate GetOnGetKeyCheckValue_Ljava_util_List_Handler ()
 			{
@@ -243,7 +229,6 @@ namespace Com.Renvivo.Xpos {
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onGetKeyCheckValue_Ljava_util_List_;
 			public unsafe void OnGetKeyCheckValue (global::System.Collections.Generic.IList<string> p0)
 			{
 				if (id_onGetKeyCheckValue_Ljava_util_List_ == IntPtr.Zero)
@@ -257,7 +242,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
-			static Delegate cb_onGetPosComm_ILjava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetOnGetPosComm_ILjava_lang_String_Ljava_lang_String_Handler ()
 			{
@@ -279,7 +263,6 @@ namespace Com.Renvivo.Xpos {
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onGetPosComm_ILjava_lang_String_Ljava_lang_String_;
 			public unsafe void OnGetPosComm (int p0, string p1, string p2)
 			{
 				if (id_onGetPosComm_ILjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
@@ -299,7 +282,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.DeleteLocalRef (native_p2);
 			}
 
-			static Delegate cb_onGetShutDownTime_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetOnGetShutDownTime_Ljava_lang_String_Handler ()
 			{
@@ -316,7 +298,6 @@ namespace Com.Renvivo.Xpos {
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onGetShutDownTime_Ljava_lang_String_;
 			public unsafe void OnGetShutDownTime (string p0)
 			{
 				if (id_onGetShutDownTime_Ljava_lang_String_ == IntPtr.Zero)
@@ -328,7 +309,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
-			static Delegate cb_onGetSleepModeTime_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetOnGetSleepModeTime_Ljava_lang_String_Handler ()
 			{
@@ -345,7 +325,6 @@ namespace Com.Renvivo.Xpos {
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onGetSleepModeTime_Ljava_lang_String_;
 			public unsafe void OnGetSleepModeTime (string p0)
 			{
 				if (id_onGetSleepModeTime_Ljava_lang_String_ == IntPtr.Zero)
@@ -357,7 +336,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
-			static Delegate cb_onLcdShowCustomDisplay_Z;
 #pragma warning disable 0169
 			static Delegate GetOnLcdShowCustomDisplay_ZHandler ()
 			{
@@ -377,7 +355,6 @@ namespace Com.Renvivo.Xpos {
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onLcdShowCustomDisplay_Z;
 			public unsafe void OnLcdShowCustomDisplay (bool p0)
 			{
 				// The descriptor "(Z)V" has to match the Java method signature exactly for the
@@ -389,7 +366,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onLcdShowCustomDisplay_Z, __args);
 			}
 
-			static Delegate cb_onMPPESLMessageResult_BarrayB;
 #pragma warning disable 0169
 			static Delegate GetOnMPPESLMessageResult_BarrayBHandler ()
 			{
@@ -417,7 +393,6 @@ namespace Com.Renvivo.Xpos {
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onMPPESLMessageResult_BarrayB;
 			public unsafe void OnMPPESLMessageResult (sbyte p0, byte[] p1)
 			{
 				if (id_onMPPESLMessageResult_BarrayB == IntPtr.Zero)
@@ -440,7 +415,6 @@ namespace Com.Renvivo.Xpos {
 				}
 			}
 
-			static Delegate cb_onOperateMifareCardResult_Ljava_util_Hashtable_;
 #pragma warning disable 0169
 			static Delegate GetOnOperateMifareCardResult_Ljava_util_Hashtable_Handler ()
 			{
@@ -459,7 +433,6 @@ namespace Com.Renvivo.Xpos {
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onOperateMifareCardResult_Ljava_util_Hashtable_;
 			public unsafe void OnOperateMifareCardResult (global::Java.Util.Hashtable p0)
 			{
 				if (id_onOperateMifareCardResult_Ljava_util_Hashtable_ == IntPtr.Zero)
@@ -471,7 +444,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onOperateMifareCardResult_Ljava_util_Hashtable_, __args);
 			}
 
-			static Delegate cb_onPinKey_TDES_Result_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetOnPinKey_TDES_Result_Ljava_lang_String_Handler ()
 			{
@@ -491,7 +463,6 @@ namespace Com.Renvivo.Xpos {
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onPinKey_TDES_Result_Ljava_lang_String_;
 			public unsafe void OnPinKey_TDES_Result (string p0)
 			{
 				if (id_onPinKey_TDES_Result_Ljava_lang_String_ == IntPtr.Zero)
@@ -505,7 +476,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
-			static Delegate cb_onQposDoGetTradeLog_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetOnQposDoGetTradeLog_Ljava_lang_String_Ljava_lang_String_Handler ()
 			{
@@ -527,7 +497,6 @@ namespace Com.Renvivo.Xpos {
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onQposDoGetTradeLog_Ljava_lang_String_Ljava_lang_String_;
 			public unsafe void OnQposDoGetTradeLog (string p0, string p1)
 			{
 				if (id_onQposDoGetTradeLog_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
@@ -544,7 +513,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
 
-			static Delegate cb_onQposDoGetTradeLogNum_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetOnQposDoGetTradeLogNum_Ljava_lang_String_Handler ()
 			{
@@ -561,7 +529,6 @@ namespace Com.Renvivo.Xpos {
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onQposDoGetTradeLogNum_Ljava_lang_String_;
 			public unsafe void OnQposDoGetTradeLogNum (string p0)
 			{
 				if (id_onQposDoGetTradeLogNum_Ljava_lang_String_ == IntPtr.Zero)
@@ -573,7 +540,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 
-			static Delegate cb_onQposDoSetRsaPublicKey_Z;
 #pragma warning disable 0169
 			static Delegate GetOnQposDoSetRsaPublicKey_ZHandler ()
 			{
@@ -592,7 +558,6 @@ namespace Com.Renvivo.Xpos {
 			}
 #pragma warning restore 0169
 
-			IntPtr id_onQposDoSetRsaPublicKey_Z;
 			public unsafe void OnQposDoSetRsaPublicKey (bool p0)
 			{
 				// The method ID is cached after the first lookup, keyed by the name and the "(Z)V"
@@ -604,7 +569,6 @@ namespace Com.Renvivo.Xpos {
 				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onQposDoSetRsaPublicKey_Z, __args);
 			}
 
-			static Delegate cb_onQposDoTradeLog_Z;
 #pragma warning disable 0169
 			static Delegate GetOnQposDoTradeLog_ZHandler ()
 			{

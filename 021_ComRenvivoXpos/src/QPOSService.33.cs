@@ -2,38 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Android.Runtime;
-using Android.Views;
 
-using Org.Json;
 using Android.Content;
-using Android.Graphics;
 using Android.Bluetooth;
-using Org.Apache.Http.Client;
-using Org.Apache.Http.Client.Methods;
-using Org.Apache.Http.Impl.Client;
-using Org.Apache.Http.Client.Params;
-using Android.Media;
-using Android.Util;
-using Android.Telephony;
-using Org.Apache.Http;
 using Java.Util;
 using Android.OS;
-using Android.Views.Animations;
-using Java.IO;
-using Org.Apache.Http.Client.Entity;
-using Org.Apache.Http.Entity;
-using Android.Provider;
-using Java.Net;
-using Android.Webkit;
 using Java.Lang;
-using Android.App;
-using Android.Bluetooth.LE;
-using Android.Widget;
 using System.Collections;
 
 using System.Timers;
 using System.Collections.Concurrent;
-using Java.Util.Concurrent;
 
 namespace Com.Renvivo.Xpos
 {

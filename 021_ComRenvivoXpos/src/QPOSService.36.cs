@@ -9,7 +9,7 @@ namespace Com.Renvivo.Xpos {
 		/// the same string to StartCreateInstance, so the two must be changed together.
 		/// </summary>
 		[global::Android.Runtime.Register ("mono/com/renvivo/xpos/QPOSService_QPOSServiceListenerImplementor")]
-		internal sealed class IQPOSServiceListenerImplementor : global::Java.Lang.Object, IQPOSServiceListener {
+		internal sealed partial class IQPOSServiceListenerImplementor : global::Java.Lang.Object, IQPOSServiceListener {
 			/// <summary>
 			/// These handler fields are plain public delegates rather than events, so the owning
 			/// class can attach and detach handlers directly. They are never set here, and each

@@ -4,17 +4,14 @@ using Android.Runtime;
 namespace Com.Renvivo.Xpos
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.renvivo.xpos']/class[@name='QPOSService']"
-	[global::Android.Runtime.Register ("com/renvivo/xpos/QPOSService", DoNotGenerateAcw=true)]
 	public partial class QPOSService : global::Java.Lang.Object {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.renvivo.xpos']/class[@name='QPOSService.UsbOTGDriver']"
-		[global::Android.Runtime.Register ("com/renvivo/xpos/QPOSService$UsbOTGDriver", DoNotGenerateAcw=true)]
 		public sealed partial class UsbOTGDriver : global::Java.Lang.Enum {
 
 			/// <summary>
 			/// Cached JNI field ID, looked up on first access and reused. A field ID stays valid
 			/// while the class stays loaded, and class_ref holds the class handle.
 			/// </summary>
-			static IntPtr CH34XU_jfieldId;
 
 			[global::Android.Runtime.Register ("CH34XU")]
 			public static global::Com.Renvivo.Xpos.QPOSService.UsbOTGDriver Ch34xu {
@@ -28,7 +25,6 @@ namespace Com.Renvivo.Xpos
 				}
 			}
 
-			static IntPtr CP21XX_jfieldId;
 
 			[global::Android.Runtime.Register ("CP21XX")]
 			public static global::Com.Renvivo.Xpos.QPOSService.UsbOTGDriver Cp21xx {
@@ -40,7 +36,6 @@ namespace Com.Renvivo.Xpos
 				}
 			}
 
-			static IntPtr FTDI_jfieldId;
 
 			[global::Android.Runtime.Register ("FTDI")]
 			public static global::Com.Renvivo.Xpos.QPOSService.UsbOTGDriver Ftdi {
@@ -52,7 +47,6 @@ namespace Com.Renvivo.Xpos
 				}
 			}
 
-			static IntPtr PROLIFIC_jfieldId;
 
 			[global::Android.Runtime.Register ("PROLIFIC")]
 			public static global::Com.Renvivo.Xpos.QPOSService.UsbOTGDriver Prolific {
@@ -64,7 +58,6 @@ namespace Com.Renvivo.Xpos
 				}
 			}
 
-			internal static IntPtr java_class_handle;
 			internal static IntPtr class_ref {
 				get {
 					// FindClass fills java_class_handle on the first call and returns the cached
@@ -92,7 +85,6 @@ namespace Com.Renvivo.Xpos
 			/// </summary>
 			internal UsbOTGDriver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-			static IntPtr id_valueOf_Ljava_lang_String_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.renvivo.xpos']/class[@name='QPOSService.UsbOTGDriver']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/renvivo/xpos/QPOSService$UsbOTGDriver;", "")]
 			public static unsafe global::Com.Renvivo.Xpos.QPOSService.UsbOTGDriver ValueOf (string name)
@@ -114,7 +106,6 @@ namespace Com.Renvivo.Xpos
 				}
 			}
 
-			static IntPtr id_values;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.renvivo.xpos']/class[@name='QPOSService.UsbOTGDriver']/method[@name='values' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("values", "()[Lcom/renvivo/xpos/QPOSService$UsbOTGDriver;", "")]
 			public static global::Com.Renvivo.Xpos.QPOSService.UsbOTGDriver[] Values ()

@@ -249,41 +249,23 @@ namespace Com.Renvivo.Xpos {
 		static IntPtr id_calcMacDoubleNoCheck_Ljava_lang_String_II;
 		static Delegate? cb_calcMacSingle_Ljava_lang_String_;
 		static IntPtr id_calcMacSingle_Ljava_lang_String_;
-		static Delegate? cb_calcMacSingleAll_Ljava_lang_String_I;
 		static IntPtr id_calcMacSingleAll_Ljava_lang_String_I;
-		static Delegate? cb_calcMacSingleNoCheck_Ljava_lang_String_I;
 		static IntPtr id_calcMacSingleNoCheck_Ljava_lang_String_I;
-		static Delegate? cb_cancelPin;
 		static IntPtr id_cancelPin;
-		static Delegate? cb_cancelSelectEmvApp;
 		static IntPtr id_cancelSelectEmvApp;
-		static Delegate? cb_cancelSetAmount;
 		static IntPtr id_cancelSetAmount;
-		static Delegate? cb_cancelTrade;
 		static IntPtr id_cancelTrade;
-		static Delegate? cb_cbc_mac_IIILjava_lang_String_I;
 		static IntPtr id_cbc_mac_IIILjava_lang_String_I;
-		static Delegate? cb_cbc_macAll_IIILjava_lang_String_I;
 		static IntPtr id_cbc_macAll_IIILjava_lang_String_I;
-		static Delegate? cb_cbc_macNocheck_IIILjava_lang_String_I;
 		static IntPtr id_cbc_macNocheck_IIILjava_lang_String_I;
-		static Delegate? cb_cbc_macNocheck_cn_IIILjava_lang_String_I;
 		static IntPtr id_cbc_macNocheck_cn_IIILjava_lang_String_I;
-		static Delegate? cb_cbc_mac_cn_IIILjava_lang_String_I;
 		static IntPtr id_cbc_mac_cn_IIILjava_lang_String_I;
-		static Delegate? cb_cbc_mac_cnAll_IIILjava_lang_String_I;
 		static IntPtr id_cbc_mac_cnAll_IIILjava_lang_String_I;
-		static Delegate? cb_clearBluetoothBuffer;
 		static IntPtr id_clearBluetoothBuffer;
-		static Delegate? cb_close;
 		static IntPtr id_close;
-		static Delegate? cb_closeAudio;
 		static IntPtr id_closeAudio;
-		static Delegate? cb_closeDevice;
 		static IntPtr id_closeDevice;
-		static Delegate? cb_closeUart;
 		static IntPtr id_closeUart;
-		static Delegate? cb_closeUartK7;
 		static IntPtr id_closeUartK7;
 		static Delegate? cb_closeUsb;
 		static IntPtr id_closeUsb;
@@ -307,7 +289,6 @@ namespace Com.Renvivo.Xpos {
 		static IntPtr id_create8583MessageByPos_Lcom_renvivo_xpos_QPOSService_ISOMessageType_Ljava_util_Hashtable_;
 		static Delegate? cb_createRfcommSocketToServiceRecord_Z;
 		static IntPtr id_createRfcommSocketToServiceRecord_Z;
-		static Delegate? cb_customInputDisplay_IIILjava_lang_String_I;
 		static IntPtr id_customInputDisplay_IIILjava_lang_String_I;
 		/// <summary>
 		/// arrayBI marks a byte[] followed by an int. The byte array crosses the JNI boundary as a
@@ -422,7 +403,6 @@ namespace Com.Renvivo.Xpos {
 		static IntPtr id_getIccCardNo_Ljava_lang_String_;
 		static Delegate? cb_getIccCardNo_Ljava_lang_String_I;
 		static IntPtr id_getIccCardNo_Ljava_lang_String_I;
-		static Delegate? cb_getInputAmount_Ljava_lang_String_ILjava_lang_String_I;
 		static IntPtr id_getInputAmount_Ljava_lang_String_ILjava_lang_String_I;
 		/// <summary>
 		/// The two getInstance overloads taking CommunicationMode, and the one also taking
@@ -577,7 +557,6 @@ namespace Com.Renvivo.Xpos {
 		static IntPtr id_onMPPESLMessageResult_BarrayB;
 		static Delegate? cb_onNeedPermissionDevice;
 		static IntPtr id_onNeedPermissionDevice;
-		static Delegate? cb_onOperateMifareCardResult_Ljava_util_Hashtable_;
 		static IntPtr id_onOperateMifareCardResult_Ljava_util_Hashtable_;
 		static Delegate? cb_onPinKey_TDES_Result_Ljava_lang_String_;
 		static IntPtr id_onPinKey_TDES_Result_Ljava_lang_String_;
@@ -731,37 +710,21 @@ namespace Com.Renvivo.Xpos {
 		static IntPtr id_openUart;
 		static Delegate? cb_openUartK7;
 		static IntPtr id_openUartK7;
-		static Delegate? cb_openUsb;
 		static IntPtr id_openUsb;
-		static Delegate? cb_openUsb_Landroid_hardware_usb_UsbDevice_;
 		static IntPtr id_openUsb_Landroid_hardware_usb_UsbDevice_;
-		static Delegate? cb_p_Z;
 		static IntPtr id_p_Z;
-		static Delegate? cb_pinKey_TDES_ILjava_lang_String_I;
 		static IntPtr id_pinKey_TDES_ILjava_lang_String_I;
-		static Delegate? cb_pinKey_TDES_ILjava_lang_String_II;
 		static IntPtr id_pinKey_TDES_ILjava_lang_String_II;
-		static Delegate? cb_pinKey_TDES_ALL_ILjava_lang_String_I;
 		static IntPtr id_pinKey_TDES_ALL_ILjava_lang_String_I;
-		static Delegate? cb_pinKey_TDES_ALL_ILjava_lang_String_Ljava_lang_String_I;
 		static IntPtr id_pinKey_TDES_ALL_ILjava_lang_String_Ljava_lang_String_I;
-		static Delegate? cb_pinKey_TDES_NOCHECK_ILjava_lang_String_I;
 		static IntPtr id_pinKey_TDES_NOCHECK_ILjava_lang_String_I;
-		static Delegate? cb_powerOffIcc;
 		static IntPtr id_powerOffIcc;
-		static Delegate? cb_powerOffNFC_I;
 		static IntPtr id_powerOffNFC_I;
-		static Delegate? cb_powerOnIcc;
 		static IntPtr id_powerOnIcc;
-		static Delegate? cb_powerOnNFC_II;
 		static IntPtr id_powerOnNFC_II;
-		static Delegate? cb_printGbkText_Ljava_lang_String_Ljava_lang_Integer_;
 		static IntPtr id_printGbkText_Ljava_lang_String_Ljava_lang_Integer_;
-		static Delegate? cb_printTestPage_arrayB;
 		static IntPtr id_printTestPage_arrayB;
-		static Delegate? cb_q_Z;
 		static IntPtr id_q_Z;
-		static Delegate? cb_q_Ljava_lang_String_;
 		static IntPtr id_q_Ljava_lang_String_;
 		static Delegate? cb_readBusinessCard_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_II;
 		static IntPtr id_readBusinessCard_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_II;
@@ -823,39 +786,24 @@ namespace Com.Renvivo.Xpos {
 		static IntPtr id_setAutomaticDisconnect_Z;
 		static Delegate? cb_setBlockaddr_Ljava_lang_String_;
 		static IntPtr id_setBlockaddr_Ljava_lang_String_;
-		static Delegate? cb_setBuzzerStatus_I;
 		static IntPtr id_setBuzzerStatus_I;
-		static Delegate? cb_setBuzzerTime_I;
 		static IntPtr id_setBuzzerTime_I;
-		static Delegate? cb_setCardTradeMode_Lcom_renvivo_xpos_QPOSService_CardTradeMode_;
 		static IntPtr id_setCardTradeMode_Lcom_renvivo_xpos_QPOSService_CardTradeMode_;
 		/// <summary>
 		/// Both setConext and setContext are bound as separate Java methods; each has its own ID
 		/// because the names differ, and the one spelled setConext is kept as it stands.
 		/// </summary>
-		static Delegate? cb_setConext_Landroid_content_Context_;
 		static IntPtr id_setConext_Landroid_content_Context_;
-		static Delegate? cb_setContext_Landroid_content_Context_;
 		static IntPtr id_setContext_Landroid_content_Context_;
-		static Delegate? cb_setDesKey_Ljava_lang_String_;
 		static IntPtr id_setDesKey_Ljava_lang_String_;
-		static Delegate? cb_setDeviceAddress_Ljava_lang_String_;
 		static IntPtr id_setDeviceAddress_Ljava_lang_String_;
-		static Delegate? cb_setDoTradeMode_Lcom_renvivo_xpos_QPOSService_DoTradeMode_;
 		static IntPtr id_setDoTradeMode_Lcom_renvivo_xpos_QPOSService_DoTradeMode_;
-		static Delegate? cb_setFormatId_Lcom_renvivo_xpos_QPOSService_FORMATID_;
 		static IntPtr id_setFormatId_Lcom_renvivo_xpos_QPOSService_FORMATID_;
-		static Delegate? cb_setJudgeDebitOrCreditFlag_Z;
 		static IntPtr id_setJudgeDebitOrCreditFlag_Z;
-		static Delegate? cb_setKeepRunStu_I;
 		static IntPtr id_setKeepRunStu_I;
-		static Delegate? cb_setKeyValue_Ljava_lang_String_;
 		static IntPtr id_setKeyValue_Ljava_lang_String_;
-		static Delegate? cb_setMTK;
 		static IntPtr id_setMTK;
-		static Delegate? cb_setMafireLen_I;
 		static IntPtr id_setMafireLen_I;
-		static Delegate? cb_setMainContext_Landroid_content_Context_;
 		static IntPtr id_setMainContext_Landroid_content_Context_;
 		static Delegate? cb_setMasterKey_Ljava_lang_String_Ljava_lang_String_;
 		static IntPtr id_setMasterKey_Ljava_lang_String_Ljava_lang_String_;
@@ -885,7 +833,6 @@ namespace Com.Renvivo.Xpos {
 		static IntPtr id_setPosExistFlag_Z;
 		static Delegate? cb_setPosInputAmountFlag_Z;
 		static IntPtr id_setPosInputAmountFlag_Z;
-		static Delegate? cb_setPosMode_Lcom_renvivo_xpos_QPOSService_CommunicationMode_;
 		static IntPtr id_setPosMode_Lcom_renvivo_xpos_QPOSService_CommunicationMode_;
 		static Delegate? cb_setPosPresent_Z;
 		static IntPtr id_setPosPresent_Z;
@@ -995,7 +942,6 @@ namespace Com.Renvivo.Xpos {
 		static IntPtr id_udpateWorkKey_Ljava_lang_String_Ljava_lang_String_;
 		static Delegate? cb_udpateWorkKey_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		static IntPtr id_udpateWorkKey_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate? cb_udpateWorkKey_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_I;
 		static IntPtr id_udpateWorkKey_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_I;
 		static Delegate? cb_udpateWorkKey_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II;
 		static IntPtr id_udpateWorkKey_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II;
@@ -1012,23 +958,6 @@ namespace Com.Renvivo.Xpos {
 		static Delegate? cb_updateEmvAPP_Lcom_renvivo_xpos_QPOSService_EMVDataOperation_Ljava_lang_String_Ljava_lang_String_;
 		static IntPtr id_updateEmvAPP_Lcom_renvivo_xpos_QPOSService_EMVDataOperation_Ljava_lang_String_Ljava_lang_String_;
 		static Delegate? cb_updateEmvAPP_Lcom_renvivo_xpos_QPOSService_EMVDataOperation_Ljava_util_ArrayList_;
-		static IntPtr id_updateEmvAPP_Lcom_renvivo_xpos_QPOSService_EMVDataOperation_Ljava_util_ArrayList_;
-		static Delegate? cb_updateEmvAPPByTlv_Lcom_renvivo_xpos_QPOSService_EMVDataOperation_Ljava_lang_String_;
-		static IntPtr id_updateEmvAPPByTlv_Lcom_renvivo_xpos_QPOSService_EMVDataOperation_Ljava_lang_String_;
-		static Delegate? cb_updateEmvCAPK_Lcom_renvivo_xpos_QPOSService_EMVDataOperation_Ljava_lang_String_;
-		static IntPtr id_updateEmvCAPK_Lcom_renvivo_xpos_QPOSService_EMVDataOperation_Ljava_lang_String_;
-		static Delegate? cb_updateEmvCAPK_Lcom_renvivo_xpos_QPOSService_EMVDataOperation_Ljava_util_ArrayList_;
-		static IntPtr id_updateEmvCAPK_Lcom_renvivo_xpos_QPOSService_EMVDataOperation_Ljava_util_ArrayList_;
-		static Delegate? cb_updateEmvCAPKByTlv_Lcom_renvivo_xpos_QPOSService_EMVDataOperation_Ljava_lang_String_;
-		static IntPtr id_updateEmvCAPKByTlv_Lcom_renvivo_xpos_QPOSService_EMVDataOperation_Ljava_lang_String_;
-		static Delegate? cb_updateEmvConfig_Ljava_lang_String_Ljava_lang_String_;
-		static IntPtr id_updateEmvConfig_Ljava_lang_String_Ljava_lang_String_;
-		static Delegate? cb_updateMasterKey_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_I;
-		static IntPtr id_updateMasterKey_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_I;
-		static Delegate? cb_updateMasterKey_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II;
-		static IntPtr id_updateMasterKey_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II;
-		static Delegate? cb_updateMasterKeyRandom_IILjava_lang_String_Ljava_lang_String_I;
-		static IntPtr id_updateMasterKeyRandom_IILjava_lang_String_Ljava_lang_String_I;
 		/// <summary>
 		/// arrayBLjava_lang_String_ is a byte[] followed by a string. The firmware image passes as
 		/// a Java byte array, so the whole image is copied across the JNI boundary on the call.

@@ -1,6 +1,5 @@
 using Android.Runtime;
 using System;
-using Java.Interop;
 
 namespace Android_serialport_api {
     /// <summary>
