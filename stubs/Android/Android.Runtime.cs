@@ -22,7 +22,6 @@ namespace Android.Runtime
 	{
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false)]
@@ -46,22 +45,14 @@ namespace Android.Runtime
 	{
 		[FieldOffset (0)] byte z;
 		[FieldOffset (0)] sbyte b;
-		[FieldOffset (0)] char c;
-		[FieldOffset (0)] short s;
 		[FieldOffset (0)] int i;
 		[FieldOffset (0)] long j;
-		[FieldOffset (0)] float f;
-		[FieldOffset (0)] double d;
 		[FieldOffset (0)] IntPtr l;
 
 		public JValue (bool value) : this () { z = (byte) (value ? 1 : 0); }
 		public JValue (sbyte value) : this () { b = value; }
-		public JValue (char value) : this () { c = value; }
-		public JValue (short value) : this () { s = value; }
 		public JValue (int value) : this () { i = value; }
 		public JValue (long value) : this () { j = value; }
-		public JValue (float value) : this () { f = value; }
-		public JValue (double value) : this () { d = value; }
 		public JValue (IntPtr value) : this () { l = value; }
 		public JValue (IJavaObject value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
 
@@ -70,28 +61,9 @@ namespace Android.Runtime
 			switch (type) {
 			case 'Z': return z != 0;
 			case 'B': return b;
-			case 'C': return c;
-			case 'S': return s;
 			case 'I': return i;
 			case 'J': return j;
-			case 'F': return f;
-			case 'D': return d;
 			default: return JNIEnv.Resolve (l);
-			}
-		}
-
-		internal static JValue From (char type, object value)
-		{
-			switch (type) {
-			case 'Z': return new JValue ((bool) value);
-			case 'B': return new JValue (Convert.ToSByte (value));
-			case 'C': return new JValue ((char) value);
-			case 'S': return new JValue (Convert.ToInt16 (value));
-			case 'I': return new JValue (Convert.ToInt32 (value));
-			case 'J': return new JValue (Convert.ToInt64 (value));
-			case 'F': return new JValue (Convert.ToSingle (value));
-			case 'D': return new JValue (Convert.ToDouble (value));
-			default: return new JValue (JNIEnv.RefOf (value));
 			}
 		}
 	}
@@ -130,15 +102,6 @@ namespace Android.Runtime
 		/// <summary>A Java method of this class; self is null for a static method.</summary>
 		public virtual object Invoke (JavaInstance self, string method, string signature, object[] args)
 		{
-			switch (method) {
-			case "toString":
-			case "name" when self?.EnumName != null:
-				return self?.ToString ();
-			case "equals":
-				return ReferenceEquals (self, args [0]);
-			case "hashCode":
-				return self?.GetHashCode () ?? 0;
-			}
 			throw new MissingMethodException (Name, method + signature);
 		}
 	}
@@ -316,8 +279,6 @@ namespace Android.Runtime
 				return cls.Invoke (null, name, signature, args);
 			case JavaInstance ji:
 				return ji.Class.Invoke (ji, name, signature, args);
-			case string text when name == "toString":
-				return text;
 			case Java.Lang.Object peer:
 				return CallManaged (peer, name, signature, args);
 			}
@@ -350,8 +311,6 @@ namespace Android.Runtime
 					return ret == 'L' ? Resolve ((IntPtr) result) : result;
 				}
 			}
-			if (name == "toString")
-				return peer.ToString ();
 			throw new MissingMethodException (peer.GetType ().FullName, name + signature);
 		}
 

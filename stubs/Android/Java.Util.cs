@@ -37,14 +37,12 @@ namespace Java.Util
 	[Register ("java/util/LinkedHashMap", DoNotGenerateAcw = true)]
 	public class LinkedHashMap : Java.Lang.Object
 	{
-		public LinkedHashMap () { }
 		protected LinkedHashMap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("java/util/Vector", DoNotGenerateAcw = true)]
 	public class Vector : Java.Lang.Object
 	{
-		public Vector () { }
 		protected Vector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
