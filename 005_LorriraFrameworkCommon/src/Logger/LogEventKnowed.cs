@@ -1,0 +1,7 @@
+namespace Lorrira.Framework.Common.Logger
+{
+    public enum LogEventKnowed
+    {
+        SpeedTest
+    }
+}

@@ -1,0 +1,116 @@
+// Stand-in of the Xamarin.Forms platform for running without a device: what Forms.Init would set
+// on a phone (Device.PlatformServices and the system resources). The UI thread is the calling
+// thread, timers are thread-pool timers, named sizes are fixed numbers and nothing is drawn.
+using System;
+using System.IO;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+
+namespace XamarinFormsPlatform
+{
+    public static class Headless
+    {
+        private static bool _initialized;
+
+        /// <summary>Sets the platform services once; later calls do nothing.</summary>
+        public static void Init()
+        {
+            if (_initialized)
+                return;
+            _initialized = true;
+            Device.PlatformServices = new PlatformServices();
+            DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
+        }
+    }
+
+    public class SystemResourcesProvider : ISystemResourcesProvider
+    {
+        public IResourceDictionary GetSystemResources() => new ResourceDictionary();
+    }
+
+    public class PlatformServices : IPlatformServices
+    {
+        public bool IsInvokeRequired => false;
+
+        public OSAppTheme RequestedTheme => OSAppTheme.Light;
+
+        public string RuntimePlatform => Device.Android;
+
+        public void BeginInvokeOnMainThread(Action action) => action();
+
+        public Ticker CreateTicker() => new TimerTicker();
+
+        public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
+
+        public string GetHash(string input) => GetMD5Hash(input);
+
+        public string GetMD5Hash(string input)
+        {
+            var bytes = MD5.HashData(Encoding.UTF8.GetBytes(input));
+            return Convert.ToHexString(bytes).ToLowerInvariant();
+        }
+
+        public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes)
+        {
+            switch (size)
+            {
+                case NamedSize.Micro: return 10;
+                case NamedSize.Small: return 12;
+                case NamedSize.Medium: return 14;
+                case NamedSize.Large: return 18;
+                case NamedSize.Title: return 24;
+                case NamedSize.Subtitle: return 16;
+                case NamedSize.Header: return 96;
+                case NamedSize.Caption: return 12;
+                default: return 14;
+            }
+        }
+
+        public Color GetNamedColor(string name) => Color.Default;
+
+        public async Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken)
+        {
+            using (var client = new System.Net.Http.HttpClient())
+                return new MemoryStream(await client.GetByteArrayAsync(uri, cancellationToken));
+        }
+
+        public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException("No isolated storage on the platform stand-in");
+
+        public void OpenUriAction(Uri uri) => Console.WriteLine($"[platform] open {uri}");
+
+        public void StartTimer(TimeSpan interval, Func<bool> callback)
+        {
+            Timer timer = null;
+            timer = new Timer(_ =>
+            {
+                if (!callback())
+                    timer.Dispose();
+            }, null, interval, interval);
+        }
+
+        public void QuitApplication()
+        {
+        }
+
+        public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest(new Size(0, 0));
+    }
+
+    /// <summary>Drives animations from a thread-pool timer at about 60 frames a second.</summary>
+    public class TimerTicker : Ticker
+    {
+        private Timer _timer;
+
+        protected override void EnableTimer() => _timer = new Timer(_ => SendSignals(), null, 16, 16);
+
+        protected override void DisableTimer()
+        {
+            _timer?.Dispose();
+            _timer = null;
+        }
+    }
+}
