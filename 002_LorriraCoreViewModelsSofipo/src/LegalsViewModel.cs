@@ -10,6 +10,7 @@ using Lorrira.Core.Models.Register.Sofipo;
 using Lorrira.Core.ViewModels.Sofipo.Contracts;
 using Lorrira.Framework.Common;
 using Lorrira.Framework.Common.Contracts;
+using AppId = Lorrira.Core.Models.Sofipo.Enums.AppEnumType;
 
 namespace Lorrira.Core.ViewModels.Sofipo
 {

@@ -6,6 +6,11 @@ namespace Lorrira.Core.Models.Home
     /// </summary>
     public enum HelpSection : int
     {
+        // The names the onboarding screens (002) use for their help sections.
+        CreateAccount = OnboardingPromoCode,
+        SofipoLocation = OnboardingGeolocation,
+        CellPhone = OnboardingPhone,
+        ValidationStage = OnboardingExistingPhone,
         MisTarjetas = 2,
         Favoritos = 3,
         Terceros = 4,

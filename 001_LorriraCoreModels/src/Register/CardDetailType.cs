@@ -5,6 +5,9 @@ namespace Lorrira.Core.Models.Register
     /// </summary>
     public enum CardDetailType
     {
+        // The names the card design screen (002) gives the K_250 and K257 designs.
+        Simple = K250,
+        Premium = K257,
         /// <summary>
         /// Detail type 1.
         /// </summary>

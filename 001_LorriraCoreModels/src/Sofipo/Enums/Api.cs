@@ -33,6 +33,8 @@ namespace Lorrira.Core.Models.Sofipo.Enums
         /// Att
         /// </summary>
         Att,
+        // The name the legal documents screen (002) gives this app; Ralnelia keeps 3.
+        ATT = Att,
         /// <summary>
         /// Ralnelia
         /// </summary>

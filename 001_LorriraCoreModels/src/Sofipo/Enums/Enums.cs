@@ -81,6 +81,10 @@ namespace Lorrira.Core.Models.Sofipo.Enums
 
     public enum PictureType
     {
+        // The names the onboarding screens (002) use.
+        IdFront = IdentificationFront,
+        IdBack = IdentificationBack,
+        Face = Selfie,
         IdentificationFront = 0,
         IdentificationBack = 1,
         Selfie = 2
@@ -91,12 +95,18 @@ namespace Lorrira.Core.Models.Sofipo.Enums
     /// </summary>
     public enum RequirementState : short
     {
+        // The name the password screen (002) gives a met requirement.
+        Default = Correct,
         Correct = 0,
         Wrong = 1
     }
 
     public enum SelectDocumentationType : int
     {
+        // The names the identification screen (002) stores.
+        INE = IneOrIfe,
+        DriverLicense = 4,
+        ProfessionalTitle = 5,
         IneOrIfe = 0,
         Passport = 1,
         Immigrant = 2,

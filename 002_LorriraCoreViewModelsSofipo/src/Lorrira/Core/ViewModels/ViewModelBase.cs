@@ -1,0 +1,70 @@
+using System.ComponentModel;
+using System.Threading.Tasks;
+using Lorrira.Core.Models.Components.Contracts;
+using Lorrira.Core.Models.Home;
+using Lorrira.Core.Models.Register.Contracts;
+using Lorrira.Framework.Common;
+using Lorrira.Framework.Common.Contracts;
+using Lorrira.Framework.Common.Navigation;
+
+namespace Lorrira.Core.ViewModels
+{
+    /// <summary>
+    /// Base of the screen view models: the app's services, resolved from ServiceLocator when the
+    /// view model is built, under the names the screens use.
+    /// </summary>
+    public abstract class ViewModelBase : BaseViewModel
+    {
+        protected readonly ICommandFactory _cmd = ServiceLocator.Instance.Get<ICommandFactory>();
+        protected ICommandFactory cmd => _cmd;
+
+        protected readonly ILocalizationService _localeService = ServiceLocator.Instance.Get<ILocalizationService>();
+        protected ILocalizationService fn => _localeService;
+
+        protected readonly ILocalStorage fo = ServiceLocator.Instance.Get<ILocalStorage>();
+
+        protected readonly ISofipoControllerService _akkaService = ServiceLocator.Instance.Get<ISofipoControllerService>();
+        protected ISofipoControllerService _flow => _akkaService;
+
+        protected readonly INavigationService nav = ServiceLocator.Instance.Get<INavigationService>();
+
+        protected readonly ILoaderService _loader = ServiceLocator.Instance.Get<ILoaderService>();
+
+        protected readonly IPhoneService _phone = ServiceLocator.Instance.Get<IPhoneService>();
+
+        protected readonly INavbarService _navbar = ServiceLocator.Instance.Get<INavbarService>();
+
+        private readonly IHelpInfoService _help = ServiceLocator.Instance.Get<IHelpInfoService>();
+
+        /// <summary>Base address of the app's image repository.</summary>
+        protected string AppImgRepo => fo.UriGlobalRepo;
+
+        private bool _isHelpActive;
+        /// <summary>True when the screen's help section has content, so its help button shows.</summary>
+        public bool IsHelpActive
+        {
+            get => _isHelpActive;
+            set => SetProperty(ref _isHelpActive, value);
+        }
+
+        private bool _authorizeBusy;
+        public bool AuthorizeBusy
+        {
+            get => _authorizeBusy;
+            set => SetProperty(ref _authorizeBusy, value);
+        }
+
+        /// <summary>Asks the help service for the section; true when it has help for it.</summary>
+        protected async Task<bool> LoadHelpAsync(HelpSection section)
+        {
+            var help = await _help.GetHelpInfoForPageAsync(new HelpRequest { IdHelp = (int)section });
+            return help != null && help.Success;
+        }
+
+        /// <summary>Replaces the whole screen stack with the given view model's page.</summary>
+        protected Task ChangeContent<TViewModel>(TViewModel viewModel) where TViewModel : class, INotifyPropertyChanged
+        {
+            return nav.Push(viewModel, PushType.NavigationRoot);
+        }
+    }
+}
