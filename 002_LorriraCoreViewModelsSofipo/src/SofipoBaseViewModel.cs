@@ -32,18 +32,6 @@ namespace Lorrira.Core.ViewModels.Sofipo
         public string PageId { get; set; }
 
         /// <summary>
-        /// Loading runs the given work with the loader shown until it ends.
-        /// </summary>
-        protected SofipoBaseViewModel()
-        {
-            Loading = async work =>
-            {
-                using (_loader.Loading())
-                    await work();
-            };
-        }
-
-        /// <summary>
         /// Starts true, so a page counts as busy until a subclass clears it.
         /// </summary>
         private bool isBusy = true;

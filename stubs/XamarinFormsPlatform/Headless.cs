@@ -1,7 +1,10 @@
 // Stand-in of the Xamarin.Forms platform for running without a device: what Forms.Init would set
 // on a phone (Device.PlatformServices and the system resources). The UI thread is the calling
 // thread, timers are thread-pool timers, named sizes are fixed numbers and nothing is drawn.
+// Alerts are answered as the user would (AnswerAlert, accept by default) and kept in Alerts;
+// addresses the app opens outside itself are kept in OpenedUris.
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.Reflection;
 using System.Security.Cryptography;
@@ -17,6 +20,13 @@ namespace XamarinFormsPlatform
     {
         private static bool _initialized;
 
+        public static ConcurrentQueue<AlertArguments> Alerts { get; } = new ConcurrentQueue<AlertArguments>();
+
+        /// <summary>The user's answer to an alert with two buttons: true taps accept.</summary>
+        public static Func<AlertArguments, bool> AnswerAlert { get; set; } = alert => true;
+
+        public static ConcurrentQueue<Uri> OpenedUris { get; } = new ConcurrentQueue<Uri>();
+
         /// <summary>Sets the platform services once; later calls do nothing.</summary>
         public static void Init()
         {
@@ -25,6 +35,11 @@ namespace XamarinFormsPlatform
             _initialized = true;
             Device.PlatformServices = new PlatformServices();
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
+            MessagingCenter.Subscribe<Page, AlertArguments>(typeof(Headless), Page.AlertSignalName, (page, alert) =>
+            {
+                Alerts.Enqueue(alert);
+                alert.SetResult(alert.Cancel == null || AnswerAlert(alert));
+            });
         }
     }
 
@@ -81,7 +96,7 @@ namespace XamarinFormsPlatform
 
         public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException("No isolated storage on the platform stand-in");
 
-        public void OpenUriAction(Uri uri) => Console.WriteLine($"[platform] open {uri}");
+        public void OpenUriAction(Uri uri) => Headless.OpenedUris.Enqueue(uri);
 
         public void StartTimer(TimeSpan interval, Func<bool> callback)
         {

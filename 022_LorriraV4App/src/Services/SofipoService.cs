@@ -138,12 +138,36 @@ namespace Lorrira.V4.App.Services
         public Task<PagesFlowListResponse> GetPagesFlowAsync(PagesFlowRequest FlowId)
             => SendAsync<PagesFlowListResponse>(FlowId, "PagesFlow");
 
-        // Pages and the device: done by the program's start.
-        public Task PushWebViewAsync(string uri, string title) => Task.CompletedTask;
-        public Task PushLoginPageAsync(string email) => Task.CompletedTask;
-        public Task PopCurrentPageAsync() => Task.CompletedTask;
-        public Task<bool> RequestLocationAccessAsync() => Task.FromResult(false);
-        public Task<LocationResult> GetUserLocationAsync() => Task.FromResult<LocationResult>(null);
+        // Pages and the device.
+        /// <summary>Shows the address in a web page titled as given, on top of the current screen.</summary>
+        public Task PushWebViewAsync(string uri, string title)
+            => Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync(new Xamarin.Forms.ContentPage { Title = title, Content = new Xamarin.Forms.WebView { Source = uri } });
+
+        /// <summary>The sign-in lives outside the onboarding: back to the app's first screen.</summary>
+        public Task PushLoginPageAsync(string email) => Xamarin.Forms.Application.Current.MainPage.Navigation.PopToRootAsync();
+
+        public Task PopCurrentPageAsync() => Xamarin.Forms.Application.Current.MainPage.Navigation.PopAsync();
+
+        public Task<bool> RequestLocationAccessAsync()
+            => Lorrira.Framework.Common.ServiceLocator.Instance.Get<IGeolocationService>().ValidAllGeolocationPermissionAsync();
+
+        /// <summary>
+        /// The phone's location; it is valid inside Mexico (latitude 14.5 to 32.8, longitude -118.5
+        /// to -86.7), where the Sofipo account is offered.
+        /// </summary>
+        public async Task<LocationResult> GetUserLocationAsync()
+        {
+            var point = await Lorrira.Framework.Common.ServiceLocator.Instance.Get<IGeolocationService>().GetGeolocationPointAsync();
+            if (point == null)
+                return new LocationResult();
+            return new LocationResult
+            {
+                LocationFound = true,
+                Latitude = point.Latitude,
+                Longitude = point.Longitude,
+                IsValidLocation = point.Latitude >= 14.5 && point.Latitude <= 32.8 && point.Longitude >= -118.5 && point.Longitude <= -86.7
+            };
+        }
 
         // Members no screen calls.
         public Task SaveUserStep(Steps step) => throw new NotImplementedException();
