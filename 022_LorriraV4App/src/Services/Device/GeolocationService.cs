@@ -10,7 +10,7 @@ namespace Lorrira.V4.App.Services.Device
     {
         public async Task<GeolocationPoint> GetGeolocationPointAsync()
         {
-            var location = await Geolocation.GetLocationAsync(new GeolocationRequest(GeolocationAccuracy.Medium));
+            var location = await Xamarin.Essentials.Geolocation.GetLocationAsync(new GeolocationRequest(GeolocationAccuracy.Medium));
             return location == null ? null : new GeolocationPoint { Latitude = location.Latitude, Longitude = location.Longitude };
         }
 
