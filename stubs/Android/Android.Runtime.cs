@@ -565,4 +565,10 @@ namespace Android.Runtime
 		public bool TryGetValue (K key, out V value) => items.TryGetValue (key, out value);
 		IEnumerator IEnumerable.GetEnumerator () => items.GetEnumerator ();
 	}
+
+	/// <summary>Updates the ids of a library's Resource class from the app's; the stand-in's ids are fixed, so nothing changes.</summary>
+	public static class ResourceIdManager
+	{
+		public static void UpdateIdValues () { }
+	}
 }

@@ -38,6 +38,8 @@ namespace Java.Lang
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> GetObject<T> (handle, transfer);
 
+		public static implicit operator Object (string value) => value == null ? null : new String (value);
+
 		public void Dispose ()
 		{
 			Dispose (true);
@@ -75,7 +77,18 @@ namespace Java.Lang
 		public String (string value) { this.value = value ?? throw new ArgumentNullException (nameof (value)); }
 
 		public override string ToString () => value;
+
+		public byte[] GetBytes (string charsetName) => System.Text.Encoding.GetEncoding (charsetName).GetBytes (value);
+
+		static String () => System.Text.Encoding.RegisterProvider (System.Text.CodePagesEncodingProvider.Instance);
+
 		public override bool Equals (object obj) => obj is String other && other.value == value;
 		public override int GetHashCode () => value.GetHashCode ();
+	}
+
+	/// <summary>A Java exception as .NET sees it.</summary>
+	public class Throwable : Exception
+	{
+		public Throwable (string message) : base (message) { }
 	}
 }

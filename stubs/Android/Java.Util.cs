@@ -45,4 +45,18 @@ namespace Java.Util
 	{
 		protected Vector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
+
+	public class Date : Java.Lang.Object
+	{
+		public Date () : this (System.DateTime.Now) { }
+		internal Date (System.DateTime value) { Value = value; }
+		internal System.DateTime Value { get; }
+	}
+
+	/// <summary>The phone's calendar in its time zone, at the moment it is asked for.</summary>
+	public class Calendar : Java.Lang.Object
+	{
+		public static Calendar Instance => new Calendar ();
+		public Date Time { get; } = new Date ();
+	}
 }

@@ -1,6 +1,5 @@
 using Android;
 using Android.Graphics;
-using Android.Text;
 using Android.Views.InputMethods;
 using Android.Widget;
 using Lorrira.V4.App.Controls.Effects;

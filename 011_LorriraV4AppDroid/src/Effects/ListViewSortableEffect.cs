@@ -1,11 +1,9 @@
 using System;
 using Android.Content;
-using Android.Database;
 using Android.Graphics;
 using Android.OS;
 using Android.Util;
 using Android.Views;
-using Android.Views.Animations;
 using Android.Widget;
 using Lorrira.V4.App.Controls.Effects;
 using Lorrira.V4.App.Droid.Effects;

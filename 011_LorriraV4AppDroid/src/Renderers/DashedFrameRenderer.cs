@@ -1,6 +1,5 @@
 using Android.Content;
 using Android.Graphics;
-using Android.Views.Animations;
 using Lorrira.V4.App.Controls;
 using Lorrira.V4.App.Droid.Renderers;
 using Xamarin.Forms.Platform.Android.AppCompat;

@@ -4,7 +4,6 @@ using AndroidX.Core.Content;
 using Lorrira.V4.App.Controls;
 using Lorrira.V4.App.Controls.Suite;
 using Lorrira.V4.App.Droid.Renderers;
-using Lorrira.V4.App.Utilities;
 using System;
 using System.ComponentModel;
 using Xamarin.Forms;

@@ -4,7 +4,6 @@ using Android.App;
 using Android.Bluetooth;
 using Android.Content;
 using Lorrira.V4.App.Services;
-using Lorrira.V4.App.ViewModels.Interfaces;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 

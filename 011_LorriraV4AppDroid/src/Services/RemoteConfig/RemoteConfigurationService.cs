@@ -1,6 +1,5 @@
 using Lorrira.V4.App.Services;
 
-using Java.Util.Concurrent;
 
 namespace Lorrira.V4.App.Droid.Services.RemoteConfig
 {

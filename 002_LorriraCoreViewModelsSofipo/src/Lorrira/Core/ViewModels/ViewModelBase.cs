@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Linq;
 using System.Threading.Tasks;
 using Lorrira.Core.Models.Components.Contracts;
 using Lorrira.Core.Models.Home;
@@ -35,6 +36,16 @@ namespace Lorrira.Core.ViewModels
         protected readonly INavbarService _navbar = ServiceLocator.Instance.Get<INavbarService>();
 
         private readonly IHelpInfoService _help = ServiceLocator.Instance.Get<IHelpInfoService>();
+
+        /// <summary>The page on screen: the top modal page, else the top of the main page's stack.</summary>
+        protected Xamarin.Forms.Page PageOnTop
+        {
+            get
+            {
+                var main = Xamarin.Forms.Application.Current.MainPage;
+                return main.Navigation.ModalStack.LastOrDefault() ?? main.Navigation.NavigationStack.LastOrDefault() ?? main;
+            }
+        }
 
         /// <summary>Base address of the app's image repository.</summary>
         protected string AppImgRepo => fo.UriGlobalRepo;

@@ -1,0 +1,71 @@
+// Plain stand-in of the Android host: android.graphics as Xamarin.Android binds it
+// (Android.Graphics). A Bitmap is its size only (nothing is drawn); BitmapFactory reads the size
+// from a PNG file's header.
+using System;
+using System.IO;
+
+namespace Android.Graphics
+{
+	public struct Color : IEquatable<Color>
+	{
+		readonly int argb;
+
+		public Color (int argb) { this.argb = argb; }
+		public Color (byte r, byte g, byte b, byte a) { argb = (a << 24) | (r << 16) | (g << 8) | b; }
+
+		public byte A => (byte) (argb >> 24);
+		public byte R => (byte) (argb >> 16);
+		public byte G => (byte) (argb >> 8);
+		public byte B => (byte) argb;
+
+		public static Color Black => new Color (unchecked ((int) 0xFF000000));
+		public static Color White => new Color (unchecked ((int) 0xFFFFFFFF));
+		public static Color Transparent => new Color (0);
+
+		public static implicit operator int (Color color) => color.argb;
+		public static bool operator == (Color a, Color b) => a.argb == b.argb;
+		public static bool operator != (Color a, Color b) => a.argb != b.argb;
+		public bool Equals (Color other) => argb == other.argb;
+		public override bool Equals (object obj) => obj is Color other && Equals (other);
+		public override int GetHashCode () => argb;
+		public override string ToString () => "#" + ((uint) argb).ToString ("X8");
+	}
+
+	public class Rect : Java.Lang.Object
+	{
+		public int Left, Top, Right, Bottom;
+
+		public Rect () { }
+		public Rect (int left, int top, int right, int bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
+	}
+
+	public class Paint : Java.Lang.Object
+	{
+	}
+
+	public sealed class Bitmap : Java.Lang.Object
+	{
+		Bitmap (int width, int height) { Width = width; Height = height; }
+
+		public int Width { get; }
+		public int Height { get; }
+
+		public static Bitmap CreateBitmap (int width, int height) => new Bitmap (width, height);
+
+		public static Bitmap CreateScaledBitmap (Bitmap src, int dstWidth, int dstHeight, bool filter) => new Bitmap (dstWidth, dstHeight);
+	}
+
+	public static class BitmapFactory
+	{
+		public static Bitmap DecodeFile (string pathName)
+		{
+			var header = new byte [24];
+			using (var file = File.OpenRead (pathName))
+				if (file.Read (header, 0, 24) < 24 || header [1] != 'P' || header [2] != 'N' || header [3] != 'G')
+					return null;
+			return Bitmap.CreateBitmap (BigEndian (header, 16), BigEndian (header, 20));
+		}
+
+		static int BigEndian (byte[] b, int i) => (b [i] << 24) | (b [i + 1] << 16) | (b [i + 2] << 8) | b [i + 3];
+	}
+}
