@@ -10,6 +10,7 @@ using Lorrira.Framework.Common.Contracts;
 using Lorrira.V4.App.Services;
 using Lorrira.V4.App.Services.Device;
 using Lorrira.V4.App.Services.Localization;
+using MideDex.Xamarin.Controls.Styles;
 using Xamarin.Forms;
 
 namespace Lorrira.V4.App
@@ -24,6 +25,11 @@ namespace Lorrira.V4.App
     {
         public App()
         {
+            // The fonts, colours and styles the controls read by key.
+            Resources.MergedDictionaries.Add(new CommonStyles());
+            Resources.MergedDictionaries.Add(new CardItem());
+            Resources.MergedDictionaries.Add(new MoneyLabel());
+
             // Registers the log, the injector, the navigation and the command factory.
             var navigation = Lorrira.Framework.XamarinForms.Navigation.Instance;
             var locator = ServiceLocator.Instance;

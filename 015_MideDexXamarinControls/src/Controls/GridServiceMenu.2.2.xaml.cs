@@ -30,10 +30,6 @@ namespace MideDex.Xamarin.Controls.Controls
 		}
 
 
-		public GridServiceMenu() =>
-		  InitializeComponent();
-
-
 		/// <summary>
 		/// Builds a fresh bubble and tap gesture per item, bound by property name to the item as
 		/// binding context.
@@ -71,7 +67,7 @@ namespace MideDex.Xamarin.Controls.Controls
 				// Binds to the item itself, giving the tapped item to its own action as the
 				// parameter.
 				tapGesture.SetBinding(TapGestureRecognizer.CommandParameterProperty, ".");
-				tapGesture.Tapped += TapGestureRecognizer_Tapped;
+				tapGesture.Tapped += GridItemTapGestureRecognizer_Tapped;
 				tapGesture.SetBinding(Element.AutomationIdProperty, "ActionAutomationId");
 				menuBubble.GestureRecognizers.Add(tapGesture);
 
@@ -90,7 +86,7 @@ namespace MideDex.Xamarin.Controls.Controls
 		/// <summary>
 		/// Empty on purpose: tap behaviour comes entirely from the bound command.
 		/// </summary>
-		private void TapGestureRecognizer_Tapped(object sender, System.EventArgs e)
+		private void GridItemTapGestureRecognizer_Tapped(object sender, System.EventArgs e)
 		{
 		}
 	}

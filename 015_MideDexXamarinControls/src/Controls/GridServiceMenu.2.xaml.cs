@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MideDex.Xamarin.Controls.Controls
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class GridServiceMenu : ContentView
 	{
 		/// <summary>
@@ -13,11 +12,6 @@ namespace MideDex.Xamarin.Controls.Controls
 		/// </summary>
 		private GridServiceMenu Page;
 		private CollectionView cvMenus;
-
-		public GridServiceMenu()
-		{
-			InitializeComponent();
-		}
 
 		/// <summary>
 		/// Builds the view in code: templates and selector go into Resources before the list uses

@@ -4,28 +4,8 @@ using Xamarin.Forms.Xaml;
 
 namespace MideDex.Xamarin.Controls.Controls
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class GridServiceMenu : ContentView
 	{
-		public GridServiceMenu()
-		{
-			// Builds the tree from the XAML file, so named elements like cvMenus exist only after
-			// this call.
-			InitializeComponent();
-		}
-
-		public IEnumerable<object> ItemSource
-		{
-			get;
-			set;
-		}
-
-		public int Columns
-		{
-			get;
-			set;
-		}
-
 		/// <summary>
 		/// TwoWay is the default mode, so a binding that sets no mode of its own writes changes
 		/// back to its source.

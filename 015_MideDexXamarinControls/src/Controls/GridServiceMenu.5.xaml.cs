@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 namespace MideDex.Xamarin.Controls.Controls
 {
 
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class GridServiceMenu : ContentView
     {
         /// <summary>
@@ -54,11 +53,6 @@ namespace MideDex.Xamarin.Controls.Controls
             get { return (ICommand)GetValue(ItemActionProperty); }
         }
 
-        public GridServiceMenu()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Each card is a StackLayout wrapping a CustomFrame. The frame holds an icon plus a
         /// vertical stack of a title and an optional detail label.
@@ -81,9 +75,9 @@ namespace MideDex.Xamarin.Controls.Controls
                 customFrame.Margin = new Thickness(0);
                 customFrame.SetBinding(CustomFrame.CornerRadiusProperty, new Binding("CornerRadiusItem"));
                 // This is a direct indexer lookup, so it throws KeyNotFoundException if the
-                // application resources lack "White". The same applies to "MediumFont",
+                // application resources lack "bg_White". The same applies to "MediumFont",
                 // "RegularFont", "DarkGrey" and "txSize_Caption".
-                customFrame.BackgroundColor = (Color)Application.Current.Resources["White"];
+                customFrame.BackgroundColor = (Color)Application.Current.Resources["bg_White"];
                 customFrame.SetBinding(VisualElement.OpacityProperty, new Binding(nameof(Opacity)));
                 customFrame.Padding = new Thickness(15, 17);
                 customFrame.HasShadow = false;
@@ -137,7 +131,7 @@ namespace MideDex.Xamarin.Controls.Controls
                 // properties.
                 tapGestureRecognizer.SetBinding(TapGestureRecognizer.CommandParameterProperty, new Binding("."));
                 tapGestureRecognizer.SetBinding(AutomationIdProperty, new Binding("ActionAutomationId"));
-                tapGestureRecognizer.Tapped += TapGestureRecognizer_Tapped;
+                tapGestureRecognizer.Tapped += FrameTapGestureRecognizer_Tapped;
 
                 customFrame.GestureRecognizers.Add(tapGestureRecognizer);
 
@@ -173,7 +167,7 @@ namespace MideDex.Xamarin.Controls.Controls
 
                 Label labelGridItemText = new Label
                 {
-                    FontFamily = (string)Application.Current.Resources["MediumFont"],
+                    FontFamily = (OnPlatform<string>)Application.Current.Resources["MediumFont"],
                     TextColor = new Color(0, (double)30 / 255, (double)48 / 255, 1),
                     HorizontalOptions = LayoutOptions.FillAndExpand,
                     FontAttributes = FontAttributes.Bold,
@@ -190,7 +184,7 @@ namespace MideDex.Xamarin.Controls.Controls
                 Label labelGridItemDetailText = new Label
                 {
                     FontSize = 12,
-                    FontFamily = (string)Application.Current.Resources["RegularFont"],
+                    FontFamily = (OnPlatform<string>)Application.Current.Resources["RegularFont"],
                     TextColor = (Color)Application.Current.Resources["DarkGrey"],
                     Style = (Style)Application.Current.Resources["txSize_Caption"],
                     HorizontalOptions = LayoutOptions.FillAndExpand,
@@ -220,7 +214,7 @@ namespace MideDex.Xamarin.Controls.Controls
         /// The handler is async void, so an exception thrown after an await is not returned to any
         /// caller. It runs beside the bound command, and no order between the two is set here.
         /// </summary>
-        private async void TapGestureRecognizer_Tapped(object sender, EventArgs e)
+        private async void FrameTapGestureRecognizer_Tapped(object sender, EventArgs e)
         {
             if (sender is TapGestureRecognizer tapGestureRecognizer)
             {

@@ -1,11 +1,9 @@
-using MideDex.Xamarin.Controls.Classes;
 using FFImageLoading.Forms;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace MideDex.Xamarin.Controls.Controls
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class GridServiceMenu : ContentView
     {
         /// <summary>
@@ -21,7 +19,7 @@ namespace MideDex.Xamarin.Controls.Controls
             // Binding paths are plain strings resolved against each item's BindingContext; a
             // renamed or absent item property gets no value.
             itemLayout.SetBinding(VisualElement.MinimumHeightRequestProperty, "MinimumHeightRequestItem");
-            itemLayout.SetBinding(Layout.PaddingProperty, "PaddingItem");
+            itemLayout.SetBinding(global::Xamarin.Forms.Layout.PaddingProperty, "PaddingItem");
 
             var itemImage = new StandardImage
             {

@@ -5,15 +5,9 @@ using FFImageLoading.Forms;
 
 namespace MideDex.Xamarin.Controls.Controls
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class GridServiceMenu : ContentView
     {
         public Grid GridDataTemplate { get; set; }
-
-        public GridServiceMenu()
-        {
-            InitializeComponent();
-        }
 
         public void TapGestureRecognizer_Tapped(object sender, EventArgs e)
         {
@@ -113,7 +107,7 @@ namespace MideDex.Xamarin.Controls.Controls
             var titleLabel = new Label
             {
                 FontSize = 14,
-                FontFamily = (string)GetResource("MediumFont"),
+                FontFamily = (OnPlatform<string>)GetResource("MediumFont"),
                 TextColor = Color.FromRgb(0, 30, 48),
                 HorizontalOptions = LayoutOptions.FillAndExpand,
                 FontAttributes = FontAttributes.Bold,
@@ -127,7 +121,7 @@ namespace MideDex.Xamarin.Controls.Controls
             var descriptionLabel = new Label
             {
                 FontSize = 12,
-                FontFamily = (string)GetResource("RegularFont"),
+                FontFamily = (OnPlatform<string>)GetResource("RegularFont"),
                 TextColor = (Color)GetResource("DarkGrey"),
                 HorizontalOptions = LayoutOptions.FillAndExpand,
                 HorizontalTextAlignment = TextAlignment.Start,

@@ -1,12 +1,8 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using FFImageLoading;
-using FFImageLoading.Svg.Forms;
-using FFImageLoading.Transformations;
 
 namespace MideDex.Xamarin.Controls.Controls
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class GridServiceMenu : ContentView
     {
         private static DataTemplate CreateGroupHeaderTemplate()
@@ -67,32 +63,32 @@ namespace MideDex.Xamarin.Controls.Controls
                 DataTemplate template;
                 switch (selectTemplate)
                 {
-                    case (int)MenuItemType.Frame:
+                    case (int)MenuUIMode.Frame:
                         template = Frame;
                         break;
-                    case (int)MenuItemType.LargeFrame:
+                    case (int)MenuUIMode.LargeFrame:
                         template = LargeFrame;
                         break;
-                    case (int)MenuItemType.LoadingFrame:
+                    case (int)MenuUIMode.LoadingFrame:
                         template = LoadingFrame;
                         break;
-                    case (int)MenuItemType.LoadingCircleFrame:
+                    case (int)MenuUIMode.LoadingBubble:
                         template = LoadingBubble;
                         break;
-                    case (int)MenuItemType.OnlyImage:
+                    case (int)MenuUIMode.OnlyImage:
                         template = OnlyImage;
                         break;
-                    case (int)MenuItemType.GroupList:
+                    case (int)MenuUIMode.GroupList:
                         template = GroupList;
                         break;
-                    case (int)MenuItemType.LoadingGroupList:
+                    case (int)MenuUIMode.LoadingGroupList:
                         template = LoadingGroupList;
                         break;
-                    case (int)MenuItemType.GenericGroupedList:
+                    case (int)MenuUIMode.GenericGroupedList:
                         template = GenericGroupedList;
                         break;
-                    // Unlisted values, including MenuItemType.Bubble if it exists, fall through to
-                    // Bubble, so a new MenuItemType member needs its own case and template
+                    // Unlisted values, including MenuUIMode.Bubble, fall through to
+                    // Bubble, so a new MenuUIMode member needs its own case and template
                     // property or it silently draws as a bubble.
                     default:
                         template = Bubble;

@@ -26,7 +26,7 @@ namespace MideDex.Xamarin.Controls.Controls
             set { SetValue(ItemSourceProperty, value); }
         }
 
-        private void TapGestureRecognizer_Tapped(object sender, EventArgs e)
+        private void FadeTapGestureRecognizer_Tapped(object sender, EventArgs e)
         {
             var view = sender as View;
             double realOpacity = view.Opacity;

@@ -66,9 +66,9 @@ namespace MideDex.Xamarin.Controls.Controls
         }
 
         public static readonly BindableProperty FontAttributesProperty = BindableProperty.Create(propertyName: nameof(FontAttributes), returnType: typeof(global::Xamarin.Forms.FontAttributes), declaringType: typeof(LabelMoney), defaultValue: null, defaultBindingMode: BindingMode.OneWayToSource, propertyChanged: FontAttributesPropertyChanged);
-        public string FontAttributes
+        public global::Xamarin.Forms.FontAttributes FontAttributes
         {
-            get { return (string)GetValue(FontAttributesProperty); }
+            get { return (global::Xamarin.Forms.FontAttributes)GetValue(FontAttributesProperty); }
             set
             {
                 SetValue(FontAttributesProperty, value);

@@ -1,5 +1,4 @@
 using FFImageLoading.Forms;
-using FFImageLoading.Transformations;
 using System;
 
 namespace MideDex.Xamarin.Controls.Controls
