@@ -1,5 +1,5 @@
-// Stand-in for the Lorrira.Adquirencia.Common library, which was not delivered: the one extension the
-// gateway contracts call (EpochTime of LoopMovementsReport and LoopSaleReport).
+// From the Lorrira.Adquirencia.Common library, which was not delivered: the one extension the gateway
+// contracts call (EpochTime of LoopMovementsReport and LoopSaleReport).
 namespace Lorrira.Adquirencia.Common.Extensions;
 
 public static class DateTimeExtensions
