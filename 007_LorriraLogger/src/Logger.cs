@@ -167,7 +167,7 @@ namespace Lorrira.Logger
                 _logName = logName;
                 _team = team.ToString();
                 _aplicationName = aplicationName;
-                LoggerBitacoraFileDispatcher.GetInstance().OnException += OnException;
+                LoggerBitacoraFileDispatcher.GetInstance().OnException += (sender, e) => OnException?.Invoke(this, e);
             }
 
             /// <summary>

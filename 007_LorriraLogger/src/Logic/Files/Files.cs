@@ -1,7 +1,7 @@
 using Lorrira.Logger.Encrypt.Data;
 using Lorrira.Logger.Encrypt.Data.ClientHttp;
 using Lorrira.Logger.Encrypt.Data.Model;
-using Lorrira.Logger.Encrypt.Data.Model.RegistrosLogBD;
+using static Lorrira.Logger.Encrypt.Data.Model.RegistrosLogBD;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -43,9 +43,9 @@ namespace Lorrira.Logger.Logic.Files
                 List<string> result = new List<string>();
                 foreach (var pro in projects)
                 {
-                    // The server returns full directory paths. Only the last segment after a
-                    // backslash, the project folder name, is kept.
-                    result.Add(pro.Split('\\').LastOrDefault());
+                    // The server returns full directory paths. Only the last segment, the project
+                    // folder name, is kept.
+                    result.Add(pro.Split('\\', '/').LastOrDefault());
                 }
                 return result;
             }

@@ -6,7 +6,7 @@ using System.Text;
 using System.Threading;
 using Lorrira.Logger.Encrypt.Data;
 using Lorrira.Logger.Encrypt.Data.ClientHttp;
-using Lorrira.Logger.Encrypt.Data.Model.RegistrosLogBD;
+using static Lorrira.Logger.Encrypt.Data.Model.RegistrosLogBD;
 using Lorrira.Logger.Models;
 
 namespace Lorrira.Logger.Logic.Implements.Dispatcher
