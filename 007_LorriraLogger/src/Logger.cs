@@ -41,6 +41,8 @@ namespace Lorrira.Logger
 
         public class BitacoraData : IRegistraEvento
         {
+            private const string LOCAL_DB_SERVER = "127.0.0.1,14330";
+
             /// <summary>
             /// Inicializar Logger Data
             /// </summary>
@@ -62,16 +64,17 @@ namespace Lorrira.Logger
                     envoirementLog = envoirementLogFile;
                     // Registers the logger database under DataSources.LorriraLogger for the
                     // chosen log environment. Any other EnvoirementLog value registers nothing
-                    // here.
+                    // here. The server of each environment is a setting; by default the SQL
+                    // Server stand-in on this machine.
                     switch (envoirementLogFile)
                     {
                         case RegistrosLogBD.EnvoirementLog.PROD:
-                            ConnectionManager.AddDb(Encrypt.Data.Model.DataSources.LorriraLogger, new DataBase("Server=192.168.87.65,23454; Database=LorriraAplicationLog;user id=log_writer;password=<password>;Trusted_Connection=False;"));
+                            ConnectionManager.AddDb(Encrypt.Data.Model.DataSources.LorriraLogger, new DataBase($"Server={Environment.GetEnvironmentVariable("LORRIRA_LOGGER_DB_PROD") ?? LOCAL_DB_SERVER}; Database=LorriraAplicationLog;user id=log_writer;password=<password>;Trusted_Connection=False;"));
                             break;
 
                         case RegistrosLogBD.EnvoirementLog.DEV:
                             // UAT Testing QA
-                            ConnectionManager.AddDb(Encrypt.Data.Model.DataSources.LorriraLogger, new DataBase("Server=192.168.80.217; Database=LorriraAplicationLog;user id=log_auditor;password=<password>; Trusted_Connection=False;"));
+                            ConnectionManager.AddDb(Encrypt.Data.Model.DataSources.LorriraLogger, new DataBase($"Server={Environment.GetEnvironmentVariable("LORRIRA_LOGGER_DB_DEV") ?? LOCAL_DB_SERVER}; Database=LorriraAplicationLog;user id=log_auditor;password=<password>; Trusted_Connection=False;"));
                             break;
                     }
                 }

@@ -10,6 +10,13 @@ namespace Lorrira.DataAccess.Types
         public DataBase()
         { }
 
+        /// <summary>
+        /// A plain SQL Server connection.
+        /// </summary>
+        public DataBase(string connectionString)
+            : this(connectionString, SupportedDataBases.SQLServer, false)
+        { }
+
         public DataBase(string connectionString, SupportedDataBases type, bool encrypt = false)
         {
             Type = type;

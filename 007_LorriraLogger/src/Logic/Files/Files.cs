@@ -31,6 +31,8 @@ namespace Lorrira.Logger.Logic.Files
                 httpClient = envoirementLog == EnvoirementLog.DESARROLLO ? LogClientHttp.HttpClientDev : LogClientHttp.HttpClientProd;
                 // The server folder is given as the "pathLog" header built from the environment
                 // name and the team, for example DESARROLLO joined with the team name.
+                // A request that failed before the Clear below left its header on the client.
+                httpClient.DefaultRequestHeaders.Remove("pathLog");
                 httpClient.DefaultRequestHeaders.Add("pathLog", Path.Combine(Enum.GetName(typeof(EnvoirementLog), envoirementLog), TeamName.ToString()));
                 var task = httpClient.GetAsync("Log/GetDirectories");
                 task.Wait();
@@ -75,6 +77,8 @@ namespace Lorrira.Logger.Logic.Files
                 httpClient = envoirementLog == EnvoirementLog.DESARROLLO ? LogClientHttp.HttpClientDev : LogClientHttp.HttpClientProd;
                 // The project name becomes a third path segment under the environment and team
                 // folders.
+                // A request that failed before the Clear below left its header on the client.
+                httpClient.DefaultRequestHeaders.Remove("pathLog");
                 httpClient.DefaultRequestHeaders.Add("pathLog", Path.Combine(Enum.GetName(typeof(EnvoirementLog), envoirementLog), TeamName.ToString(), project));
                 var task = httpClient.GetAsync("Log/GetFilesInformation");
                 task.Wait();

@@ -1,0 +1,72 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Logger.Tests
+{
+    /// <summary>
+    /// What the logger's settings name, made for the tests: RSA key pairs in a folder, a log
+    /// server stand-in for DEV and a port for PROD where nothing listens until a test starts one.
+    /// </summary>
+    public sealed class LoggerFixture : IDisposable
+    {
+        public string Root { get; } = Path.Combine(Path.GetTempPath(), "logger-tests-" + Guid.NewGuid().ToString("N"));
+        public string KeysFolder => Path.Combine(Root, "keys");
+        public string DevLogs => Path.Combine(Root, "dev");
+        public string ProdLogs => Path.Combine(Root, "prod");
+        public int ProdPort { get; } = FreePort();
+        private readonly LogServer.LogServer devServer;
+
+        public LoggerFixture()
+        {
+            Directory.CreateDirectory(KeysFolder);
+            foreach (string name in new[] { "Mobile_DEV", "Mobile_PROD", "CardData" })
+            {
+                using (RSA rsa = RSA.Create(2048))
+                {
+                    File.WriteAllText(Path.Combine(KeysFolder, name + ".pem"), rsa.ExportRSAPrivateKeyPem());
+                }
+            }
+            int devPort = FreePort();
+            devServer = new LogServer.LogServer(DevLogs, devPort);
+            Environment.SetEnvironmentVariable("LORRIRA_LOGGER_KEYS", KeysFolder);
+            Environment.SetEnvironmentVariable("LORRIRA_LOGSERVER_DEV", $"http://127.0.0.1:{devPort}/");
+            Environment.SetEnvironmentVariable("LORRIRA_LOGSERVER_PROD", $"http://127.0.0.1:{ProdPort}/");
+        }
+
+        public string DecryptCard(string base64)
+        {
+            using (RSA rsa = RSA.Create())
+            {
+                rsa.ImportFromPem(File.ReadAllText(Path.Combine(KeysFolder, "CardData.pem")));
+                byte[] plain = rsa.Decrypt(Convert.FromBase64String(base64), RSAEncryptionPadding.OaepSHA256);
+                return System.Text.Encoding.UTF8.GetString(plain);
+            }
+        }
+
+        public static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        public void Dispose()
+        {
+            devServer.Dispose();
+            Directory.Delete(Root, true);
+        }
+    }
+
+    [CollectionDefinition("Logger")]
+    public class LoggerCollection : ICollectionFixture<LoggerFixture>
+    {
+    }
+}
