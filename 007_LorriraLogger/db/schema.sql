@@ -1,9 +1,11 @@
 -- Schema of the logger database (007 Lorrira.Logger), in MariaDB's dialect: MariaDB serves it
 -- behind the SQL Server stand-in (stubs/SqlServer), which hands [Common].[X] on as Common.X.
--- Tables and procedures are those the logger calls, with the parameters it sends.
+-- The tables live in the logger's database, the procedures (with the parameters the logger sends)
+-- in Common.
+CREATE DATABASE IF NOT EXISTS LorriraAplicationLog;
 CREATE DATABASE IF NOT EXISTS Common;
 
-CREATE TABLE IF NOT EXISTS Common.AplicationLogger (
+CREATE TABLE IF NOT EXISTS LorriraAplicationLog.AplicationLogger (
     AplicationLoggerId INT AUTO_INCREMENT PRIMARY KEY,
     Proyect VARCHAR(200) NOT NULL,
     TextLog LONGTEXT NOT NULL,
@@ -13,7 +15,7 @@ CREATE TABLE IF NOT EXISTS Common.AplicationLogger (
     RegisteredDate DATETIME(6) NOT NULL DEFAULT CURRENT_TIMESTAMP(6)
 );
 
-CREATE TABLE IF NOT EXISTS Common.ApiLogger (
+CREATE TABLE IF NOT EXISTS LorriraAplicationLog.ApiLogger (
     ApiLoggerId INT AUTO_INCREMENT PRIMARY KEY,
     AplicationLoggerId INT NOT NULL,
     Proyect VARCHAR(200) NOT NULL,
@@ -22,7 +24,7 @@ CREATE TABLE IF NOT EXISTS Common.ApiLogger (
     Response LONGTEXT,
     RequestDate DATETIME(6),
     ResponseDate DATETIME(6),
-    FOREIGN KEY (AplicationLoggerId) REFERENCES Common.AplicationLogger (AplicationLoggerId)
+    FOREIGN KEY (AplicationLoggerId) REFERENCES LorriraAplicationLog.AplicationLogger (AplicationLoggerId)
 );
 
 DROP PROCEDURE IF EXISTS Common.USPINSLogs;
@@ -34,7 +36,7 @@ DELIMITER //
 CREATE PROCEDURE Common.USPINSLogs(
     IN pcProyect VARCHAR(200), IN pcTextLog LONGTEXT, IN piEvent INT, IN pbAudit VARCHAR(5), IN piPid INT)
 BEGIN
-    INSERT INTO Common.AplicationLogger (Proyect, TextLog, CatEventId, Audit, LoggerPID)
+    INSERT INTO LorriraAplicationLog.AplicationLogger (Proyect, TextLog, CatEventId, Audit, LoggerPID)
     VALUES (pcProyect, pcTextLog, piEvent, pbAudit, piPid);
     SELECT LAST_INSERT_ID() AS Id;
 END //
@@ -43,7 +45,7 @@ CREATE PROCEDURE Common.USPINSApiLogs(
     IN pcProyect VARCHAR(200), IN piTypeRequestId TINYINT, IN piAplicationId INT,
     IN pcRequest LONGTEXT, IN pcResponse LONGTEXT, IN pDRequestDate DATETIME(6), IN pDResponseDate DATETIME(6))
 BEGIN
-    INSERT INTO Common.ApiLogger (AplicationLoggerId, Proyect, CatTypeRequestId, Request, Response, RequestDate, ResponseDate)
+    INSERT INTO LorriraAplicationLog.ApiLogger (AplicationLoggerId, Proyect, CatTypeRequestId, Request, Response, RequestDate, ResponseDate)
     VALUES (piAplicationId, pcProyect, piTypeRequestId, pcRequest, pcResponse, pDRequestDate, pDResponseDate);
 END //
 
@@ -53,8 +55,8 @@ CREATE PROCEDURE Common.USPSELAplicationLogger(
 BEGIN
     SELECT l.AplicationLoggerId, l.TextLog, a.Request, a.RequestDate, a.Response, a.ResponseDate,
            l.RegisteredDate, a.CatTypeRequestId, l.LoggerPID, l.Audit
-    FROM Common.AplicationLogger l
-    INNER JOIN Common.ApiLogger a ON a.AplicationLoggerId = l.AplicationLoggerId
+    FROM LorriraAplicationLog.AplicationLogger l
+    INNER JOIN LorriraAplicationLog.ApiLogger a ON a.AplicationLoggerId = l.AplicationLoggerId
     WHERE l.Proyect = pcEsquema
       AND DATE(l.RegisteredDate) BETWEEN DATE(pdFechaInicio) AND DATE(pdFechaFinal)
     ORDER BY l.AplicationLoggerId;

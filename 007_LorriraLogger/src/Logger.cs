@@ -41,8 +41,6 @@ namespace Lorrira.Logger
 
         public class BitacoraData : IRegistraEvento
         {
-            private const string LOCAL_DB_SERVER = "127.0.0.1,14330";
-
             /// <summary>
             /// Inicializar Logger Data
             /// </summary>
@@ -64,17 +62,17 @@ namespace Lorrira.Logger
                     envoirementLog = envoirementLogFile;
                     // Registers the logger database under DataSources.LorriraLogger for the
                     // chosen log environment. Any other EnvoirementLog value registers nothing
-                    // here. The server of each environment is a setting; by default the SQL
-                    // Server stand-in on this machine.
+                    // here. The connection string of each environment is a setting; by default
+                    // the SQL Server stand-in on this machine.
                     switch (envoirementLogFile)
                     {
                         case RegistrosLogBD.EnvoirementLog.PROD:
-                            ConnectionManager.AddDb(Encrypt.Data.Model.DataSources.LorriraLogger, new DataBase($"Server={Environment.GetEnvironmentVariable("LORRIRA_LOGGER_DB_PROD") ?? LOCAL_DB_SERVER}; Database=LorriraAplicationLog;user id=log_writer;password=<password>;Trusted_Connection=False;"));
+                            ConnectionManager.AddDb(Encrypt.Data.Model.DataSources.LorriraLogger, new DataBase(Environment.GetEnvironmentVariable("LORRIRA_LOGGER_DB_PROD") ?? "Server=127.0.0.1,14330; Database=LorriraAplicationLog;user id=log_writer;password=<password>;Trusted_Connection=False;"));
                             break;
 
                         case RegistrosLogBD.EnvoirementLog.DEV:
                             // UAT Testing QA
-                            ConnectionManager.AddDb(Encrypt.Data.Model.DataSources.LorriraLogger, new DataBase($"Server={Environment.GetEnvironmentVariable("LORRIRA_LOGGER_DB_DEV") ?? LOCAL_DB_SERVER}; Database=LorriraAplicationLog;user id=log_auditor;password=<password>; Trusted_Connection=False;"));
+                            ConnectionManager.AddDb(Encrypt.Data.Model.DataSources.LorriraLogger, new DataBase(Environment.GetEnvironmentVariable("LORRIRA_LOGGER_DB_DEV") ?? "Server=127.0.0.1,14330; Database=LorriraAplicationLog;user id=log_auditor;password=<password>; Trusted_Connection=False;"));
                             break;
                     }
                 }
