@@ -1,3 +1,4 @@
+using MySql.Data.MySqlClient;
 using System;
 using System.IO;
 using System.Net;
@@ -20,6 +21,10 @@ namespace Logger.Tests
         public string DevLogs => Path.Combine(Root, "dev");
         public string ProdLogs => Path.Combine(Root, "prod");
         public int ProdPort { get; } = FreePort();
+        /// <summary>
+        /// MariaDB as .ci/start-mariadb.sh starts it, with the same settings and defaults.
+        /// </summary>
+        public string MariaDb { get; } = $"Server=127.0.0.1;Port={Setting("LORRIRA_MYSQL_PORT", "33306")};User Id={Setting("LORRIRA_MYSQL_USER", "lorrira")};Password={Setting("LORRIRA_MYSQL_PASSWORD", "lorrira")};SslMode=Disabled";
         private readonly LogServer.LogServer devServer;
 
         public LoggerFixture()
@@ -37,6 +42,17 @@ namespace Logger.Tests
             Environment.SetEnvironmentVariable("LORRIRA_LOGGER_KEYS", KeysFolder);
             Environment.SetEnvironmentVariable("LORRIRA_LOGSERVER_DEV", $"http://127.0.0.1:{devPort}/");
             Environment.SetEnvironmentVariable("LORRIRA_LOGSERVER_PROD", $"http://127.0.0.1:{ProdPort}/");
+
+            using (var connection = new MySqlConnection(MariaDb))
+            {
+                connection.Open();
+                new MySqlScript(connection, File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "db", "schema.sql"))).Execute();
+            }
+        }
+
+        private static string Setting(string name, string value)
+        {
+            return Environment.GetEnvironmentVariable(name) ?? value;
         }
 
         public string DecryptCard(string base64)
