@@ -139,10 +139,9 @@ namespace Lorrira.Logger
             /// </summary>
             private readonly System.Text.RegularExpressions.Regex regexMc = new System.Text.RegularExpressions.Regex("5[1-5][0-9]{14}");
             /// <summary>
-            /// Anchored to the start of the text: matches 15 digits beginning 34 or 37 only when
-            /// they open the string.
+            /// Matches 13 or 16 digits beginning 4, anywhere in the text.
             /// </summary>
-            private readonly System.Text.RegularExpressions.Regex regexVisa = new System.Text.RegularExpressions.Regex("^3[47][0-9]{13}");
+            private readonly System.Text.RegularExpressions.Regex regexVisa = new System.Text.RegularExpressions.Regex("4[0-9]{12}(?:[0-9]{3})?");
             /// <summary>
             /// Matches 15 or 16 digits beginning 34 or 37, anywhere in the text.
             /// </summary>

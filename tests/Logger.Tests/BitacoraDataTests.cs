@@ -16,6 +16,7 @@ namespace Logger.Tests
     public class BitacoraDataTests
     {
         private const string Card = "5512345678901234";
+        private const string Visa = "4111111111111111";
         private readonly LoggerFixture fixture;
 
         public BitacoraDataTests(LoggerFixture fixture)
@@ -35,7 +36,7 @@ namespace Logger.Tests
                 registroApiLog = new RegistroApiLog
                 {
                     TypeRequest = RegistroApiLog.TypeRequests.Post,
-                    Request = $"{{\"tarjeta\":\"{Card}\"}}",
+                    Request = $"{{\"tarjeta\":\"{Visa}\"}}",
                     Response = "{\"ok\":true}",
                     RequestDate = DateTime.Now.AddSeconds(-1),
                     ResponseDate = DateTime.Now
@@ -71,7 +72,7 @@ namespace Logger.Tests
 
             var rows = Rows(app).Rows.Cast<DataRow>().ToList();
             Assert.Equal(2, rows.Count);
-            Assert.All(rows, r => Assert.DoesNotContain(r.ItemArray, v => v.ToString().Contains(Card)));
+            Assert.All(rows, r => Assert.DoesNotContain(r.ItemArray, v => v.ToString().Contains(Card) || v.ToString().Contains(Visa)));
             Assert.All(rows, r => Assert.Equal(Environment.ProcessId, Convert.ToInt32(r["LoggerPID"])));
             Assert.Equal(new object[] { "True", "False" }, rows.Select(r => r["Audit"]));
             Assert.Matches("^[A-Za-z0-9+/=]+$", rows[0]["TextLog"].ToString());
@@ -118,6 +119,7 @@ namespace Logger.Tests
             Assert.StartsWith("cobro ", dev[0].TextLog);
             Assert.Equal(Card, fixture.DecryptCard(dev[0].TextLog.Substring("cobro ".Length)));
             Assert.Equal("{\"ok\":true}", dev[0].Response);
+            Assert.Equal(Visa, fixture.DecryptCard(dev[0].Request.Split('"')[3]));
             Assert.Equal("consulta de saldo", dev[1].TextLog);
             Assert.All(dev, b => Assert.Equal(RegistroApiLog.TypeRequests.Post, b.TypeRequest));
             Assert.All(dev, b => Assert.Equal(DateTime.Today, b.RegisteredDate.Date));

@@ -15,7 +15,7 @@ namespace Logger.Tests
     [Collection("Logger")]
     public class BitacoraFileTests
     {
-        private const string Card = "5512345678901234";
+        private const string Card = "4111111111111111";
         private readonly LoggerFixture fixture;
 
         public BitacoraFileTests(LoggerFixture fixture)

@@ -1,3 +1,4 @@
+using Lorrira.Stubs.SqlServer;
 using MySql.Data.MySqlClient;
 using System;
 using System.IO;
@@ -12,7 +13,8 @@ namespace Logger.Tests
 {
     /// <summary>
     /// What the logger's settings name, made for the tests: RSA key pairs in a folder, a log
-    /// server stand-in for DEV and a port for PROD where nothing listens until a test starts one.
+    /// server stand-in for DEV and a port for PROD where nothing listens until a test starts one,
+    /// the logger's schema on MariaDB and the SQL Server stand-in in front of it.
     /// </summary>
     public sealed class LoggerFixture : IDisposable
     {
@@ -26,6 +28,7 @@ namespace Logger.Tests
         /// </summary>
         public string MariaDb { get; } = $"Server=127.0.0.1;Port={Setting("LORRIRA_MYSQL_PORT", "33306")};User Id={Setting("LORRIRA_MYSQL_USER", "lorrira")};Password={Setting("LORRIRA_MYSQL_PASSWORD", "lorrira")};SslMode=Disabled";
         private readonly LogServer.LogServer devServer;
+        private readonly TdsServer sqlServer;
 
         public LoggerFixture()
         {
@@ -48,6 +51,10 @@ namespace Logger.Tests
                 connection.Open();
                 new MySqlScript(connection, File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "db", "schema.sql"))).Execute();
             }
+            sqlServer = TdsServer.Start(0, TdsServer.MariaDbHostFromEnvironment(), TdsServer.MariaDbPortFromEnvironment());
+            string logDb = $"Server=127.0.0.1,{sqlServer.Port}; Database=LorriraAplicationLog;user id={Setting("LORRIRA_MYSQL_USER", "lorrira")};password={Setting("LORRIRA_MYSQL_PASSWORD", "lorrira")};Trusted_Connection=False;";
+            Environment.SetEnvironmentVariable("LORRIRA_LOGGER_DB_DEV", logDb);
+            Environment.SetEnvironmentVariable("LORRIRA_LOGGER_DB_PROD", logDb);
         }
 
         private static string Setting(string name, string value)
@@ -77,6 +84,7 @@ namespace Logger.Tests
         public void Dispose()
         {
             devServer.Dispose();
+            sqlServer.Dispose();
             Directory.Delete(Root, true);
         }
     }

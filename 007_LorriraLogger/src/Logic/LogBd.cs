@@ -25,7 +25,7 @@ namespace Lorrira.Logger.Logic
         private readonly RSAEncrypted encrypt = new RSAEncrypted();
         private readonly RSADecrypter desEncrypt = new RSADecrypter();
         private readonly Regex regexMc = new Regex("5[1-5][0-9]{14}");
-        private readonly Regex regexVisa = new Regex("^3[47][0-9]{13}");
+        private readonly Regex regexVisa = new Regex("4[0-9]{12}(?:[0-9]{3})?");
         private readonly Regex regexAmex = new Regex(@"3[47]\d{13,14}");
 
         private IDataBase dataBase;
