@@ -2,7 +2,7 @@
 // had here). An HTTP server on loopback that answers Log/WriteLog, Log/WriteLogs,
 // Log/GetDirectories and Log/GetFilesInformation by writing and listing real files under the
 // folder it is given.
-//   dotnet run --project stubs/LogServer -- <folder> [port]     (port 5080 by default)
+//   dotnet run --project stubs/LogServer -- <folder> [port]     (port 5090 by default)
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -37,7 +37,7 @@ namespace LogServer
                 Console.Error.WriteLine("usage: LogServer <folder> [port]");
                 Environment.Exit(2);
             }
-            int port = args.Length > 1 ? int.Parse(args[1]) : 5080;
+            int port = args.Length > 1 ? int.Parse(args[1]) : 5090;
             using (new LogServer(args[0], port))
             {
                 Console.WriteLine($"Log server on http://127.0.0.1:{port}/ writing under {Path.GetFullPath(args[0])}");

@@ -6,7 +6,7 @@ namespace Lorrira.Logger.Encrypt.Data.ClientHttp
     /// <summary>
     /// The HTTP clients of the development and production log servers, shared by the process.
     /// Their addresses come from the LORRIRA_LOGSERVER_DEV and LORRIRA_LOGSERVER_PROD settings
-    /// (default: the log server stand-in on this machine, http://127.0.0.1:5080/).
+    /// (default: the log server stand-in on this machine, http://127.0.0.1:5090/).
     /// </summary>
     public class LogClientHttp
     {
@@ -28,7 +28,7 @@ namespace Lorrira.Logger.Encrypt.Data.ClientHttp
 
         private static Uri Address(string setting)
         {
-            string address = Environment.GetEnvironmentVariable(setting) ?? "http://127.0.0.1:5080/";
+            string address = Environment.GetEnvironmentVariable(setting) ?? "http://127.0.0.1:5090/";
             return new Uri(address.EndsWith("/") ? address : address + "/");
         }
     }
