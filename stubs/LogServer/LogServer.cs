@@ -12,7 +12,7 @@ using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
 
-namespace LogServer
+namespace Lorrira.Stubs.LogServer
 {
     public class LogServer : IDisposable
     {

@@ -1,5 +1,6 @@
 using Lorrira.Logger.Encrypt.Data.Model;
 using Lorrira.Logger.Models;
+using Lorrira.Stubs.LogServer;
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -94,7 +95,7 @@ namespace Logger.Tests
             var directorys = new Log.GetDirectorys();
 
             Assert.Null(directorys.GetProjects(Teams.Backend, EnvoirementLog.PROD));
-            using (new LogServer.LogServer(fixture.ProdLogs, fixture.ProdPort))
+            using (new LogServer(fixture.ProdLogs, fixture.ProdPort))
             {
                 Assert.Equal(new[] { "ProjC" }, directorys.GetProjects(Teams.Backend, EnvoirementLog.PRODUCCION));
             }
@@ -113,7 +114,7 @@ namespace Logger.Tests
             for (int i = 0; i < 100 && errors.IsEmpty; i++)
                 Thread.Sleep(100);
             Assert.False(errors.IsEmpty);
-            using (new LogServer.LogServer(fixture.ProdLogs, fixture.ProdPort))
+            using (new LogServer(fixture.ProdLogs, fixture.ProdPort))
             {
                 string line = Assert.Single(WaitForLines(LogFile(fixture.ProdLogs, EnvoirementLog.PROD, Teams.Mobile, app), 1));
                 Assert.EndsWith(" Fatal => caida", line);

@@ -1,3 +1,4 @@
+using Lorrira.Stubs.LogServer;
 using Lorrira.Stubs.SqlServer;
 using MySql.Data.MySqlClient;
 using System;
@@ -27,7 +28,7 @@ namespace Logger.Tests
         /// MariaDB as .ci/start-mariadb.sh starts it, with the same settings and defaults.
         /// </summary>
         public string MariaDb { get; } = $"Server=127.0.0.1;Port={Setting("LORRIRA_MYSQL_PORT", "33306")};User Id={Setting("LORRIRA_MYSQL_USER", "lorrira")};Password={Setting("LORRIRA_MYSQL_PASSWORD", "lorrira")};SslMode=Disabled";
-        private readonly LogServer.LogServer devServer;
+        private readonly LogServer devServer;
         private readonly TdsServer sqlServer;
 
         public LoggerFixture()
@@ -41,7 +42,7 @@ namespace Logger.Tests
                 }
             }
             int devPort = FreePort();
-            devServer = new LogServer.LogServer(DevLogs, devPort);
+            devServer = new LogServer(DevLogs, devPort);
             Environment.SetEnvironmentVariable("LORRIRA_LOGGER_KEYS", KeysFolder);
             Environment.SetEnvironmentVariable("LORRIRA_LOGSERVER_DEV", $"http://127.0.0.1:{devPort}/");
             Environment.SetEnvironmentVariable("LORRIRA_LOGSERVER_PROD", $"http://127.0.0.1:{ProdPort}/");
