@@ -62,16 +62,17 @@ namespace Lorrira.Logger
                     envoirementLog = envoirementLogFile;
                     // Registers the logger database under DataSources.LorriraLogger for the
                     // chosen log environment. Any other EnvoirementLog value registers nothing
-                    // here.
+                    // here. The connection string of each environment is a setting; by default
+                    // the SQL Server stand-in on this machine.
                     switch (envoirementLogFile)
                     {
                         case RegistrosLogBD.EnvoirementLog.PROD:
-                            ConnectionManager.AddDb(Encrypt.Data.Model.DataSources.LorriraLogger, new DataBase("Server=192.168.87.65,23454; Database=LorriraAplicationLog;user id=log_writer;password=<password>;Trusted_Connection=False;"));
+                            ConnectionManager.AddDb(Encrypt.Data.Model.DataSources.LorriraLogger, new DataBase(Environment.GetEnvironmentVariable("LORRIRA_LOGGER_DB_PROD") ?? "Server=127.0.0.1,14330; Database=LorriraAplicationLog;user id=log_writer;password=<password>;Trusted_Connection=False;"));
                             break;
 
                         case RegistrosLogBD.EnvoirementLog.DEV:
                             // UAT Testing QA
-                            ConnectionManager.AddDb(Encrypt.Data.Model.DataSources.LorriraLogger, new DataBase("Server=192.168.80.217; Database=LorriraAplicationLog;user id=log_auditor;password=<password>; Trusted_Connection=False;"));
+                            ConnectionManager.AddDb(Encrypt.Data.Model.DataSources.LorriraLogger, new DataBase(Environment.GetEnvironmentVariable("LORRIRA_LOGGER_DB_DEV") ?? "Server=127.0.0.1,14330; Database=LorriraAplicationLog;user id=log_auditor;password=<password>; Trusted_Connection=False;"));
                             break;
                     }
                 }
@@ -138,10 +139,9 @@ namespace Lorrira.Logger
             /// </summary>
             private readonly System.Text.RegularExpressions.Regex regexMc = new System.Text.RegularExpressions.Regex("5[1-5][0-9]{14}");
             /// <summary>
-            /// Anchored to the start of the text: matches 15 digits beginning 34 or 37 only when
-            /// they open the string.
+            /// Matches 13 or 16 digits beginning 4, anywhere in the text.
             /// </summary>
-            private readonly System.Text.RegularExpressions.Regex regexVisa = new System.Text.RegularExpressions.Regex("^3[47][0-9]{13}");
+            private readonly System.Text.RegularExpressions.Regex regexVisa = new System.Text.RegularExpressions.Regex("4[0-9]{12}(?:[0-9]{3})?");
             /// <summary>
             /// Matches 15 or 16 digits beginning 34 or 37, anywhere in the text.
             /// </summary>
@@ -167,7 +167,7 @@ namespace Lorrira.Logger
                 _logName = logName;
                 _team = team.ToString();
                 _aplicationName = aplicationName;
-                LoggerBitacoraFileDispatcher.GetInstance().OnException += OnException;
+                LoggerBitacoraFileDispatcher.GetInstance().OnException += (sender, e) => OnException?.Invoke(this, e);
             }
 
             /// <summary>

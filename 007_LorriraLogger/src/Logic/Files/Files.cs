@@ -1,7 +1,7 @@
 using Lorrira.Logger.Encrypt.Data;
 using Lorrira.Logger.Encrypt.Data.ClientHttp;
 using Lorrira.Logger.Encrypt.Data.Model;
-using Lorrira.Logger.Encrypt.Data.Model.RegistrosLogBD;
+using static Lorrira.Logger.Encrypt.Data.Model.RegistrosLogBD;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -31,6 +31,8 @@ namespace Lorrira.Logger.Logic.Files
                 httpClient = envoirementLog == EnvoirementLog.DESARROLLO ? LogClientHttp.HttpClientDev : LogClientHttp.HttpClientProd;
                 // The server folder is given as the "pathLog" header built from the environment
                 // name and the team, for example DESARROLLO joined with the team name.
+                // A request that failed before the Clear below left its header on the client.
+                httpClient.DefaultRequestHeaders.Remove("pathLog");
                 httpClient.DefaultRequestHeaders.Add("pathLog", Path.Combine(Enum.GetName(typeof(EnvoirementLog), envoirementLog), TeamName.ToString()));
                 var task = httpClient.GetAsync("Log/GetDirectories");
                 task.Wait();
@@ -43,9 +45,9 @@ namespace Lorrira.Logger.Logic.Files
                 List<string> result = new List<string>();
                 foreach (var pro in projects)
                 {
-                    // The server returns full directory paths. Only the last segment after a
-                    // backslash, the project folder name, is kept.
-                    result.Add(pro.Split('\\').LastOrDefault());
+                    // The server returns full directory paths. Only the last segment, the project
+                    // folder name, is kept.
+                    result.Add(pro.Split('\\', '/').LastOrDefault());
                 }
                 return result;
             }
@@ -75,6 +77,8 @@ namespace Lorrira.Logger.Logic.Files
                 httpClient = envoirementLog == EnvoirementLog.DESARROLLO ? LogClientHttp.HttpClientDev : LogClientHttp.HttpClientProd;
                 // The project name becomes a third path segment under the environment and team
                 // folders.
+                // A request that failed before the Clear below left its header on the client.
+                httpClient.DefaultRequestHeaders.Remove("pathLog");
                 httpClient.DefaultRequestHeaders.Add("pathLog", Path.Combine(Enum.GetName(typeof(EnvoirementLog), envoirementLog), TeamName.ToString(), project));
                 var task = httpClient.GetAsync("Log/GetFilesInformation");
                 task.Wait();
