@@ -39,6 +39,11 @@ namespace Android.Graphics
 		public Rect (int left, int top, int right, int bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
 	}
 
+	/// <summary>What a view draws on; nothing is drawn here.</summary>
+	public class Canvas : Java.Lang.Object
+	{
+	}
+
 	public class Paint : Java.Lang.Object
 	{
 	}

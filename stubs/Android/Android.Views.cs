@@ -135,6 +135,8 @@ namespace Android.Views
 			OnLayout (changed, l, t, r, b);
 		}
 
+		public virtual void Draw (Canvas canvas) { }
+
 		protected virtual void OnLayout (bool changed, int left, int top, int right, int bottom) { }
 
 		/// <summary>The user taps the view.</summary>

@@ -60,6 +60,9 @@ namespace Java.Lang
 	public abstract class Enum : Object
 	{
 		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		/// <summary>Java's name(): the constant's name as declared in Java.</summary>
+		public string Name () => JNIEnv.Resolve (Handle) is JavaInstance constant && constant.EnumName != null ? constant.EnumName : ToString ();
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]

@@ -11,5 +11,7 @@ namespace Lorrira.V4.App.ViewModels.Remittances.EarlyPay
         public double PageWidth { get; set; }
         public double PageHeight { get; set; }
         public PDFConversionStatus Status { get; set; }
+        /// <summary>Where the PDF was written, once Status is Success.</summary>
+        public string FilePath { get; set; }
     }
 }
