@@ -172,6 +172,11 @@ namespace Xamarin.Forms.Platform.Android
 		}
 	}
 
+	public class PageRenderer : VisualElementRenderer<Page>
+	{
+		public PageRenderer (AContext context) : base (context) { }
+	}
+
 	public class ViewRenderer : ViewRenderer<View, AView>
 	{
 		public ViewRenderer (AContext context) : base (context) { }
