@@ -388,21 +388,21 @@ namespace Lorrira.V4.App.Droid.Services.MPos
                         Message = "No hubo respuesta por parte de POS."
                     };
                     break;
-                case "MacError":
+                case "MAC_ERROR":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Error,
                         Message = "Error en la MAC."
                     };
                     break;
-                case "CmdNotAvailable":
+                case "CMD_NOT_AVAILABLE":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Error,
                         Message = "CMD no disponible."
                     };
                     break;
-                // Only DEVICE_RESET and DeviceBusy report Information. Every other case here, and
+                // Only DEVICE_RESET and DEVICE_BUSY report Information. Every other case here, and
                 // the default, reports Error.
                 case "DEVICE_RESET":
                     DeviceEstatus = new DeviceEstatusModel
@@ -411,63 +411,63 @@ namespace Lorrira.V4.App.Droid.Services.MPos
                         Message = "El dispositivo se reinició."
                     };
                     break;
-                case "Unknown":
+                case "UNKNOWN":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Error,
                         Message = "Error desconocido."
                     };
                     break;
-                case "DeviceBusy":
+                case "DEVICE_BUSY":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Information,
                         Message = "El POS está ocupado, intente más tarde."
                     };
                     break;
-                case "InputOutOfRange":
+                case "INPUT_OUT_OF_RANGE":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Error,
                         Message = "Entrada fuera de rango."
                     };
                     break;
-                case "InputInvalidFormat":
+                case "INPUT_INVALID_FORMAT":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Error,
                         Message = "Entrada con formato incorrecto"
                     };
                     break;
-                case "InputZeroValues":
+                case "INPUT_ZERO_VALUES":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Error,
                         Message = "El monto debe ser mayor a cero."
                     };
                     break;
-                case "InputInvalid":
+                case "INPUT_INVALID":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Error,
                         Message = "La entrada es incorrecta."
                     };
                     break;
-                case "CashbackNotSupported":
+                case "CASHBACK_NOT_SUPPORTED":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Error,
                         Message = "No se permite la devolución de dinero."
                     };
                     break;
-                case "CrcError":
+                case "CRC_ERROR":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Error,
                         Message = "Error en el CRC."
                     };
                     break;
-                case "CommError":
+                case "COMM_ERROR":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Error,
@@ -481,56 +481,56 @@ namespace Lorrira.V4.App.Droid.Services.MPos
                         Message = "Definir CmdTimeout"
                     };
                     break;
-                case "WrDataError":
+                case "WR_DATA_ERROR":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Error,
                         Message = "Definir WrDataError"
                     };
                     break;
-                case "EmvAppCfgError":
+                case "EMV_APP_CFG_ERROR":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Error,
                         Message = "Definir EmvAppCfgError"
                     };
                     break;
-                case "EmvCapkCfgError":
+                case "EMV_CAPK_CFG_ERROR":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Error,
                         Message = "Definir EmvCapkCfgError"
                     };
                     break;
-                case "ApduError":
+                case "APDU_ERROR":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Error,
                         Message = "Definir ApduError"
                     };
                     break;
-                case "IccOnlineTimeout":
+                case "ICC_ONLINE_TIMEOUT":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Error,
                         Message = "Definir IccOnlineTimeout"
                     };
                     break;
-                case "AmountOutOfLimit":
+                case "AMOUNT_OUT_OF_LIMIT":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Error,
                         Message = "El monto supera el límite permitido.\t"
                     };
                     break;
-                case "DigitsUnavailable":
+                case "DIGITS_UNAVAILABLE":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Error,
                         Message = "Definir DigitsUnavailable"
                     };
                     break;
-                case "QposMemoryOverflow":
+                case "QPOS_MEMORY_OVERFLOW":
                     DeviceEstatus = new DeviceEstatusModel
                     {
                         Estatus = EnumEstatusDevice.Error,
