@@ -55,10 +55,28 @@ namespace Xamarin.Forms.Platform.Android
 	{
 		public Application Application { get; private set; }
 
+		/// <summary>Shows the app: its pages and views, now and later, are on the platform (as their renderers make them).</summary>
 		protected void LoadApplication (Application application)
 		{
 			Application = application ?? throw new ArgumentNullException (nameof (application));
 			Application.Current = application;
+			OnPlatform (application.MainPage);
+			application.DescendantAdded += (sender, e) => OnPlatform (e.Element);
+			application.PropertyChanged += (sender, e) => {
+				if (e.PropertyName == nameof (Application.MainPage))
+					OnPlatform (application.MainPage);
+			};
+		}
+
+		static readonly PropertyInfo isPlatformEnabled = typeof (VisualElement).GetProperty ("IsPlatformEnabled", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+
+		static void OnPlatform (Element element)
+		{
+			if (element is VisualElement visual)
+				isPlatformEnabled.SetValue (visual, true);
+			if (element is IElementController controller)
+				foreach (var child in controller.LogicalChildren)
+					OnPlatform (child);
 		}
 	}
 

@@ -24,6 +24,8 @@ namespace Droid.Tests
                 if (Activity == null)
                 {
                     Android.Content.Res.Resources.System.Load(typeof(Resource), Path.Combine(System.AppContext.BaseDirectory, "Resources"));
+                    // the app's own data folder, which Android makes when the app is installed
+                    Directory.CreateDirectory(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData));
                     Reader = QposReader.QposReader.Install();
                     Activity = new MainActivity();
                     Activity.PerformCreate(null);

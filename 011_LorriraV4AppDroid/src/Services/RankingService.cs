@@ -132,8 +132,8 @@ namespace Lorrira.V4.App.Droid.Services
                 intent.AddFlags(ActivityFlags.ClearWhenTaskReset);
             }
 #pragma warning restore 618
-            intent.SetFlags(ActivityFlags.ClearTop);
-            intent.SetFlags(ActivityFlags.NewTask);
+            intent.AddFlags(ActivityFlags.ClearTop);
+            intent.AddFlags(ActivityFlags.NewTask);
             return intent;
         }
 
