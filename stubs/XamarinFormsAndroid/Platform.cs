@@ -14,6 +14,11 @@ using AView = global::Android.Views.View;
 using ViewGroup = global::Android.Views.ViewGroup;
 using EditText = global::Android.Widget.EditText;
 
+// The renderers of the core elements the app's effects and renderers build on.
+[assembly: Xamarin.Forms.ExportRenderer (typeof (Xamarin.Forms.Frame), typeof (Xamarin.Forms.Platform.Android.AppCompat.FrameRenderer))]
+[assembly: Xamarin.Forms.ExportRenderer (typeof (Xamarin.Forms.Entry), typeof (Xamarin.Forms.Platform.Android.EntryRenderer))]
+[assembly: Xamarin.Forms.ExportRenderer (typeof (Xamarin.Forms.ListView), typeof (Xamarin.Forms.Platform.Android.ListViewRenderer))]
+
 namespace Xamarin.Forms
 {
 	[AttributeUsage (AttributeTargets.Assembly, AllowMultiple = true)]
@@ -211,6 +216,50 @@ namespace Xamarin.Forms.Platform.Android
 				SetNativeControl (new EditText (Context));
 			if (e.NewElement != null)
 				Control.Text = e.NewElement.SelectedItem?.ToString () ?? "";
+			base.OnElementChanged (e);
+		}
+	}
+
+	/// <summary>An entry shown as a text field with the entry's text.</summary>
+	public class EntryRenderer : ViewRenderer<Entry, EditText>
+	{
+		public EntryRenderer (AContext context) : base (context) { }
+
+		protected override void OnElementChanged (ElementChangedEventArgs<Entry> e)
+		{
+			if (e.NewElement != null && Control == null)
+				SetNativeControl (new EditText (Context));
+			if (e.NewElement != null)
+				Control.Text = e.NewElement.Text ?? "";
+			base.OnElementChanged (e);
+		}
+	}
+
+	/// <summary>A list shown as a native list whose adapter gives a row per item of the items source.</summary>
+	public class ListViewRenderer : ViewRenderer<ListView, global::Android.Widget.ListView>
+	{
+		sealed class ItemsAdapter : global::Android.Widget.BaseAdapter
+		{
+			readonly ListView list;
+			readonly AContext context;
+
+			public ItemsAdapter (ListView list, AContext context) { this.list = list; this.context = context; }
+
+			System.Collections.IList Items => list.ItemsSource as System.Collections.IList ?? new object [0];
+
+			public override int Count => Items.Count;
+			public override Java.Lang.Object GetItem (int position) => Items [position]?.ToString ();
+			public override long GetItemId (int position) => position;
+			public override AView GetView (int position, AView convertView, ViewGroup parent)
+				=> new global::Android.Widget.TextView (context) { Text = Items [position]?.ToString () ?? "" };
+		}
+
+		public ListViewRenderer (AContext context) : base (context) { }
+
+		protected override void OnElementChanged (ElementChangedEventArgs<ListView> e)
+		{
+			if (e.NewElement != null && Control == null)
+				SetNativeControl (new global::Android.Widget.ListView (Context) { Adapter = new ItemsAdapter (e.NewElement, Context) });
 			base.OnElementChanged (e);
 		}
 	}
