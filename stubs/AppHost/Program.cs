@@ -1,6 +1,7 @@
-// Example host: does what Android does on a phone. It starts the platform stand-in and the device
-// stand-in, creates the app (which opens its launcher page) and starts it (which reads the
-// onboarding's page flow from the Sofipo backend at SofipoApiUrl), then prints the screens.
+// Example host: does what Android does on a phone. It starts the device stand-in, creates the
+// app's MainActivity on the Android stand-in and calls its OnCreate (which starts the platform and
+// loads the app, and the app opens its launcher page), then starts the app (which reads the
+// onboarding's page flow from the Sofipo backend at SofipoApiUrl) and prints the screens.
 using System;
 using System.Linq;
 using System.Threading;
@@ -15,9 +16,9 @@ namespace AppHost
     {
         public static int Main()
         {
-            Headless.Init();
             DeviceStandIn.Register();
-            var app = new Lorrira.V4.App.App();
+            new Lorrira.V4.App.Droid.MainActivity().PerformCreate(null);
+            var app = (Lorrira.V4.App.App)Application.Current;
             DeviceStandIn.Current.Watch(app);
             var screen = (NavigationPage)app.MainPage;
             Console.WriteLine($"Launcher: {screen.CurrentPage.GetType().Name} ({screen.CurrentPage.BindingContext.GetType().Name})");
