@@ -18,6 +18,7 @@ namespace AppHost
             Headless.Init();
             DeviceStandIn.Register();
             var app = new Lorrira.V4.App.App();
+            Headless.Attach(app);
             DeviceStandIn.Current.Watch(app);
             var screen = (NavigationPage)app.MainPage;
             Console.WriteLine($"Launcher: {screen.CurrentPage.GetType().Name} ({screen.CurrentPage.BindingContext.GetType().Name})");

@@ -27,6 +27,8 @@ namespace XamarinFormsPlatform
         /// <summary>Where the phone is (Mexico City by default); null when it can't be found.</summary>
         public GeolocationPoint Location { get; set; } = new GeolocationPoint { Latitude = 19.4326, Longitude = -99.1332 };
         public bool CameraCancels { get; set; }
+        /// <summary>False leaves camera pages to whoever drives them.</summary>
+        public bool TakesPictures { get; set; } = true;
         public int PicturesTaken;
 
         /// <summary>Gives the device features to the app and watches for camera pages; call before creating it.</summary>
@@ -42,6 +44,8 @@ namespace XamarinFormsPlatform
         {
             app.DescendantAdded += (sender, e) =>
             {
+                if (!TakesPictures)
+                    return;
                 if (e.Element is Camera camera)
                     Task.Run(() => Capture(camera.NotifyCrop, camera));
                 else if (e.Element is CameraAuxiliar auxiliar)

@@ -27,6 +27,36 @@ namespace XamarinFormsPlatform
 
         public static ConcurrentQueue<Uri> OpenedUris { get; } = new ConcurrentQueue<Uri>();
 
+        private static readonly PropertyInfo PlatformEnabled = typeof(VisualElement).GetProperty("IsPlatformEnabled", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+
+        /// <summary>
+        /// The renderers' part for the app's pages: each page the app shows counts as drawn, so
+        /// that its alerts reach the platform.
+        /// </summary>
+        public static void Attach(Application app)
+        {
+            app.DescendantAdded += (sender, e) =>
+            {
+                if (e.Element is Page page)
+                    PlatformEnabled.SetValue(page, true);
+            };
+            app.PropertyChanged += (sender, e) =>
+            {
+                if (e.PropertyName == nameof(Application.MainPage))
+                    EnableMainPage(app);
+            };
+            EnableMainPage(app);
+        }
+
+        private static void EnableMainPage(Application app)
+        {
+            if (app.MainPage is NavigationPage navigation)
+                foreach (var page in navigation.Navigation.NavigationStack)
+                    PlatformEnabled.SetValue(page, true);
+            if (app.MainPage != null)
+                PlatformEnabled.SetValue(app.MainPage, true);
+        }
+
         /// <summary>Sets the platform services once; later calls do nothing.</summary>
         public static void Init()
         {
@@ -94,7 +124,7 @@ namespace XamarinFormsPlatform
                 return new MemoryStream(await client.GetByteArrayAsync(uri, cancellationToken));
         }
 
-        public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException("No isolated storage on the platform stand-in");
+        public IIsolatedStorageFile GetUserStoreForApplication() => new FolderStorage();
 
         public void OpenUriAction(Uri uri) => Headless.OpenedUris.Enqueue(uri);
 
@@ -113,6 +143,34 @@ namespace XamarinFormsPlatform
         }
 
         public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest(new Size(0, 0));
+    }
+
+    /// <summary>The app's private storage: a folder under the temp folder.</summary>
+    public class FolderStorage : IIsolatedStorageFile
+    {
+        private static readonly string Root = Path.Combine(Path.GetTempPath(), "xamarin-forms-standin");
+
+        private static string Full(string path) => Path.Combine(Root, path);
+
+        public Task CreateDirectoryAsync(string path)
+        {
+            Directory.CreateDirectory(Full(path));
+            return Task.CompletedTask;
+        }
+
+        public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(Directory.Exists(Full(path)));
+
+        public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(File.Exists(Full(path)));
+
+        public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) => Task.FromResult(new DateTimeOffset(File.GetLastWriteTimeUtc(Full(path))));
+
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access) => OpenFileAsync(path, mode, access, FileShare.Read);
+
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Full(path)));
+            return Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
+        }
     }
 
     /// <summary>Drives animations from a thread-pool timer at about 60 frames a second.</summary>

@@ -6,9 +6,15 @@ using Xunit;
 
 namespace App.Tests
 {
-    public class CropperTests
+    public class CropperTests : System.IDisposable
     {
-        public CropperTests() => Start.Ensure();
+        public CropperTests()
+        {
+            Start.Ensure();
+            Start.Phone.TakesPictures = false;
+        }
+
+        public void Dispose() => Start.Phone.TakesPictures = true;
 
         [Fact]
         public void PresetsSetTheCropFrameAndClampPercentages()

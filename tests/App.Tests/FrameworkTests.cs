@@ -11,14 +11,6 @@ using Xunit;
 
 namespace App.Tests
 {
-    public class LauncherViewModel : INotifyPropertyChanged
-    {
-        public event PropertyChangedEventHandler PropertyChanged;
-    }
-
-    [View(ViewModel = typeof(LauncherViewModel), IsLauncher = true)]
-    public class LauncherPage : ContentPage { }
-
     public class SecondViewModel : INotifyPropertyChanged
     {
         public ICommandFactory Commands { get; }
@@ -49,7 +41,7 @@ namespace App.Tests
     {
         public FrameworkTests() => Start.Ensure();
 
-        private static NavigationPage Nav => (NavigationPage)Application.Current.MainPage;
+        private static NavigationPage Nav => Start.Nav;
         private static INavigationService Navigation => ServiceLocator.Instance.Get<INavigationService>();
 
         [Fact]
@@ -70,19 +62,28 @@ namespace App.Tests
         }
 
         [Fact]
-        public async Task NavigationOpensLauncherThenPushesModalRootAndPopsTo()
+        public void InitOpensTheLauncherWithItsViewModel()
         {
-            await Navigation.Push<LauncherViewModel>(PushType.NavigationRoot);
-            Assert.IsType<LauncherPage>(Nav.RootPage);
-            Assert.IsType<LauncherViewModel>(Nav.RootPage.BindingContext);
+            var root = new Lorrira.Framework.XamarinForms.NavigationService(new LogDebug(), ServiceLocator.Instance.Get<IDependencyInjector>());
+            var before = Application.Current.MainPage;
+            root.Init().Wait();
+            Assert.NotSame(before, Application.Current.MainPage);
+            Assert.IsType<Lorrira.V4.App.Pages.PromotionalCodePage>(Nav.RootPage);
+            Assert.IsType<Lorrira.Core.ViewModels.Sofipo.PromotionalCodeViewModel>(Nav.RootPage.BindingContext);
+        }
 
-            await Navigation.Push<SecondViewModel>();
+        [Fact]
+        public async Task NavigationPushesModalRootAndPopsTo()
+        {
+            await Navigation.Push<SecondViewModel>(PushType.NavigationRoot);
+
+            await Navigation.Push<ThirdViewModel>();
             await Navigation.Push<ThirdViewModel>();
             Assert.IsType<ThirdPage>(Nav.CurrentPage);
-            var second = (SecondViewModel)Nav.Navigation.NavigationStack[1].BindingContext;
+            var second = (SecondViewModel)Nav.Navigation.NavigationStack[0].BindingContext;
             Assert.Same(ServiceLocator.Instance.Get<ICommandFactory>(), second.Commands);
 
-            await Navigation.PopTo<LauncherViewModel>();
+            await Navigation.PopTo<SecondViewModel>();
             Assert.Single(Nav.Navigation.NavigationStack);
 
             await Navigation.Push(new ThirdViewModel(), PushType.ModalPushed);
@@ -120,7 +121,7 @@ namespace App.Tests
             stub.Sites.Add(new SpeedTest.SpeedTestServer.Site { Id = 1, Name = "A", Country = "MX", Sponsor = "A", Host = "a.speedtest.stub", Latitude = 19.4, Longitude = -99.1, DelayMs = 5 });
             stub.Sites.Add(new SpeedTest.SpeedTestServer.Site { Id = 2, Name = "B", Country = "MX", Sponsor = "B", Host = "b.speedtest.stub", Latitude = 20.6, Longitude = -103.3, DelayMs = 60 });
             stub.IgnoreIds = "";
-            var checker = new ConnectionChecker(ServiceLocator.Instance.Get<ILogService>());
+            var checker = (ConnectionChecker)ServiceLocator.Instance.Get<IConnectionChecker>();
 
             var settings = await checker.GetSettings();
             Assert.Equal(new[] { 1, 2 }, settings.Servers.Select(s => s.Id));

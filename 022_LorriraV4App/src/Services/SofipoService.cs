@@ -146,6 +146,22 @@ namespace Lorrira.V4.App.Services
         /// <summary>The sign-in lives outside the onboarding: back to the app's first screen.</summary>
         public Task PushLoginPageAsync(string email) => Xamarin.Forms.Application.Current.MainPage.Navigation.PopToRootAsync();
 
+        /// <summary>Shows the walkthrough item on its screen, which closes back to the account creation.</summary>
+        public Task PushAccountHelpPageAsync(WalkthroughItem helpModel)
+        {
+            var screen = Lorrira.Framework.Common.ServiceLocator.Instance.Get<Lorrira.Framework.Common.Contracts.IDependencyInjector>().BuildClass<Lorrira.Core.ViewModels.Sofipo.CreateAccountHelpViewModel>();
+            screen.LoadData(helpModel);
+            return Lorrira.Framework.Common.ServiceLocator.Instance.Get<Lorrira.Framework.Common.Contracts.INavigationService>().Push(screen);
+        }
+
+        /// <summary>Shows the walkthrough item on its screen, which closes back to the account creation.</summary>
+        public Task PushAccountInfoPageAsync(WalkthroughItem helpModel)
+        {
+            var screen = Lorrira.Framework.Common.ServiceLocator.Instance.Get<Lorrira.Framework.Common.Contracts.IDependencyInjector>().BuildClass<Lorrira.Core.ViewModels.Sofipo.CreateAccountInfoViewModel>();
+            screen.LoadData(helpModel);
+            return Lorrira.Framework.Common.ServiceLocator.Instance.Get<Lorrira.Framework.Common.Contracts.INavigationService>().Push(screen);
+        }
+
         public Task PopCurrentPageAsync() => Xamarin.Forms.Application.Current.MainPage.Navigation.PopAsync();
 
         public Task<bool> RequestLocationAccessAsync()
@@ -194,8 +210,6 @@ namespace Lorrira.V4.App.Services
         public Task<ResponseBase> EndRegistrationProcessAsync(BoomRegisterUserRequest boomRegisterUserRequest) => throw new NotImplementedException();
         public Task<DocumentsLegalsResponse> GetUrlLegalDocumentsAsync(DocumentsLegalsRequest documentsLegalsRequest) => throw new NotImplementedException();
         public Task<CardResult> GetCardFromCameraAsync() => throw new NotImplementedException();
-        public Task PushAccountHelpPageAsync(WalkthroughItem helpModel) => throw new NotImplementedException();
-        public Task PushAccountInfoPageAsync(WalkthroughItem helpModel) => throw new NotImplementedException();
         public Task<bool> StartRecordingAsync(string id) => throw new NotImplementedException();
         public Task<bool> StopRecordingAsync(string id) => throw new NotImplementedException();
         public Task<string> GetSessionId() => throw new NotImplementedException();
