@@ -62,11 +62,11 @@ namespace App.Tests
         }
 
         [Fact]
-        public void InitOpensTheLauncherWithItsViewModel()
+        public async Task InitOpensTheLauncherWithItsViewModel()
         {
             var root = new Lorrira.Framework.XamarinForms.NavigationService(new LogDebug(), ServiceLocator.Instance.Get<IDependencyInjector>());
             var before = Application.Current.MainPage;
-            root.Init().Wait();
+            await root.Init();
             Assert.NotSame(before, Application.Current.MainPage);
             Assert.IsType<Lorrira.V4.App.Pages.PromotionalCodePage>(Nav.RootPage);
             Assert.IsType<Lorrira.Core.ViewModels.Sofipo.PromotionalCodeViewModel>(Nav.RootPage.BindingContext);
