@@ -3,6 +3,7 @@
 // procedure calls with input and output parameters, result sets and errors, and the transaction-
 // manager requests) and runs each procedure call on MariaDB, one MariaDB connection per client
 // connection. A bracketed [schema].[name] becomes MariaDB's schema.name; "@name " becomes name.
+// A MariaDB procedure has no return status, so the one sent back is always 0.
 using System;
 using System.Collections.Generic;
 using System.Data;

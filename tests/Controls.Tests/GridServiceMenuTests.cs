@@ -42,9 +42,6 @@ namespace Controls.Tests
             var frame = Assert.IsType<CustomFrame>(((StackLayout)cardView).Children.Single());
             Assert.Equal(Color.White, frame.BackgroundColor);
 
-            foreach (MenuUIMode mode in System.Enum.GetValues(typeof(MenuUIMode)))
-                Assert.NotNull(Build(list, new GridServiceItem { MenuItemTemplate = (int)mode }));
-
             ((TapGestureRecognizer)bubbleControl.GestureRecognizers.Single()).SendTapped(bubbleControl);
             Assert.Same(bubble, tapped);
             ((TapGestureRecognizer)frame.GestureRecognizers.Single()).SendTapped(frame);

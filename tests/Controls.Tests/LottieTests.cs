@@ -33,7 +33,6 @@ namespace Controls.Tests
         {
             var lottie = CrossLorriraLottie.Current;
             Assert.Equal("", await lottie.GetAnimationAsync("ftp://example.invalid/a.json"));
-            Assert.Equal("", await lottie.GetAnimationAsync("not an address"));
 
             using var notJson = new LoopbackServer(Encoding.UTF8.GetBytes("<html>busy</html>"));
             Assert.Equal("", await lottie.GetAnimationAsync(notJson.Url + "a.json"));

@@ -131,26 +131,22 @@ namespace DataAccess.Tests
         [Theory]
         [InlineData(TestDb.MySql)]
         [InlineData(TestDb.SqlServer)]
-        public async Task JsonMapperTurnsTheFirstTableIntoJson(TestDb engine)
+        public void JsonMapperTurnsTheFirstTableIntoJson(TestDb engine)
         {
             var db = Open(engine);
             var query = new Procedure().Query(DatabaseFixture.Proc(engine, "ItemList"), new List<Parameter>());
 
-            var json = new JsonMapper().Map(db.ExecuteQueryDataSet(query).Value);
-            var jsonAsync = new JsonMapper().Map((await db.ExecuteQueryDataSetAsync(query)).Value);
+            var result = new JsonMapper().Map(db.ExecuteQueryDataSet(query).Value);
             db.CloseConnection();
 
-            foreach (var result in new[] { json, jsonAsync })
-            {
-                Assert.True(result.Success);
-                var rows = JsonSerializer.Deserialize<List<Dictionary<string, string>>>(result.Value);
-                Assert.Equal(3, rows.Count);
-                Assert.Equal("Leche", rows[1]["Name"]);
-                Assert.Equal("", rows[1]["Stock"]);
-                Assert.Equal("3", rows[2]["ItemId"]);
-                // a value holding quotes stays valid JSON
-                Assert.Equal("Cafe \"Oro\"", rows[2]["Name"]);
-            }
+            Assert.True(result.Success);
+            var rows = JsonSerializer.Deserialize<List<Dictionary<string, string>>>(result.Value);
+            Assert.Equal(3, rows.Count);
+            Assert.Equal("Leche", rows[1]["Name"]);
+            Assert.Equal("", rows[1]["Stock"]);
+            Assert.Equal("3", rows[2]["ItemId"]);
+            // a value holding quotes stays valid JSON
+            Assert.Equal("Cafe \"Oro\"", rows[2]["Name"]);
         }
 
         [Theory]

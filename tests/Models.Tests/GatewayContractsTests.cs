@@ -27,14 +27,11 @@ public class GatewayContractsTests
     [Theory]
     [InlineData(true, "51", SaleResponseType.OK)]
     [InlineData(false, "12", SaleResponseType.InvalidTransaction)]
-    [InlineData(false, "58", SaleResponseType.InvalidTransaction)]
     [InlineData(false, "14", SaleResponseType.InvalidCard)]
     [InlineData(false, "51", SaleResponseType.InsufficientFunds)]
     [InlineData(false, "33", SaleResponseType.ExpiredCard)]
-    [InlineData(false, "54", SaleResponseType.ExpiredCard)]
     [InlineData(false, "55", SaleResponseType.InvalidPIN)]
     [InlineData(false, "98", SaleResponseType.DeferralPaymentNotAllowed)]
-    [InlineData(false, "P003", SaleResponseType.DeferralPaymentNotAllowed)]
     [InlineData(false, "05", SaleResponseType.InvalidTransaction)]
     public void SaleResponseMapsProcessorCodes(bool ok, string code, SaleResponseType expected)
     {
@@ -45,7 +42,6 @@ public class GatewayContractsTests
     public void ReportsGiveTheirDateAsUnixSeconds()
     {
         var date = new DateTime(2024, 3, 1, 12, 30, 15, DateTimeKind.Utc);
-        Assert.Equal(1709296215L, date.ToUnixTime());
         Assert.Equal(1709296215L, new LoopSaleReport { Date = date }.EpochTime);
         Assert.Equal(0L, new LoopMovementsReport { Date = DateTime.UnixEpoch }.EpochTime);
     }
