@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Http;
+using System.Net.Security;
+using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
@@ -169,27 +171,66 @@ namespace Utilities.Tests
             public string Status { get; set; }
         }
 
-        [Fact]
-        public async Task CallServiceWithCertificatePostsTheFormWithAClientCertificate()
+        private static X509Certificate2 SelfSigned(string name, string eku, bool loopbackNames)
         {
             using var rsa = RSA.Create(2048);
-            var request = new CertificateRequest("CN=test client", rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
-            using var cert = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(1));
+            var request = new CertificateRequest("CN=" + name, rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            request.CertificateExtensions.Add(new X509EnhancedKeyUsageExtension(new OidCollection { new Oid(eku) }, false));
+            if (loopbackNames)
+            {
+                var san = new SubjectAlternativeNameBuilder();
+                san.AddIpAddress(IPAddress.Loopback);
+                san.AddDnsName("localhost");
+                request.CertificateExtensions.Add(san.Build());
+            }
+            return request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(1));
+        }
+
+        [Fact]
+        public async Task CallServiceWithCertificatePresentsTheClientCertificateOverTls()
+        {
+            using var client = SelfSigned("test client", "1.3.6.1.5.5.7.3.2", false);
+            using var server = SelfSigned("127.0.0.1", "1.3.6.1.5.5.7.3.1", true);
             string pfx = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pfx");
-            File.WriteAllBytes(pfx, cert.Export(X509ContentType.Pfx, "secret"));
-            using var server = new LoopbackServer(_ => (200, "{\"StatusCode\":\"413-01\"}"));
-            var service = new GenericRestService { ClientCertificatePath = pfx, ClientCertificatePassword = "secret" };
+            File.WriteAllBytes(pfx, client.Export(X509ContentType.Pfx, "secret"));
+            // 013 checks the server against the machine's trust, so the test trusts its own server certificate.
+            using var roots = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
+            roots.Open(OpenFlags.ReadWrite);
+            using var trusted = X509CertificateLoader.LoadCertificate(server.RawData);
+            roots.Add(trusted);
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
             try
             {
+                // A one-request HTTPS server on loopback that requires a client certificate.
+                var served = Task.Run(async () =>
+                {
+                    using var tcp = await listener.AcceptTcpClientAsync();
+                    using var ssl = new SslStream(tcp.GetStream(), false, (_, _, _, _) => true);
+                    await ssl.AuthenticateAsServerAsync(server, clientCertificateRequired: true, checkCertificateRevocation: false);
+                    var reader = new StreamReader(ssl, Encoding.ASCII);
+                    int length = 0;
+                    for (string line; !string.IsNullOrEmpty(line = await reader.ReadLineAsync());)
+                        if (line.StartsWith("Content-Length:", StringComparison.OrdinalIgnoreCase)) length = int.Parse(line.Substring(15));
+                    var body = new char[length];
+                    await reader.ReadBlockAsync(body, 0, length);
+                    byte[] reply = Encoding.UTF8.GetBytes("{\"StatusCode\":\"413-01\"}");
+                    await ssl.WriteAsync(Encoding.ASCII.GetBytes($"HTTP/1.1 200 OK\r\nContent-Type: application/json\r\nContent-Length: {reply.Length}\r\nConnection: close\r\n\r\n"));
+                    await ssl.WriteAsync(reply);
+                    return (ssl.RemoteCertificate.GetCertHashString(), new string(body));
+                });
+                var service = new GenericRestService { ClientCertificatePath = pfx, ClientCertificatePassword = "secret" };
                 var r = await service.CallServiceWithCertificate(new StatusRequest { Account = "123", Active = true, Day = new DateTime(2024, 3, 5, 17, 0, 0) },
-                    new StatusResponse(), server.BaseUri, "api/modifyStatus", TypeVerb.POST);
+                    new StatusResponse(), $"https://127.0.0.1:{((IPEndPoint)listener.LocalEndpoint).Port}/", "api/modifyStatus", TypeVerb.POST);
 
                 Assert.True(r.Success, r.Message);
                 Assert.Equal("Se requiere PAN como cuenta. No en situaciones de múltiples tarjetas / cuentas.", r.Model.Status);
-                Assert.Equal("accountNo=123&Active=1&Day=2024-03-05", Assert.Single(server.Hits).Body);
+                Assert.Equal((client.Thumbprint, "accountNo=123&Active=1&Day=2024-03-05"), await served);
             }
             finally
             {
+                listener.Stop();
+                roots.Remove(trusted);
                 File.Delete(pfx);
             }
         }
