@@ -10,7 +10,7 @@ namespace Utilities.Tests
         [Fact]
         public void SettingAThemeRecoloursABoundColour()
         {
-            HeadlessForms.Init();
+            XamarinFormsPlatform.Headless.Init();
             ThemeService.Instance.Init(
                 new ThemeConfig { ThemeName = "Light", Data = new Dictionary<string, string> { { "Primary", "#FF0000" } } },
                 new ThemeConfig { ThemeName = "Dark", Data = new Dictionary<string, string> { { "Primary", "#0000FF" } } });
