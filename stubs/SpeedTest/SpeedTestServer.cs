@@ -164,7 +164,8 @@ namespace SpeedTest
 
         /// <summary>
         /// Runs the stand-in on its own: `dotnet run --project stubs/SpeedTest [port]`; it prints the
-        /// HTTP_PROXY value to use and serves three sites until stopped.
+        /// HTTP_PROXY value to use (and NO_PROXY, so the app's calls to loopback stay direct) and
+        /// serves three sites until stopped.
         /// </summary>
         public static void Main(string[] args)
         {
@@ -174,6 +175,7 @@ namespace SpeedTest
             server.Sites.Add(new Site { Id = 3, Name = "Guadalajara", Country = "Mexico", Sponsor = "Stand-in C", Host = "speedtest-c.stub", Latitude = 20.67, Longitude = -103.35, DelayMs = 40 });
             server.Start();
             Console.WriteLine($"HTTP_PROXY={server.ProxyAddress}");
+            Console.WriteLine("NO_PROXY=127.0.0.1,localhost");
             System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
         }
     }
