@@ -27,8 +27,7 @@ namespace App.Tests
         [Fact]
         public async Task PromotionalCodeRefusesAnUnknownCodeThenShowsTheDetailAndTheCardWalkthrough()
         {
-            await ServiceLocator.Instance.Get<INavigationService>().Push<PromotionalCodeViewModel>(PushType.NavigationRoot);
-            var code = Screen<PromotionalCodeViewModel>();
+            var code = await Open<PromotionalCodeViewModel>();
             code.ReferenceCode = "BIEN";
             Assert.False(code.EnableUI);
             code.ReferenceCode = "NOEXISTE";
