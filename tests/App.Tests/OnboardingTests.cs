@@ -177,6 +177,17 @@ namespace App.Tests
         }
 
         [Fact]
+        public async Task GoingBackReturnsToTheFlowsPageBeforeTheCurrentOne()
+        {
+            var legals = await Open<LegalsViewModel>();
+            var password = await Open<PasswordViewModel>();
+            password.PreviousStepCommand.Execute(null);
+            await Until(() => Screen<LegalsViewModel>() == legals, "legals");
+            legals.PreviousStepCommand.Execute(null);
+            await Until(() => Screen<IdentificationSelectionViewModel>() != null, "identification selection");
+        }
+
+        [Fact]
         public async Task PasswordRulesRefuseAWeakOneAndAMismatchThenSave()
         {
             var password = await Open<PasswordViewModel>();

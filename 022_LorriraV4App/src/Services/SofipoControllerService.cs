@@ -137,11 +137,32 @@ namespace Lorrira.V4.App.Services
 
         public Task NextStepAsync(object parameters = null) => NextAsync(CurrentPageId);
 
-        public Task PreviousAsync() => Navigation.NavigationStack.Count > 1 ? Navigation.PopAsync() : Task.CompletedTask;
+        /// <summary>
+        /// Goes back through the flow: to the flow page before the screen's own (a screen outside the
+        /// flow, which carries the PageId of the page that opened it, back to that page), popping to
+        /// it when it is on the stack, else showing it as the root. Before the first page, a plain pop.
+        /// </summary>
+        public async Task PreviousAsync()
+        {
+            var index = PagesFlowValues.FindIndex(p => p.PageId == CurrentPageId);
+            if (index >= 0 && CurrentViewModel?.GetType() == ViewModelType(PagesFlowValues[index]))
+                index--;
+            if (index < 0)
+            {
+                await NormalPreviousAsync();
+                return;
+            }
+            var target = ViewModelType(PagesFlowValues[index]);
+            var page = Navigation.NavigationStack.LastOrDefault(p => p.BindingContext?.GetType() == target);
+            if (page == null)
+                await ShowPageAsync(PagesFlowValues[index], PushType.NavigationRoot);
+            while (page != null && Navigation.NavigationStack.Last() != page)
+                await Navigation.PopAsync();
+        }
 
-        public Task PreviousStepAsync() => PreviousAsync();
+        public Task PreviousStepAsync() => NormalPreviousAsync();
 
-        public Task NormalPreviousAsync() => PreviousAsync();
+        public Task NormalPreviousAsync() => Navigation.NavigationStack.Count > 1 ? Navigation.PopAsync() : Task.CompletedTask;
 
         public Task<Dictionary<string, string>> GetValuesAsync() => Task.FromResult(new Dictionary<string, string>(_values));
 
