@@ -158,6 +158,27 @@ namespace App.Tests
         }
 
         [Fact]
+        public async Task LeavingTheCameraOnThePicturesScreenGivesNoPicture()
+        {
+            await ServiceLocator.Instance.Get<INavigationService>().Push<PhotoTesterDummyViewModel>();
+            var tester = Screen<PhotoTesterDummyViewModel>();
+            var answered = false;
+            tester.PropertyChanged += (s, e) => answered |= e.PropertyName == nameof(tester.IdentificationBack);
+            Phone.CameraCancels = true;
+            try
+            {
+                tester.IdentificationBackCommand.Execute(null);
+                await Until(() => answered, "the camera left");
+            }
+            finally
+            {
+                Phone.CameraCancels = false;
+            }
+            Assert.Null(tester.IdentificationBack);
+            Assert.Same(tester, Screen<PhotoTesterDummyViewModel>());
+        }
+
+        [Fact]
         public async Task LegalsShowTheBackendsDocumentsAndAcceptTheTerms()
         {
             var legals = await Open<LegalsViewModel>();

@@ -175,13 +175,13 @@ namespace Lorrira.V4.App.Services
 
         /// <summary>
         /// Takes the picture (the selfie on the front camera) and shows it on the thumbnail screen,
-        /// from which it can be taken again. Null when the camera was left without a picture.
+        /// from which it can be taken again. Without a FilePath when the camera was left without a picture.
         /// </summary>
         public async Task<ImageResult> TakePictureAsync(PictureType pictureType)
         {
             var image = await _camera.TakePhoto(pictureType == PictureType.Face);
             if (image == null)
-                return null;
+                return new ImageResult();
             var thumb = (PictureIdentificationSelfieThumbViewModel)Build(typeof(PictureIdentificationSelfieThumbViewModel));
             thumb.LoadData(new TaskCompletionSource<ImageResult>(), image, pictureType);
             await ShowAsync(thumb);
