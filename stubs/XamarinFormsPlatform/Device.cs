@@ -1,6 +1,6 @@
 // Stand-in of the phone's device features for the app (022), given through Xamarin.Forms'
 // DependencyService as a phone's platform project gives them: the dialer (numbers kept in Dialed),
-// connectivity (HasInternet), location (LocationGranted, Location) and the camera behind 008's
+// connectivity (HasInternet), the settings screens it opens (counted), location (LocationGranted, Location) and the camera behind 008's
 // camera pages (the picture is a small file written to the temp folder; CameraCancels makes the
 // user leave the camera instead).
 using System;
@@ -12,17 +12,18 @@ using Lorrira.Core.Models.Components.Contracts;
 using Lorrira.Core.Models.Sofipo.Contracts;
 using Lorrira.Mobile.PhotoCropper;
 using Lorrira.Mobile.PhotoCropper.Pages;
+using Lorrira.V4.App.Services;
 using Xamarin.Forms;
 
 namespace XamarinFormsPlatform
 {
-    public class DeviceStandIn : IPhoneService, IConnectivityService, IGeolocationService
+    public class DeviceStandIn : IPhoneService, IConnectivityService, IGeolocationService, IDeviceSettings
     {
         public static DeviceStandIn Current { get; } = new DeviceStandIn();
 
         public ConcurrentQueue<string> Dialed { get; } = new ConcurrentQueue<string>();
         public bool HasInternet { get; set; } = true;
-        public int WiFiSettingsOpened;
+        public int WiFiSettingsOpened, LocationSettingsOpened, BluetoothSettingsOpened;
         public bool LocationGranted { get; set; } = true;
         /// <summary>Where the phone is (Mexico City by default); null when it can't be found.</summary>
         public GeolocationPoint Location { get; set; } = new GeolocationPoint { Latitude = 19.4326, Longitude = -99.1332 };
@@ -37,6 +38,7 @@ namespace XamarinFormsPlatform
             DependencyService.RegisterSingleton<IPhoneService>(Current);
             DependencyService.RegisterSingleton<IConnectivityService>(Current);
             DependencyService.RegisterSingleton<IGeolocationService>(Current);
+            DependencyService.RegisterSingleton<IDeviceSettings>(Current);
         }
 
         /// <summary>Takes the picture for every camera page the app shows (the camera renderer's part).</summary>
@@ -78,7 +80,13 @@ namespace XamarinFormsPlatform
 
         public bool TestConnection() => HasInternet;
 
-        public void OpenDeviceWiFiConfiguration() => System.Threading.Interlocked.Increment(ref WiFiSettingsOpened);
+        public void OpenDeviceWiFiConfiguration() => OpenDeviceWiFiSettings();
+
+        public void OpenDeviceWiFiSettings() => System.Threading.Interlocked.Increment(ref WiFiSettingsOpened);
+
+        public void OpenLocationSettings() => System.Threading.Interlocked.Increment(ref LocationSettingsOpened);
+
+        public void OpenBluetoothSettings() => System.Threading.Interlocked.Increment(ref BluetoothSettingsOpened);
 
         public Task<GeolocationPoint> GetGeolocationPointAsync() => Task.FromResult(LocationGranted ? Location : null);
 

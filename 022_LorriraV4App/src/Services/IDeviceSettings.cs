@@ -1,0 +1,9 @@
+namespace Lorrira.V4.App.Services
+{
+    public interface IDeviceSettings
+    {
+        void OpenDeviceWiFiSettings();
+        void OpenLocationSettings();
+        void OpenBluetoothSettings();
+    }
+}
