@@ -42,8 +42,8 @@ namespace Lorrira.V4.App.Pages
             Title = "Diseño de tu tarjeta";
             Show(Picture(nameof(CardDesingViewModel.CardImage)),
                 Text(nameof(CardDesingViewModel.TitleButton)),
-                Action("Azul", nameof(CardDesingViewModel.SelectBlueCommand)),
-                Action("Blanca", nameof(CardDesingViewModel.SelectWhiteCommand)),
+                Action("Azul", nameof(CardDesingViewModel.SelectBlueCommand), background: nameof(CardDesingViewModel.SelectedButtonBlue)),
+                Action("Blanca", nameof(CardDesingViewModel.SelectWhiteCommand), background: nameof(CardDesingViewModel.SelectedButtonCanelo)),
                 Action("Continuar", nameof(CardDesingViewModel.NextStepCommand)),
                 Action("Regresar", nameof(CardDesingViewModel.PreviousStepCommand)));
         }
@@ -282,6 +282,7 @@ namespace Lorrira.V4.App.Pages
             Show(slides,
                 Action("Detener", nameof(CardWalkthroughViewModel.StopSlideCommand)),
                 Action("Continuar", nameof(CardWalkthroughViewModel.NextStep)),
+                Action("Anterior", nameof(CardWalkthroughViewModel.PreviousStepCommand)),
                 Action("Regresar", nameof(CardWalkthroughViewModel.OnBackPagePressed)));
         }
     }
@@ -324,7 +325,8 @@ namespace Lorrira.V4.App.Pages
         public RegisterAlertPage()
         {
             Title = "Registro";
-            Show(Action("Ver mi tarjeta", nameof(RegisterAlertViewModel.NextStepCommand)),
+            Show(Text(nameof(RegisterAlertViewModel.AccountNumber)),
+                Action("Ver mi tarjeta", nameof(RegisterAlertViewModel.NextStepCommand)),
                 Action("Salir", nameof(RegisterAlertViewModel.PreviousStepCommand)));
         }
     }

@@ -39,12 +39,14 @@ namespace Lorrira.V4.App.Pages
             return box;
         }
 
-        protected static Button Action(string text, string command, string isEnabled = null, string isVisible = null)
+        protected static Button Action(string text, string command, string isEnabled = null, string isVisible = null, string background = null)
         {
             var button = new Button { Text = text, AutomationId = command };
             button.SetBinding(Button.CommandProperty, command);
             if (isEnabled != null)
                 button.SetBinding(IsEnabledProperty, isEnabled);
+            if (background != null)
+                button.SetBinding(BackgroundColorProperty, background);
             return Visible(button, isVisible);
         }
 
