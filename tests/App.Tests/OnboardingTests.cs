@@ -306,16 +306,15 @@ namespace App.Tests
         }
 
         [Fact]
-        public async Task CardRequestAndBoomStatusShowTheirState()
+        public async Task BoomStatusOpensOnTheStepOnScreenAndTheCardRequestStatusGoesBackToIt()
         {
-            var nav = ServiceLocator.Instance.Get<INavigationService>();
-            await nav.Push(new CardRequestStatusViewModel { Status = true });
-            Assert.True(Screen<CardRequestStatusViewModel>().IsApproved());
-            var boom = new BoomStatusViewModel();
-            await nav.Push(boom);
-            boom.LandingImageSource = "https://images.example/lorrira/boom/landing";
-            var image = ((StackLayout)((ScrollView)((ContentPage)Nav.CurrentPage).Content).Content).Children.OfType<Image>().Single();
-            Assert.Equal("https://images.example/lorrira/boom/landing", ((UriImageSource)image.Source).Uri.ToString());
+            var password = await Open<PasswordViewModel>();
+            await Controller.ReturnBoomStatusAsync();
+            var boom = Screen<BoomStatusViewModel>();
+            Assert.Equal(password.PageId, boom.PageId);
+            await ServiceLocator.Instance.Get<INavigationService>().Push(new CardRequestStatusViewModel { Status = true });
+            Screen<CardRequestStatusViewModel>().PreviousStepCommand.Execute(null);
+            await Until(() => Screen<BoomStatusViewModel>() == boom, "back to the Boom status");
         }
 
         [Fact]
