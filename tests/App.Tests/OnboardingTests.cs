@@ -320,12 +320,21 @@ namespace App.Tests
         [Fact]
         public async Task WithoutThePageFlowTheServiceUnavailableScreenShows()
         {
+            var data = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(data, "{ \"PageFlows\": [] }");
+            var url = FreeUrl();
+            await using var backend = SofipoApi.Program.Create(new[] { "--urls", url, "--data", data });
+            await backend.StartAsync();
+            var running = Environment.GetEnvironmentVariable("SofipoApiUrl");
+            Environment.SetEnvironmentVariable("SofipoApiUrl", url);
+            var withoutFlow = new Lorrira.V4.App.Services.SofipoService(localStorage: Storage);
+            Environment.SetEnvironmentVariable("SofipoApiUrl", running);
             var locator = ServiceLocator.Instance;
-            var unreachable = new Lorrira.V4.App.Services.SofipoService(baseAddress: "http://127.0.0.1:9/", localStorage: Storage);
-            var controller = new Lorrira.V4.App.Services.SofipoControllerService(unreachable, locator.Get<INavigationService>(),
+            var controller = new Lorrira.V4.App.Services.SofipoControllerService(withoutFlow, locator.Get<INavigationService>(),
                 locator.Get<IDependencyInjector>(), locator.Get<IServiceImage>(), locator.Get<ILoaderService>());
             await controller.BeginControllerAsync(Lorrira.Core.Models.Register.Enums.SofipoController.BasicController);
             Assert.IsType<ServiceUnavailableViewModel>(Nav.RootPage.BindingContext);
+            System.IO.File.Delete(data);
         }
 
         [Fact]

@@ -47,10 +47,7 @@ namespace App.Tests
             SpeedTest.Start();
             HttpClient.DefaultProxy = new WebProxy(SpeedTest.ProxyAddress, BypassOnLocal: true);
 
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            var url = $"http://127.0.0.1:{((IPEndPoint)probe.LocalEndpoint).Port}";
-            probe.Stop();
+            var url = FreeUrl();
             await SofipoApi.Program.Create(new[] { "--urls", url }).StartAsync();
             Environment.SetEnvironmentVariable("SofipoApiUrl", url);
 
@@ -59,6 +56,16 @@ namespace App.Tests
             Phone.Watch(App);
             App.SendStart();
             await Until(() => Controller.PagesFlowValues.Count > 0, "page flow");
+        }
+
+        /// <summary>An address on this machine whose port is free.</summary>
+        public static string FreeUrl()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            var url = $"http://127.0.0.1:{((IPEndPoint)probe.LocalEndpoint).Port}";
+            probe.Stop();
+            return url;
         }
 
         public static ISofipoControllerService Controller => ServiceLocator.Instance.Get<ISofipoControllerService>();
