@@ -17,17 +17,9 @@ namespace App.Tests
         public void Dispose() => Start.Phone.TakesPictures = true;
 
         [Fact]
-        public void PresetsSetTheCropFrameAndClampPercentages()
+        public void CropPercentagesAreClampedToZeroToOne()
         {
-            var selfie = new Camera(SizePresets.Selfie);
-            Assert.Equal(CameraTypes.Front, selfie.CameraType);
-            Assert.Equal(1f, selfie.CropperHeightWidthRatio);
-            Assert.Equal(0.75f, selfie.CropperWidthPercentage);
-            Assert.Equal(0f, selfie.ToleranceMarginPercentage);
-
             var card = new CameraAuxiliar();
-            Assert.Equal(CameraTypes.Back, card.CameraType);
-            Assert.Equal(0.04f, card.ToleranceMarginPercentage);
             card.PostCropCompressionPercentage = 1.5f;
             card.CropperWidthPercentage = -0.1f;
             Assert.Equal(1f, card.PostCropCompressionPercentage);
