@@ -135,7 +135,8 @@ namespace App.Tests
             Assert.True(stub.BytesUploaded - uploadedBefore >= 2 * (200 + 400 + 600 + 800) * 1024);
 
             stub.IgnoreIds = "1,";
-            Assert.True(await checker.GetServerLatency() >= 60);
+            // server 2 answers after 60 ms; the timer may fire a millisecond early on each probe
+            Assert.True(await checker.GetServerLatency() >= 55);
         }
     }
 }
