@@ -27,8 +27,7 @@ namespace App.Tests
         [Fact]
         public async Task PromotionalCodeRefusesAnUnknownCodeThenShowsTheDetailAndTheCardWalkthrough()
         {
-            await ServiceLocator.Instance.Get<INavigationService>().Push<PromotionalCodeViewModel>(PushType.NavigationRoot);
-            var code = Screen<PromotionalCodeViewModel>();
+            var code = await Open<PromotionalCodeViewModel>();
             code.ReferenceCode = "BIEN";
             Assert.False(code.EnableUI);
             code.ReferenceCode = "NOEXISTE";
@@ -159,6 +158,27 @@ namespace App.Tests
         }
 
         [Fact]
+        public async Task LeavingTheCameraOnThePicturesScreenGivesNoPicture()
+        {
+            await ServiceLocator.Instance.Get<INavigationService>().Push<PhotoTesterDummyViewModel>();
+            var tester = Screen<PhotoTesterDummyViewModel>();
+            var answered = false;
+            tester.PropertyChanged += (s, e) => answered |= e.PropertyName == nameof(tester.IdentificationBack);
+            Phone.CameraCancels = true;
+            try
+            {
+                tester.IdentificationBackCommand.Execute(null);
+                await Until(() => answered, "the camera left");
+            }
+            finally
+            {
+                Phone.CameraCancels = false;
+            }
+            Assert.Null(tester.IdentificationBack);
+            Assert.Same(tester, Screen<PhotoTesterDummyViewModel>());
+        }
+
+        [Fact]
         public async Task LegalsShowTheBackendsDocumentsAndAcceptTheTerms()
         {
             var legals = await Open<LegalsViewModel>();
@@ -175,6 +195,17 @@ namespace App.Tests
             Assert.True(legals.NextStepButtonIsEnabled);
             legals.NextStepCommand.Execute(null);
             await Until(() => Screen<PasswordViewModel>() != null, "password");
+        }
+
+        [Fact]
+        public async Task GoingBackReturnsToTheFlowsPageBeforeTheCurrentOne()
+        {
+            var legals = await Open<LegalsViewModel>();
+            var password = await Open<PasswordViewModel>();
+            password.PreviousStepCommand.Execute(null);
+            await Until(() => Screen<LegalsViewModel>() == legals, "legals");
+            legals.PreviousStepCommand.Execute(null);
+            await Until(() => Screen<IdentificationSelectionViewModel>() != null, "identification selection");
         }
 
         [Fact]
@@ -275,27 +306,35 @@ namespace App.Tests
         }
 
         [Fact]
-        public async Task CardRequestAndBoomStatusShowTheirState()
+        public async Task BoomStatusOpensOnTheStepOnScreenAndTheCardRequestStatusGoesBackToIt()
         {
-            var nav = ServiceLocator.Instance.Get<INavigationService>();
-            await nav.Push(new CardRequestStatusViewModel { Status = true });
-            Assert.True(Screen<CardRequestStatusViewModel>().IsApproved());
-            var boom = new BoomStatusViewModel();
-            await nav.Push(boom);
-            boom.LandingImageSource = "https://images.example/lorrira/boom/landing";
-            var image = ((StackLayout)((ScrollView)((ContentPage)Nav.CurrentPage).Content).Content).Children.OfType<Image>().Single();
-            Assert.Equal("https://images.example/lorrira/boom/landing", ((UriImageSource)image.Source).Uri.ToString());
+            var password = await Open<PasswordViewModel>();
+            await Controller.ReturnBoomStatusAsync();
+            var boom = Screen<BoomStatusViewModel>();
+            Assert.Equal(password.PageId, boom.PageId);
+            await ServiceLocator.Instance.Get<INavigationService>().Push(new CardRequestStatusViewModel { Status = true });
+            Screen<CardRequestStatusViewModel>().PreviousStepCommand.Execute(null);
+            await Until(() => Screen<BoomStatusViewModel>() == boom, "back to the Boom status");
         }
 
         [Fact]
         public async Task WithoutThePageFlowTheServiceUnavailableScreenShows()
         {
+            var data = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(data, "{ \"PageFlows\": [] }");
+            var url = FreeUrl();
+            await using var backend = SofipoApi.Program.Create(new[] { "--urls", url, "--data", data });
+            await backend.StartAsync();
+            var running = Environment.GetEnvironmentVariable("SofipoApiUrl");
+            Environment.SetEnvironmentVariable("SofipoApiUrl", url);
+            var withoutFlow = new Lorrira.V4.App.Services.SofipoService(localStorage: Storage);
+            Environment.SetEnvironmentVariable("SofipoApiUrl", running);
             var locator = ServiceLocator.Instance;
-            var unreachable = new Lorrira.V4.App.Services.SofipoService(baseAddress: "http://127.0.0.1:9/", localStorage: Storage);
-            var controller = new Lorrira.V4.App.Services.SofipoControllerService(unreachable, locator.Get<INavigationService>(),
+            var controller = new Lorrira.V4.App.Services.SofipoControllerService(withoutFlow, locator.Get<INavigationService>(),
                 locator.Get<IDependencyInjector>(), locator.Get<IServiceImage>(), locator.Get<ILoaderService>());
             await controller.BeginControllerAsync(Lorrira.Core.Models.Register.Enums.SofipoController.BasicController);
             Assert.IsType<ServiceUnavailableViewModel>(Nav.RootPage.BindingContext);
+            System.IO.File.Delete(data);
         }
 
         [Fact]
