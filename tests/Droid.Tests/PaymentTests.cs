@@ -46,6 +46,35 @@ namespace Droid.Tests
         }
 
         [Fact]
+        public void TappedCardIsReadFromTheReadersTrackDataAndConfirmed()
+        {
+            var card = Connect();
+            var track = new System.Collections.Generic.Dictionary<string, string>
+            {
+                ["cardholderName"] = "ANA LOPEZ", ["encTrack1"] = "", ["encTrack2"] = "9F8E7D6C", ["encTrack3"] = "",
+                ["expiryDate"] = "2812", ["hashPan"] = "AB12", ["maskedPAN"] = "411111******1111", ["serviceCode"] = "201", ["trackksn"] = "FFFF0001",
+            };
+            Phone.Reader.PresentCard(new Card { Kind = "NFC_ONLINE", Data = track });
+            card.SetAmount(100m, "484");
+
+            Assert.Equal(EnumTypeOfReading.NFC_ONLINE, card.CardInfo.TypeOfReading);
+            Assert.Equal(("411111******1111", "9F8E7D6C", "FFFF0001"), (card.CardInfo.maskedPAN, card.CardInfo.encTrack2, card.CardInfo.trackKsn));
+            Assert.Equal(EnumTransactionResult.Approved, card.TransactionResult.Result);
+        }
+
+        [Fact]
+        public void ChipDataWithoutItsKsnAsksToTryAgainInsteadOfConfirming()
+        {
+            var card = Connect();
+            Phone.Reader.PresentCard(new Card { Kind = "ICC", Tlv = "5F200A4A55414E20504552455AC20812345678ABCDEF00" });
+            var before = Phone.Reader.Calls.Count;
+            card.SetAmount(10m, "484");
+
+            Assert.Equal(EnumEstatusDevice.PleaseTryAgain, card.EstatusDevice.Estatus);
+            Assert.DoesNotContain(Phone.Reader.Calls.Skip(before), c => c.Name == "finalConfirm");
+        }
+
+        [Fact]
         public void ReaderErrorsReachTheViewsWithTheirMessage()
         {
             var card = Connect();
