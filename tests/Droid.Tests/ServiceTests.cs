@@ -64,6 +64,22 @@ namespace Droid.Tests
         }
 
         [Fact]
+        public void CardThatBreaksTheExchangeIsReportedNotSupported()
+        {
+            var calypso = DependencyService.Get<ICalypsoService>();
+            var notSupported = 0;
+            calypso.OnNotSupportedTag += (s, e) => notSupported++;
+            calypso.InitScanNfc();
+            var shown = Dialog.Shown.Count;
+
+            // a card that answers without a status word
+            ((NfcManager)Application.Context.GetSystemService(Context.NfcService)).DefaultAdapter.Present(new Tag(new byte[] { 9 }, apdu => new byte[] { 0x6A }));
+
+            Assert.Equal(1, notSupported);
+            Assert.Equal(shown, Dialog.Shown.Count);
+        }
+
+        [Fact]
         public void HtmlBecomesAPdfThatIsDownloadedAndOpened()
         {
             var pdf = DependencyService.Get<IHTMLtoPDFService>();
