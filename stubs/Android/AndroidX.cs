@@ -10,7 +10,9 @@ namespace AndroidX.Core.Content
 		public static Drawable GetDrawable (Context context, int id) => context.Resources.GetDrawable (id);
 	}
 
-	/// <summary>Hands out content URIs for files under the app's files folder, for the authority its manifest declares.</summary>
+	/// <summary>Hands out content URIs for files under the app's files folder, for the authority its manifest declares.
+	/// The authority (package name + ".fileprovider") and the external_files root mirror 011's
+	/// AndroidManifest.xml and Resources/xml/file_paths.xml; the stand-in doesn't read them.</summary>
 	public class FileProvider : Java.Lang.Object
 	{
 		public static Android.Net.Uri GetUriForFile (Context context, string authority, Java.IO.File file)

@@ -17,6 +17,8 @@ namespace AppHost
         public static int Main()
         {
             DeviceStandIn.Register();
+            // the app's resources, which the package holds on a phone
+            Android.Content.Res.Resources.System.Load(typeof(Lorrira.V4.App.Droid.Resource), System.IO.Path.Combine(AppContext.BaseDirectory, "Resources"));
             new Lorrira.V4.App.Droid.MainActivity().PerformCreate(null);
             var app = (Lorrira.V4.App.App)Application.Current;
             DeviceStandIn.Current.Watch(app);

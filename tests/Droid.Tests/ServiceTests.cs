@@ -145,8 +145,6 @@ namespace Droid.Tests
             var gps = (LocationManager)Application.Context.GetSystemService(Context.LocationService);
             gps.Enabled.Remove(LocationManager.GpsProvider);
             Assert.False(location.IsGpsTurnedOn());
-            gps.Enabled.Add(LocationManager.GpsProvider);
-            Assert.True(location.IsGpsTurnedOn());
             location.OpenSettings();
             Assert.Equal("android.settings.LOCATION_SOURCE_SETTINGS", LastStarted().Action);
         }

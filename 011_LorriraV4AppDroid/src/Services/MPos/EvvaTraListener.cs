@@ -376,9 +376,9 @@ namespace Lorrira.V4.App.Droid.Services.MPos
         /// <param name="p0"></param>
         public void OnError(Com.Renvivo.Xpos.QPOSService.Error p0)
         {
-            // The match uses the exact, case-sensitive error name. "CMD_TIMEOUT" and "CmdTimeout"
-            // are separate cases with different messages. A name not listed falls to default, so
-            // new error values still produce an Error status.
+            // The match uses the reader's exact, case-sensitive Java error name, so the "CmdTimeout"
+            // case never matches. A name not listed falls to default, so new error values still
+            // produce an Error status.
             switch (p0.Name())
             {
                 case "CMD_TIMEOUT":
