@@ -5,7 +5,8 @@ using Xamarin.Forms;
 namespace Lorrira.Mobile.PhotoCropper.Droid
 {
     /// <summary>
-    /// The camera for the cropper's CameraAuxiliar page, shown the same way as the Camera page's.
+    /// The camera for the cropper's CameraAuxiliar page, shown and cropped the same way as the
+    /// Camera page's, to the CameraAuxiliar page's cropper.
     /// </summary>
     public class CameraPreviewRenderer : CameraPageRenderer
     {
@@ -19,6 +20,12 @@ namespace Lorrira.Mobile.PhotoCropper.Droid
         }
 
         protected override CameraTypes CameraType => ((CameraAuxiliar)Element).CameraType;
+
+        protected override float CropperWidthPercentage => ((CameraAuxiliar)Element).CropperWidthPercentage;
+
+        protected override float CropperHeightWidthRatio => ((CameraAuxiliar)Element).CropperHeightWidthRatio;
+
+        protected override float PostCropCompressionPercentage => ((CameraAuxiliar)Element).PostCropCompressionPercentage;
 
         protected override void NotifyCrop(CropResultEventArgs result) => ((CameraAuxiliar)Element).NotifyCrop(result);
     }

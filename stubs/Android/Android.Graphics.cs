@@ -1,8 +1,13 @@
 // Plain stand-in of the Android host: android.graphics as Xamarin.Android binds it
-// (Android.Graphics). A Bitmap is its size only (nothing is drawn); BitmapFactory reads the size
-// from a PNG file's header.
+// (Android.Graphics). Nothing is drawn: a Bitmap made by size, or read from a PNG file (only its
+// header's size is read), is its size only. A Bitmap decoded from bytes holds its pixels, and
+// cutting and compressing it hand on to SixLabors.ImageSharp.
 using System;
 using System.IO;
+using SixLabors.ImageSharp;
+using SixLabors.ImageSharp.Formats.Jpeg;
+using SixLabors.ImageSharp.PixelFormats;
+using SixLabors.ImageSharp.Processing;
 
 namespace Android.Graphics
 {
@@ -50,18 +55,57 @@ namespace Android.Graphics
 
 	public sealed class Bitmap : Java.Lang.Object
 	{
+		public sealed class CompressFormat : Java.Lang.Object
+		{
+			CompressFormat (string name) { Name = name; }
+			public string Name { get; }
+			public static CompressFormat Jpeg { get; } = new CompressFormat ("JPEG");
+		}
+
+		Image<Rgba32> pixels;
+
 		Bitmap (int width, int height) { Width = width; Height = height; }
+
+		internal Bitmap (Image<Rgba32> pixels) : this (pixels.Width, pixels.Height) { this.pixels = pixels; }
 
 		public int Width { get; }
 		public int Height { get; }
 
 		public static Bitmap CreateBitmap (int width, int height) => new Bitmap (width, height);
 
+		public static Bitmap CreateBitmap (Bitmap source, int x, int y, int width, int height)
+			=> new Bitmap (source.Pixels.Clone (image => image.Crop (new Rectangle (x, y, width, height))));
+
+		/// <summary>Writes the pixels to the stream as a JPEG of the given quality (0..100; ImageSharp's lowest is 1).</summary>
+		public bool Compress (CompressFormat format, int quality, Stream stream)
+		{
+			Pixels.SaveAsJpeg (stream, new JpegEncoder { Quality = Math.Max (quality, 1) });
+			return true;
+		}
+
+		public void Recycle ()
+		{
+			pixels?.Dispose ();
+			pixels = null;
+		}
+
+		Image<Rgba32> Pixels => pixels ?? throw new Java.Lang.Throwable ("the bitmap holds no pixels (recycled, or made by size only)");
+
 		public static Bitmap CreateScaledBitmap (Bitmap src, int dstWidth, int dstHeight, bool filter) => new Bitmap (dstWidth, dstHeight);
 	}
 
 	public static class BitmapFactory
 	{
+		/// <summary>The picture the bytes hold (JPEG, PNG, ...), or null where they hold none.</summary>
+		public static Bitmap DecodeByteArray (byte[] data, int offset, int length)
+		{
+			try {
+				return new Bitmap (Image.Load<Rgba32> (new ReadOnlySpan<byte> (data, offset, length)));
+			} catch (ImageFormatException) {
+				return null;
+			}
+		}
+
 		public static Bitmap DecodeFile (string pathName)
 		{
 			var header = new byte [24];

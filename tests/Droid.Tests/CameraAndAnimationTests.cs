@@ -7,6 +7,9 @@ using Lorrira.Mobile.PhotoCropper;
 using Lorrira.Mobile.PhotoCropper.Droid;
 using Lorrira.Mobile.PhotoCropper.Pages;
 using Plugin.Lorrira.Lottie;
+using SixLabors.ImageSharp;
+using SixLabors.ImageSharp.Formats.Jpeg;
+using SixLabors.ImageSharp.PixelFormats;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
 using DeviceCamera = Android.Hardware.Camera;
@@ -18,10 +21,12 @@ namespace Droid.Tests
         public CameraAndAnimationTests() => Phone.Start();
 
         [Fact]
-        public void CropperCameraTakesThePictureOfItsLens()
+        public void CropperCameraTakesThePictureOfItsLensCroppedToTheCropper()
         {
-            var picture = new byte[] { 0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3, 0xFF, 0xD9 };
-            DeviceCamera.Scene[DeviceCamera.CameraFacingBack] = picture;
+            var lens = new MemoryStream();
+            using (var image = new Image<Rgb24>(400, 700))
+                image.SaveAsJpeg(lens);
+            DeviceCamera.Scene[DeviceCamera.CameraFacingBack] = lens.ToArray();
             var page = new Camera(SizePresets.StandardIDCard);
             CropResultEventArgs result = null;
             page.Cropped += (s, e) => result = e;
@@ -29,8 +34,11 @@ namespace Droid.Tests
             var renderer = Assert.IsType<CameraPageRenderer>(Platform.CreateRendererWithContext(page, Phone.Activity));
             renderer.Shutter.PerformClick();
 
-            Assert.Equal(picture, result.ImageBytes);
-            Assert.Equal(picture, File.ReadAllBytes(result.FilePath));
+            // 95% of the width, 1.5857725 times as high as wide
+            var cropped = Image.Identify(result.ImageBytes, out var format);
+            Assert.Equal(JpegFormat.Instance, format);
+            Assert.Equal((380, 602), (cropped.Width, cropped.Height));
+            Assert.Equal(result.ImageBytes, File.ReadAllBytes(result.FilePath));
         }
 
         [Fact]
