@@ -13,8 +13,6 @@ namespace Lorrira.V4.App.Services
     {
         private int _open;
 
-        public bool IsLoading => _open > 0;
-
         public IDisposable Loading()
         {
             Interlocked.Increment(ref _open);
