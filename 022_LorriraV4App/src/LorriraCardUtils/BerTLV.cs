@@ -51,7 +51,7 @@ namespace LorriraCardUtils
                 if (i + length > end)
                     throw new FormatException($"TLV {tag} runs past the end of the data");
 
-                result.Add(new TlvModel { HexTag = tag, Length = length, HexValue = Convert.ToHexString(data, i, length) });
+                result.Add(new TlvModel { HexTag = tag, HexValue = Convert.ToHexString(data, i, length) });
                 if (constructed)
                     Parse(data, i, i + length, result);
                 i += length;

@@ -6,7 +6,6 @@ namespace LorriraCardUtils.Models
     public class TlvModel
     {
         public string HexTag { get; set; }
-        public int Length { get; set; }
         public string HexValue { get; set; }
     }
 }
