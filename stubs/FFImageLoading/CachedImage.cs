@@ -67,11 +67,7 @@ namespace FFImageLoading.Forms
                 else if (source is IStreamImageSource stream)
                 {
                     using (var s = await stream.GetStreamAsync(CancellationToken.None).ConfigureAwait(false))
-                    using (var copy = new MemoryStream())
-                    {
-                        await s.CopyToAsync(copy).ConfigureAwait(false);
-                        bytes = copy.ToArray();
-                    }
+                        bytes = s.ToByteArray();
                 }
                 else
                     return null;
