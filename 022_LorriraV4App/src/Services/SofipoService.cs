@@ -148,17 +148,17 @@ namespace Lorrira.V4.App.Services
 
         /// <summary>Shows the walkthrough item on its screen, which closes back to the account creation.</summary>
         public Task PushAccountHelpPageAsync(WalkthroughItem helpModel)
-        {
-            var screen = Lorrira.Framework.Common.ServiceLocator.Instance.Get<Lorrira.Framework.Common.Contracts.IDependencyInjector>().BuildClass<Lorrira.Core.ViewModels.Sofipo.CreateAccountHelpViewModel>();
-            screen.LoadData(helpModel);
-            return Lorrira.Framework.Common.ServiceLocator.Instance.Get<Lorrira.Framework.Common.Contracts.INavigationService>().Push(screen);
-        }
+            => PushScreenAsync<Lorrira.Core.ViewModels.Sofipo.CreateAccountHelpViewModel>(screen => screen.LoadData(helpModel));
 
         /// <summary>Shows the walkthrough item on its screen, which closes back to the account creation.</summary>
         public Task PushAccountInfoPageAsync(WalkthroughItem helpModel)
+            => PushScreenAsync<Lorrira.Core.ViewModels.Sofipo.CreateAccountInfoViewModel>(screen => screen.LoadData(helpModel));
+
+        /// <summary>Builds the screen's view model, loads it and pushes its page.</summary>
+        private static Task PushScreenAsync<TViewModel>(Action<TViewModel> load) where TViewModel : class, System.ComponentModel.INotifyPropertyChanged
         {
-            var screen = Lorrira.Framework.Common.ServiceLocator.Instance.Get<Lorrira.Framework.Common.Contracts.IDependencyInjector>().BuildClass<Lorrira.Core.ViewModels.Sofipo.CreateAccountInfoViewModel>();
-            screen.LoadData(helpModel);
+            var screen = Lorrira.Framework.Common.ServiceLocator.Instance.Get<Lorrira.Framework.Common.Contracts.IDependencyInjector>().BuildClass<TViewModel>();
+            load(screen);
             return Lorrira.Framework.Common.ServiceLocator.Instance.Get<Lorrira.Framework.Common.Contracts.INavigationService>().Push(screen);
         }
 
