@@ -1,6 +1,6 @@
 // Stand-in of the phone's device features for the app (022), given through Xamarin.Forms'
 // DependencyService as a phone's platform project gives them: the dialer (numbers kept in Dialed),
-// connectivity (HasInternet), the settings screens it opens (counted), location (LocationGranted, Location) and the camera behind 008's
+// connectivity (HasInternet), the settings screens (opening one does nothing here), location (LocationGranted, Location) and the camera behind 008's
 // camera pages (the picture is a small file written to the temp folder; CameraCancels makes the
 // user leave the camera instead).
 using System;
@@ -23,14 +23,12 @@ namespace XamarinFormsPlatform
 
         public ConcurrentQueue<string> Dialed { get; } = new ConcurrentQueue<string>();
         public bool HasInternet { get; set; } = true;
-        public int WiFiSettingsOpened, LocationSettingsOpened, BluetoothSettingsOpened;
         public bool LocationGranted { get; set; } = true;
         /// <summary>Where the phone is (Mexico City by default); null when it can't be found.</summary>
         public GeolocationPoint Location { get; set; } = new GeolocationPoint { Latitude = 19.4326, Longitude = -99.1332 };
         public bool CameraCancels { get; set; }
         /// <summary>False leaves camera pages to whoever drives them.</summary>
         public bool TakesPictures { get; set; } = true;
-        public int PicturesTaken;
 
         /// <summary>Gives the device features to the app and watches for camera pages; call before creating it.</summary>
         public static void Register()
@@ -71,7 +69,6 @@ namespace XamarinFormsPlatform
                 new Random().NextBytes(bytes);
                 var path = Path.Combine(Path.GetTempPath(), $"standin-{Guid.NewGuid():N}.jpg");
                 File.WriteAllBytes(path, bytes);
-                System.Threading.Interlocked.Increment(ref PicturesTaken);
                 notifyCrop(new CropResultEventArgs { ImageBytes = bytes, FilePath = path });
             });
         }
@@ -82,11 +79,11 @@ namespace XamarinFormsPlatform
 
         public void OpenDeviceWiFiConfiguration() => OpenDeviceWiFiSettings();
 
-        public void OpenDeviceWiFiSettings() => System.Threading.Interlocked.Increment(ref WiFiSettingsOpened);
+        public void OpenDeviceWiFiSettings() { }
 
-        public void OpenLocationSettings() => System.Threading.Interlocked.Increment(ref LocationSettingsOpened);
+        public void OpenLocationSettings() { }
 
-        public void OpenBluetoothSettings() => System.Threading.Interlocked.Increment(ref BluetoothSettingsOpened);
+        public void OpenBluetoothSettings() { }
 
         public Task<GeolocationPoint> GetGeolocationPointAsync() => Task.FromResult(LocationGranted ? Location : null);
 
