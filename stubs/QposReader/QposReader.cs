@@ -73,7 +73,6 @@ namespace QposReader
 		/// <summary>Bluetooth addresses in range; an empty list lets any address connect.</summary>
 		public IList<string> InRange { get; } = new List<string> ();
 
-		public string Connected { get; private set; }
 		public int ShutDownTime { get; private set; }
 		public string Display { get; private set; }
 		public string Time { get; private set; }
@@ -104,11 +103,9 @@ namespace QposReader
 					Answer ("onRequestNoQposDetected", "()V");
 					return false;
 				}
-				Connected = address;
 				Answer ("onRequestQposConnected", "()V");
 				return true;
 			case "disConnectBtPos()V":
-				Connected = null;
 				trading = online = false;
 				Answer ("onRequestQposDisconnected", "()V");
 				return null;
