@@ -12,7 +12,5 @@ namespace Plugin.CurrentActivity
         public static ICurrentActivity Current { get; } = new CrossCurrentActivity();
 
         public Android.App.Activity Activity { get; set; }
-
-        public void Init(Android.App.Application application) { }
     }
 }
