@@ -41,7 +41,6 @@ namespace SpeedTest
         public string IgnoreIds { get; set; } = "";
         public List<Site> Sites { get; } = new List<Site>();
         public long BytesUploaded;
-        public int Requests;
 
         public int Port { get; }
         /// <summary>The value to give HTTP_PROXY so that the checker's requests come here.</summary>
@@ -85,7 +84,6 @@ namespace SpeedTest
 
         private async Task Handle(HttpListenerContext context)
         {
-            System.Threading.Interlocked.Increment(ref Requests);
             var request = context.Request;
             var response = context.Response;
             try
