@@ -17,24 +17,21 @@ namespace DT.Xamarin.Agora
 		public VideoCanvas (View view, int renderMode, int uid)
 		{
 			View = view;
-			RenderMode = renderMode;
 			Uid = uid;
 		}
 
 		public View View { get; }
-		public int RenderMode { get; }
 		public int Uid { get; }
 	}
 
 	public class RtcEngine : Java.Lang.Object
 	{
-		RtcEngine (string appId) { AppId = appId; }
+		RtcEngine () { }
 
-		public string AppId { get; }
 		public VideoCanvas LocalCanvas { get; private set; }
 		public Dictionary<int, VideoCanvas> RemoteCanvases { get; } = new Dictionary<int, VideoCanvas> ();
 
-		public static RtcEngine Create (Context context, string appId) => new RtcEngine (appId);
+		public static RtcEngine Create (Context context, string appId) => new RtcEngine ();
 
 		public static SurfaceView CreateRendererView (Context context) => new SurfaceView (context);
 

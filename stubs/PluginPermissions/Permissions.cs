@@ -28,7 +28,6 @@ namespace Plugin.Permissions
         public Dictionary<Permission, PermissionStatus> Status { get; } = new Dictionary<Permission, PermissionStatus>();
         public HashSet<Permission> Rationale { get; } = new HashSet<Permission>();
         public Func<Permission, PermissionStatus> Answer { get; set; } = permission => PermissionStatus.Granted;
-        public List<Permission> Requested { get; } = new List<Permission>();
 
         public Task<PermissionStatus> CheckPermissionStatusAsync(Permission permission)
             => Task.FromResult(Status.TryGetValue(permission, out var status) ? status : PermissionStatus.Unknown);
@@ -38,10 +37,7 @@ namespace Plugin.Permissions
         public Task<Dictionary<Permission, PermissionStatus>> RequestPermissionsAsync(params Permission[] permissions)
         {
             foreach (var permission in permissions)
-            {
-                Requested.Add(permission);
                 Status[permission] = Answer(permission);
-            }
             return Task.FromResult(permissions.ToDictionary(p => p, p => Status[p]));
         }
     }
