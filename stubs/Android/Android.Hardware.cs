@@ -33,8 +33,6 @@ namespace Android.Hardware
 
 		public void StartPreview () => Previewing = true;
 
-		public void StopPreview () => Previewing = false;
-
 		public void Release () => Released = true;
 
 		public void TakePicture (IShutterCallback shutter, IPictureCallback raw, IPictureCallback jpeg)

@@ -174,7 +174,6 @@ namespace Android.Views
 		protected ViewGroup (Context context) : base (context) { }
 
 		public IReadOnlyList<View> Children => children;
-		public int ChildCount => children.Count;
 
 		public void AddView (View child)
 		{
@@ -194,7 +193,6 @@ namespace Android.Views
 		public class LayoutParams : Java.Lang.Object
 		{
 			public const int MatchParent = -1;
-			public const int WrapContent = -2;
 
 			public LayoutParams (int width, int height) { Width = width; Height = height; }
 

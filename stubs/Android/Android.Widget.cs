@@ -15,7 +15,6 @@ namespace Android.Widget
 		{
 			public EditorActionEventArgs (ImeAction actionId) { ActionId = actionId; }
 			public ImeAction ActionId { get; }
-			public bool Handled { get; set; } = true;
 		}
 
 		public TextView (Context context) : base (context) { }
