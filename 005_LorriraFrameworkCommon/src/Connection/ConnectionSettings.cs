@@ -29,9 +29,6 @@ namespace Lorrira.Framework.Common.Connection
 
     public class Client
     {
-        [XmlAttribute("ip")]
-        public string Ip { get; set; }
-
         [XmlAttribute("lat")]
         public double Latitude { get; set; }
 
