@@ -19,8 +19,8 @@ namespace DataAccess.Tests
     /// </summary>
     public sealed class DatabaseFixture : IDisposable
     {
-        public static readonly string Host = Environment.GetEnvironmentVariable("LORRIRA_MYSQL_HOST") ?? "127.0.0.1";
-        public static readonly int Port = int.Parse(Environment.GetEnvironmentVariable("LORRIRA_MYSQL_PORT") ?? "33306");
+        public static readonly string Host = TdsServer.MariaDbHostFromEnvironment();
+        public static readonly int Port = TdsServer.MariaDbPortFromEnvironment();
         public static readonly string User = Environment.GetEnvironmentVariable("LORRIRA_MYSQL_USER") ?? "lorrira";
         public static readonly string Password = Environment.GetEnvironmentVariable("LORRIRA_MYSQL_PASSWORD") ?? "lorrira";
 

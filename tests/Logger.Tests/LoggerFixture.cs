@@ -27,7 +27,7 @@ namespace Logger.Tests
         /// <summary>
         /// MariaDB as .ci/start-mariadb.sh starts it, with the same settings and defaults.
         /// </summary>
-        public string MariaDb { get; } = $"Server=127.0.0.1;Port={Setting("LORRIRA_MYSQL_PORT", "33306")};User Id={Setting("LORRIRA_MYSQL_USER", "lorrira")};Password={Setting("LORRIRA_MYSQL_PASSWORD", "lorrira")};SslMode=Disabled";
+        public string MariaDb { get; } = $"Server={TdsServer.MariaDbHostFromEnvironment()};Port={TdsServer.MariaDbPortFromEnvironment()};User Id={Setting("LORRIRA_MYSQL_USER", "lorrira")};Password={Setting("LORRIRA_MYSQL_PASSWORD", "lorrira")};SslMode=Disabled";
         private readonly LogServer devServer;
         private readonly TdsServer sqlServer;
 
