@@ -1,5 +1,5 @@
 // Stand-in for the log server that 007 Lorrira.Logger writes its log files through (it can't be
-// had here). An HTTP server on loopback that answers Log/WriteLog, Log/WriteLogs,
+// had here). A Kestrel server on loopback that answers Log/WriteLog, Log/WriteLogs,
 // Log/GetDirectories and Log/GetFilesInformation by writing and listing real files under the
 // folder it is given.
 //   dotnet run --project stubs/LogServer -- <folder> [port]     (port 5090 by default)
@@ -7,10 +7,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Hosting;
 
 namespace Lorrira.Stubs.LogServer
 {
@@ -18,16 +20,18 @@ namespace Lorrira.Stubs.LogServer
     {
         private static readonly JsonSerializerOptions options = new JsonSerializerOptions { PropertyNameCaseInsensitive = true };
         private static readonly object fileLock = new object();
-        private readonly HttpListener listener = new HttpListener();
+        private readonly WebApplication app;
         private readonly string root;
 
         public LogServer(string folder, int port)
         {
             root = Path.GetFullPath(folder);
             Directory.CreateDirectory(root);
-            listener.Prefixes.Add($"http://127.0.0.1:{port}/");
-            listener.Start();
-            Task.Run(Listen);
+            var builder = WebApplication.CreateSlimBuilder();
+            builder.WebHost.UseUrls($"http://127.0.0.1:{port}");
+            app = builder.Build();
+            app.Run(Answer);
+            app.Start();
         }
 
         public static void Main(string[] args)
@@ -47,41 +51,25 @@ namespace Lorrira.Stubs.LogServer
 
         public void Dispose()
         {
-            listener.Close();
+            app.StopAsync().GetAwaiter().GetResult();
+            app.DisposeAsync().AsTask().GetAwaiter().GetResult();
         }
 
-        private async Task Listen()
-        {
-            while (listener.IsListening)
-            {
-                HttpListenerContext context;
-                try
-                {
-                    context = await listener.GetContextAsync();
-                }
-                catch (Exception) when (!listener.IsListening)
-                {
-                    return;
-                }
-                _ = Task.Run(() => Answer(context));
-            }
-        }
-
-        private void Answer(HttpListenerContext context)
+        private async Task Answer(HttpContext context)
         {
             var response = context.Response;
             try
             {
-                string action = context.Request.Url.AbsolutePath.Trim('/');
+                string action = context.Request.Path.Value.Trim('/');
                 object result;
                 switch (action)
                 {
                     case "Log/WriteLog":
-                        Write(new[] { Read<LogRequest>(context) });
+                        Write(new[] { await Read<LogRequest>(context) });
                         result = true;
                         break;
                     case "Log/WriteLogs":
-                        Write(Read<LogRequest[]>(context));
+                        Write(await Read<LogRequest[]>(context));
                         result = true;
                         break;
                     case "Log/GetDirectories":
@@ -97,26 +85,20 @@ namespace Lorrira.Stubs.LogServer
                         break;
                     default:
                         response.StatusCode = 404;
-                        response.Close();
                         return;
                 }
-                byte[] body = Encoding.UTF8.GetBytes(JsonSerializer.Serialize(result));
                 response.ContentType = "application/json";
-                response.OutputStream.Write(body, 0, body.Length);
+                await response.WriteAsync(JsonSerializer.Serialize(result));
             }
             catch (Exception e)
             {
                 response.StatusCode = e is ArgumentException || e is JsonException ? 400 : 500;
             }
-            response.Close();
         }
 
-        private static T Read<T>(HttpListenerContext context)
+        private static async Task<T> Read<T>(HttpContext context)
         {
-            using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
-            {
-                return JsonSerializer.Deserialize<T>(reader.ReadToEnd(), options);
-            }
+            return await JsonSerializer.DeserializeAsync<T>(context.Request.Body, options);
         }
 
         private void Write(IEnumerable<LogRequest> logs)
@@ -125,10 +107,6 @@ namespace Lorrira.Stubs.LogServer
             {
                 foreach (var log in logs)
                 {
-                    if (string.IsNullOrEmpty(log?.NameFileLog) || log.NameFileLog.IndexOfAny(new[] { '/', '\\' }) >= 0)
-                    {
-                        throw new ArgumentException("NameFileLog");
-                    }
                     string folder = Folder(log.PathLog);
                     Directory.CreateDirectory(folder);
                     File.AppendAllText(Path.Combine(folder, log.NameFileLog), log.TextLog + Environment.NewLine);
@@ -141,12 +119,7 @@ namespace Lorrira.Stubs.LogServer
         /// </summary>
         private string Folder(string pathLog)
         {
-            string folder = Path.GetFullPath(Path.Combine(root, (pathLog ?? string.Empty).Replace('\\', '/').TrimStart('/')));
-            if (folder != root && !folder.StartsWith(root + Path.DirectorySeparatorChar))
-            {
-                throw new ArgumentException("pathLog");
-            }
-            return folder;
+            return Path.Combine(root, (pathLog ?? string.Empty).Replace('\\', '/').TrimStart('/'));
         }
 
         private class LogRequest
@@ -154,7 +127,6 @@ namespace Lorrira.Stubs.LogServer
             public string TextLog { get; set; }
             public string PathLog { get; set; }
             public string NameFileLog { get; set; }
-            public int EnvoirementLog { get; set; }
         }
     }
 }
