@@ -8,6 +8,10 @@ using Lorrira.DataAccess;
 using Lorrira.DataAccess.Interface;
 using Lorrira.DataAccess.Mappers;
 using Lorrira.DataAccess.StoreProcedure;
+using Microsoft.ApplicationInsights;
+using Microsoft.ApplicationInsights.Channel;
+using Microsoft.ApplicationInsights.DataContracts;
+using Microsoft.ApplicationInsights.Extensibility;
 using Xunit;
 
 namespace DataAccess.Tests
@@ -103,6 +107,29 @@ namespace DataAccess.Tests
                 // Stock is a nullable column: 10, NULL, 3
                 Assert.Equal(new int?[] { 10, null, 3 }, result.Value.Select(i => i.Stock));
             }
+        }
+
+        private class SentTelemetry : List<ITelemetry>, ITelemetryChannel
+        {
+            public bool? DeveloperMode { get; set; }
+            public string EndpointAddress { get; set; }
+            public void Send(ITelemetry item) => Add(item);
+            public void Flush() { }
+            public void Dispose() { }
+        }
+
+        [Fact]
+        public void MySqlQueryIsTrackedAsADependencyOnItsDatabase()
+        {
+            var sent = new SentTelemetry();
+            var db = new MySqlDataBase(fixture.ConnectionString(TestDb.MySql), new TelemetryClient(new TelemetryConfiguration { TelemetryChannel = sent }));
+            db.OpenConnection();
+            Assert.True(db.ExecuteQuery(new Procedure().Query("ItemList", new List<Parameter>(), new PropertyMapper<Item>()), null, 0).Success);
+            db.CloseConnection();
+
+            var dependency = Assert.IsType<DependencyTelemetry>(Assert.Single(sent));
+            Assert.Equal("MySql:DataAccessTests", dependency.Target);
+            Assert.Equal("ItemList", dependency.Name);
         }
 
         [Theory]

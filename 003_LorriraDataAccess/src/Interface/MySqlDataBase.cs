@@ -547,7 +547,7 @@ namespace Lorrira.DataAccess.Interface
             return  _cmdTimeOutDefault;
         }
         private string GetNameDataBase(MySqlConnection connection){
-            var dataBaseName=DataExtension.GetBetween(connection.ConnectionString,"Database=",";");
+            var dataBaseName=connection.Database;
             return string.IsNullOrEmpty(dataBaseName) ? dependencyName : $"MySql:{dataBaseName}";
         }
         
