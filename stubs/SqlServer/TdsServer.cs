@@ -66,7 +66,7 @@ namespace Lorrira.Stubs.SqlServer
 
         private sealed class Session
         {
-            private const byte SqlBatch = 0x01, Rpc = 0x03, Attention = 0x06, TransactionManager = 0x0E, Login7 = 0x10, PreLogin = 0x12;
+            private const byte Rpc = 0x03, TransactionManager = 0x0E, Login7 = 0x10, PreLogin = 0x12;
 
             private readonly TcpClient client;
             private readonly NetworkStream stream;
@@ -104,9 +104,6 @@ namespace Lorrira.Stubs.SqlServer
                             case Login7: if (!Login(w, payload)) { w.Send(stream, packetSize); return; } break;
                             case Rpc: Call(w, payload); break;
                             case TransactionManager: Transaction(w, payload); break;
-                            case Attention: w.Done(TdsWriter.DoneAttn); break;
-                            // SQL batches (SET options and the like) are acknowledged, not run
-                            case SqlBatch: w.Done(); break;
                             default: w.Error(50000, 16, $"TDS message type {type} is not supported by the stand-in", ""); w.Done(TdsWriter.DoneError); break;
                         }
                         w.Send(stream, packetSize);
@@ -384,7 +381,7 @@ namespace Lorrira.Stubs.SqlServer
                 w.Done(0xFF, TdsWriter.DoneMore | TdsWriter.DoneCount, 0xC1, rows.Count);
             }
 
-            /// <summary>[schema].[name] or schema.name (a leading database part is dropped) to schema.name.</summary>
+            /// <summary>[schema].[name] or schema.name to schema.name.</summary>
             internal static string MapName(string name)
             {
                 var parts = new List<string>();
@@ -398,7 +395,7 @@ namespace Lorrira.Stubs.SqlServer
                     else part.Append(c);
                 }
                 parts.Add(part.ToString());
-                return string.Join(".", parts.Skip(Math.Max(0, parts.Count - 2)).Where(s => s.Length > 0));
+                return string.Join(".", parts.Where(s => s.Length > 0));
             }
 
             /// <summary>Transaction-manager requests: begin, commit, rollback (whole or to a save point), save.</summary>

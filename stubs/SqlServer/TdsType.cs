@@ -11,9 +11,6 @@ namespace Lorrira.Stubs.SqlServer
 {
     internal sealed class TdsType
     {
-        // fixed-length types
-        private const byte Int1 = 0x30, Bit = 0x32, Int2 = 0x34, Int4 = 0x38, Int8 = 0x7F, Flt4 = 0x3B, Flt8 = 0x3E,
-            DateTime4 = 0x3A, DateTime8 = 0x3D, Money8 = 0x3C, Money4 = 0x7A;
         // types with a one-byte length
         private const byte IntN = 0x26, BitN = 0x68, FltN = 0x6D, MoneyN = 0x6E, DateTimeN = 0x6F, Guid = 0x24,
             DecimalN = 0x6A, NumericN = 0x6C, DateN = 0x28, TimeN = 0x29, DateTime2N = 0x2A, DateTimeOffsetN = 0x2B;
@@ -29,8 +26,6 @@ namespace Lorrira.Stubs.SqlServer
         private byte precision, scale;
         private byte[] collation;
 
-        private bool IsFixed => code == Int1 || code == Bit || code == Int2 || code == Int4 || code == Int8 || code == Flt4
-            || code == Flt8 || code == DateTime4 || code == DateTime8 || code == Money8 || code == Money4;
         private bool IsShortLength => code == VarBinary || code == Binary || code == VarChar || code == Char || code == NVarChar || code == NChar;
         private bool IsText => code == VarChar || code == Char || code == NVarChar || code == NChar;
         private bool IsPlp => IsShortLength && length == 0xFFFF;
@@ -39,11 +34,7 @@ namespace Lorrira.Stubs.SqlServer
         public static TdsType Read(byte[] p, ref int pos)
         {
             var type = new TdsType { code = p[pos++] };
-            if (type.IsFixed)
-            {
-                type.length = type.code switch { Int1 or Bit => 1, Int2 => 2, Int4 or Flt4 or DateTime4 or Money4 => 4, _ => 8 };
-            }
-            else if (type.IsShortLength)
+            if (type.IsShortLength)
             {
                 type.length = BitConverter.ToUInt16(p, pos);
                 pos += 2;
@@ -78,11 +69,7 @@ namespace Lorrira.Stubs.SqlServer
         public object ReadValue(byte[] p, ref int pos)
         {
             byte[] data;
-            if (IsFixed)
-            {
-                data = Slice(p, ref pos, length);
-            }
-            else if (IsPlp)
+            if (IsPlp)
             {
                 ulong total = BitConverter.ToUInt64(p, pos);
                 pos += 8;
@@ -126,16 +113,16 @@ namespace Lorrira.Stubs.SqlServer
         {
             switch (code)
             {
-                case Int1: case Int2: case Int4: case Int8: case IntN:
+                case IntN:
                     return b.Length switch { 1 => b[0], 2 => BitConverter.ToInt16(b, 0), 4 => BitConverter.ToInt32(b, 0), _ => (object)BitConverter.ToInt64(b, 0) };
-                case Bit: case BitN:
+                case BitN:
                     return b[0] != 0;
-                case Flt4: case Flt8: case FltN:
+                case FltN:
                     return b.Length == 4 ? BitConverter.ToSingle(b, 0) : (object)BitConverter.ToDouble(b, 0);
-                case Money4: case Money8: case MoneyN:
+                case MoneyN:
                     return b.Length == 4 ? BitConverter.ToInt32(b, 0) / 10000m
                         : (((long)BitConverter.ToInt32(b, 0) << 32) | BitConverter.ToUInt32(b, 4)) / 10000m;
-                case DateTime4: case DateTime8: case DateTimeN:
+                case DateTimeN:
                     return b.Length == 4
                         ? Epoch1900.AddDays(BitConverter.ToUInt16(b, 0)).AddMinutes(BitConverter.ToUInt16(b, 2))
                         : Epoch1900.AddDays(BitConverter.ToInt32(b, 0)).AddTicks((long)Math.Round(BitConverter.ToUInt32(b, 4) * 10000000d / 300));
@@ -190,11 +177,11 @@ namespace Lorrira.Stubs.SqlServer
         /// <summary>The DbType MariaDB's client is given for an output parameter of this type.</summary>
         public DbType DbType => code switch
         {
-            Int1 or Int2 or Int4 or Int8 or IntN => length switch { 1 => DbType.Byte, 2 => DbType.Int16, 4 => DbType.Int32, _ => DbType.Int64 },
-            Bit or BitN => DbType.Boolean,
-            Flt4 or Flt8 or FltN => length == 4 ? DbType.Single : DbType.Double,
-            Money4 or Money8 or MoneyN or DecimalN or NumericN => DbType.Decimal,
-            DateTime4 or DateTime8 or DateTimeN or DateTime2N or DateTimeOffsetN => DbType.DateTime,
+            IntN => length switch { 1 => DbType.Byte, 2 => DbType.Int16, 4 => DbType.Int32, _ => DbType.Int64 },
+            BitN => DbType.Boolean,
+            FltN => length == 4 ? DbType.Single : DbType.Double,
+            MoneyN or DecimalN or NumericN => DbType.Decimal,
+            DateTimeN or DateTime2N or DateTimeOffsetN => DbType.DateTime,
             DateN => DbType.Date,
             TimeN => DbType.Time,
             Guid => DbType.Guid,
@@ -206,7 +193,7 @@ namespace Lorrira.Stubs.SqlServer
         public void Write(TdsWriter w)
         {
             w.Byte(code);
-            if (IsFixed || code == DateN)
+            if (code == DateN)
             {
                 return;
             }
@@ -265,10 +252,7 @@ namespace Lorrira.Stubs.SqlServer
                 return;
             }
             byte[] bytes = Encode(value);
-            if (!IsFixed)
-            {
-                w.Byte((byte)bytes.Length);
-            }
+            w.Byte((byte)bytes.Length);
             w.Bytes(bytes);
         }
 
@@ -276,19 +260,19 @@ namespace Lorrira.Stubs.SqlServer
         {
             switch (code)
             {
-                case Int1: case Int2: case Int4: case Int8: case IntN:
+                case IntN:
                     long whole = Convert.ToInt64(value, CultureInfo.InvariantCulture);
                     return BitConverter.GetBytes(whole).Take(length).ToArray();
-                case Bit: case BitN:
+                case BitN:
                     return new[] { (byte)(Convert.ToBoolean(value, CultureInfo.InvariantCulture) ? 1 : 0) };
-                case Flt4: case Flt8: case FltN:
+                case FltN:
                     return length == 4 ? BitConverter.GetBytes(Convert.ToSingle(value, CultureInfo.InvariantCulture))
                         : BitConverter.GetBytes(Convert.ToDouble(value, CultureInfo.InvariantCulture));
-                case Money4: case Money8: case MoneyN:
+                case MoneyN:
                     long money = (long)Math.Round(Convert.ToDecimal(value, CultureInfo.InvariantCulture) * 10000m);
                     return length == 4 ? BitConverter.GetBytes((int)money)
                         : BitConverter.GetBytes((int)(money >> 32)).Concat(BitConverter.GetBytes((uint)money)).ToArray();
-                case DateTime4: case DateTime8: case DateTimeN:
+                case DateTimeN:
                     DateTime date = ToDateTime(value);
                     if (length == 4)
                     {
