@@ -34,17 +34,7 @@ public enum EnumTypeOfReading { }
 
 public enum EnumCardType { }
 
-/// <summary>
-/// Copy of the pool models' LoopCardBrandCatalog (the same card brands).
-/// </summary>
-public enum EnumCardBrand : short
-{
-    Unknown = 1,
-    Visa,
-    MasterCard,
-    AmericanExpress,
-    Carnet
-}
+public enum EnumCardBrand { }
 
 public enum LoopMovementTypeEnum { }
 
