@@ -1,4 +1,3 @@
-
 namespace Lorrira.MVVM.Pool.Models
 {
     public class PoolRequestBase

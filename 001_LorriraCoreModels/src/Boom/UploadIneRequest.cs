@@ -1,4 +1,3 @@
-
 namespace Lorrira.Core.Models.Boom
 {
     /// <summary>

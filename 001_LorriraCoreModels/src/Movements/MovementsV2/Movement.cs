@@ -1,4 +1,3 @@
-
 namespace Lorrira.Core.Models.Movements.MovementsV2
 {
     /// <summary>
