@@ -279,6 +279,24 @@ namespace App.Tests
         }
 
         [Fact]
+        public async Task PendingCallWithNoBookingShowsTheErrorAlertAndTheAppStaysUp()
+        {
+            var booked = Storage.GetConfig("RegisterGuid");
+            Storage.SetConfig(await ServiceLocator.Instance.Get<Lorrira.Core.Models.Sofipo.Contracts.ISofipoService>().GetNewGuidAsync(), "RegisterGuid");
+            try
+            {
+                var alerts = Headless.Alerts.Count;
+                await Open<PendingVideoConferenceViewModel>();
+                await Until(() => Headless.Alerts.Count > alerts, "error alert");
+                Assert.Equal("Lo sentimos, hay un problema con la información, por favor intenta más tarde.", LastAlert());
+            }
+            finally
+            {
+                Storage.SetConfig(booked, "RegisterGuid");
+            }
+        }
+
+        [Fact]
         public async Task ClausesGoBackToTheStepThatOpenedThem()
         {
             var card = await Open<CardDesingViewModel>();

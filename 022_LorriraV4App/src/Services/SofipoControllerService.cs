@@ -14,6 +14,7 @@ using Lorrira.Core.Models.Sofipo.Attributes;
 using Lorrira.Core.Models.Sofipo.Contracts;
 using Lorrira.Core.Models.Sofipo.Enums;
 using Lorrira.Core.ViewModels.Sofipo;
+using Lorrira.Framework.Common;
 using Lorrira.Framework.Common.Contracts;
 using Lorrira.Framework.Common.Navigation;
 using Xamarin.Forms;
@@ -56,11 +57,23 @@ namespace Lorrira.V4.App.Services
 
         private static INavigation Navigation => Application.Current.MainPage.Navigation;
 
-        /// <summary>Runs the given work with the loader shown; handed to the screens that ask for it.</summary>
+        /// <summary>
+        /// Runs the given work with the loader shown; handed to the screens that ask for it. An error
+        /// ends the work, not the app: it is logged and, the loader closed, the app's error alert shows.
+        /// </summary>
         private async void RunWithLoader(Func<Task> work)
         {
-            using (_loader.Loading())
-                await work();
+            try
+            {
+                using (_loader.Loading())
+                    await work();
+            }
+            catch (Exception e)
+            {
+                ServiceLocator.Instance.Get<ILogService>().LogError(e);
+                var copies = ServiceLocator.Instance.Get<ILocalizationService>();
+                await ServiceLocator.Instance.Get<IPopupService>().Alert(copies.GetCopy("BP_00_BP.186_Text"), copies.GetCopy("AD_02_AD.26_Error"), copies.GetCopy("AD_09.1_AD.10_Button"));
+            }
         }
 
         /// <summary>
