@@ -56,6 +56,17 @@ namespace App.Tests
         }
 
         [Fact]
+        public async Task ALoadingClearsThePageItMarkedWhenTheScreenHasMovedOn()
+        {
+            var code = await Open<PromotionalCodeViewModel>();
+            var page = Nav.CurrentPage;
+            code.ReferenceCode = "lorrira10";
+            code.NextStepCommand_ValidaRC.Execute(null);
+            await Until(() => Screen<PromotionalCodeDetailViewModel>() != null, "detail");
+            await Until(() => !page.IsBusy, "the promotional-code page no longer busy");
+        }
+
+        [Fact]
         public async Task CardDesignSavesTheChosenDesignAndMovesOn()
         {
             var card = await Open<CardDesingViewModel>();
