@@ -95,6 +95,21 @@ namespace App.Tests
         }
 
         [Fact]
+        public async Task BackFromCellphoneTheGeolocationScreenMovesOnAgain()
+        {
+            var geo = await Open<GeolocationViewModel>();
+            geo.AuthorizeCommand.Execute(null);
+            await Until(() => Screen<CellphoneViewModel>() != null, "cellphone");
+            var phone = Screen<CellphoneViewModel>();
+            // the first tap clears the form, the second goes back
+            phone.PreviousStepCommand.Execute(null);
+            phone.PreviousStepCommand.Execute(null);
+            await Until(() => Screen<GeolocationViewModel>() != null, "back on geolocation");
+            Screen<GeolocationViewModel>().AuthorizeCommand.Execute(null);
+            await Until(() => Screen<CellphoneViewModel>() != null, "cellphone again");
+        }
+
+        [Fact]
         public async Task CellphoneTypedTwiceIsConfirmedValidatedAndDialsHelp()
         {
             var phone = await Open<CellphoneViewModel>();
@@ -211,11 +226,11 @@ namespace App.Tests
         [Fact]
         public async Task GoingBackReturnsToTheFlowsPageBeforeTheCurrentOne()
         {
-            var legals = await Open<LegalsViewModel>();
+            await Open<LegalsViewModel>();
             var password = await Open<PasswordViewModel>();
             password.PreviousStepCommand.Execute(null);
-            await Until(() => Screen<LegalsViewModel>() == legals, "legals");
-            legals.PreviousStepCommand.Execute(null);
+            await Until(() => Screen<LegalsViewModel>() != null, "legals");
+            Screen<LegalsViewModel>().PreviousStepCommand.Execute(null);
             await Until(() => Screen<IdentificationSelectionViewModel>() != null, "identification selection");
         }
 

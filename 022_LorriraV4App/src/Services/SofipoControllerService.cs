@@ -152,8 +152,10 @@ namespace Lorrira.V4.App.Services
 
         /// <summary>
         /// Goes back through the flow: to the flow page before the screen's own (a screen outside the
-        /// flow, which carries the PageId of the page that opened it, back to that page), popping to
-        /// it when it is on the stack, else showing it as the root. Before the first page, a plain pop.
+        /// flow, which carries the PageId of the page that opened it, back to that page), shown afresh,
+        /// since a screen that has moved on isn't meant to be shown again: when it is on the stack, the
+        /// pages above it are popped and a new one takes its place; else the new one is the root.
+        /// Before the first page, a plain pop.
         /// </summary>
         public async Task PreviousAsync()
         {
@@ -167,10 +169,11 @@ namespace Lorrira.V4.App.Services
             }
             var target = ViewModelType(PagesFlowValues[index]);
             var page = Navigation.NavigationStack.LastOrDefault(p => p.BindingContext?.GetType() == target);
-            if (page == null)
-                await ShowPageAsync(PagesFlowValues[index], PushType.NavigationRoot);
             while (page != null && Navigation.NavigationStack.Last() != page)
                 await Navigation.PopAsync();
+            await ShowPageAsync(PagesFlowValues[index], page == null ? PushType.NavigationRoot : PushType.NavigatePush);
+            if (page != null)
+                Navigation.RemovePage(page);
         }
 
         public Task PreviousStepAsync() => NormalPreviousAsync();
