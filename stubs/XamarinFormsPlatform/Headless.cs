@@ -2,13 +2,16 @@
 // on a phone (Device.PlatformServices and the system resources). The UI thread is the calling
 // thread, timers are thread-pool timers, named sizes are fixed numbers and nothing is drawn.
 // Alerts are answered as the user would (AnswerAlert, accept by default) and kept in Alerts;
-// addresses the app opens outside itself are kept in OpenedUris.
+// addresses the app opens outside itself are kept in OpenedUris. Application.Properties are kept
+// in the app's private storage (FolderStorage) and given back at the next start.
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
 using Xamarin.Forms;
@@ -65,6 +68,7 @@ namespace XamarinFormsPlatform
             _initialized = true;
             Device.PlatformServices = new PlatformServices();
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
+            DependencyService.Register<IDeserializer, PropertiesFile>();
             MessagingCenter.Subscribe<Page, AlertArguments>(typeof(Headless), Page.AlertSignalName, (page, alert) =>
             {
                 Alerts.Enqueue(alert);
@@ -145,10 +149,10 @@ namespace XamarinFormsPlatform
         public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest(new Size(0, 0));
     }
 
-    /// <summary>The app's private storage: a folder under the temp folder.</summary>
+    /// <summary>The app's private storage: a folder under the temp folder unless Root is set.</summary>
     public class FolderStorage : IIsolatedStorageFile
     {
-        private static readonly string Root = Path.Combine(Path.GetTempPath(), "xamarin-forms-standin");
+        public static string Root { get; set; } = Path.Combine(Path.GetTempPath(), "xamarin-forms-standin");
 
         private static string Full(string path) => Path.Combine(Root, path);
 
@@ -170,6 +174,37 @@ namespace XamarinFormsPlatform
         {
             Directory.CreateDirectory(Path.GetDirectoryName(Full(path)));
             return Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
+        }
+    }
+
+    /// <summary>
+    /// Application.Properties as the platform keeps them between runs: properties.json in the app's
+    /// private storage. The app keeps text only (LocalStorage), so the values are read back as text.
+    /// </summary>
+    public class PropertiesFile : IDeserializer
+    {
+        private static readonly object Gate = new object();
+
+        private static string FilePath => Path.Combine(FolderStorage.Root, "properties.json");
+
+        public Task<IDictionary<string, object>> DeserializePropertiesAsync()
+        {
+            IDictionary<string, object> properties = new Dictionary<string, object>();
+            lock (Gate)
+                if (File.Exists(FilePath))
+                    foreach (var property in JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(FilePath)))
+                        properties[property.Key] = property.Value;
+            return Task.FromResult(properties);
+        }
+
+        public Task SerializePropertiesAsync(IDictionary<string, object> properties)
+        {
+            lock (Gate)
+            {
+                Directory.CreateDirectory(FolderStorage.Root);
+                File.WriteAllText(FilePath, JsonSerializer.Serialize(properties));
+            }
+            return Task.CompletedTask;
         }
     }
 

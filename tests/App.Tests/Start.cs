@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
@@ -40,6 +41,8 @@ namespace App.Tests
 
         private static async Task Boot()
         {
+            // a freshly installed app: its private storage (where its properties are kept) is empty
+            FolderStorage.Root = Directory.CreateTempSubdirectory("app-tests-").FullName;
             Headless.Init();
             DeviceStandIn.Register();
 

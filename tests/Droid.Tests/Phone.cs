@@ -26,6 +26,7 @@ namespace Droid.Tests
                     Android.Content.Res.Resources.System.Load(typeof(Resource), Path.Combine(System.AppContext.BaseDirectory, "Resources"));
                     // the app's own data folder, which Android makes when the app is installed
                     Directory.CreateDirectory(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData));
+                    XamarinFormsPlatform.FolderStorage.Root = Directory.CreateTempSubdirectory("droid-tests-").FullName;
                     Reader = QposReader.QposReader.Install();
                     Activity = new MainActivity();
                     Activity.PerformCreate(null);
