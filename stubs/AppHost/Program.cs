@@ -6,6 +6,7 @@ using System;
 using System.Linq;
 using System.Threading;
 using Lorrira.Core.Models.Register.Contracts;
+using Lorrira.Core.ViewModels.Sofipo;
 using Lorrira.Framework.Common;
 using Xamarin.Forms;
 using XamarinFormsPlatform;
@@ -27,7 +28,8 @@ namespace AppHost
 
             app.SendStart();
             var controller = ServiceLocator.Instance.Get<ISofipoControllerService>();
-            for (var i = 0; i < 100 && controller.PagesFlowValues.Count == 0; i++)
+            // until the flow is read or, once the client has given up, the service-unavailable screen shows
+            while (controller.PagesFlowValues.Count == 0 && !(((NavigationPage)app.MainPage).CurrentPage.BindingContext is ServiceUnavailableViewModel))
                 Thread.Sleep(100);
             if (controller.PagesFlowValues.Count == 0)
             {
