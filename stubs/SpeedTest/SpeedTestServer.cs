@@ -163,12 +163,13 @@ namespace SpeedTest
         /// <summary>
         /// Runs the stand-in on its own: `dotnet run --project stubs/SpeedTest [port]`; it prints the
         /// HTTP_PROXY value to use (and NO_PROXY, so the app's calls to loopback stay direct) and
-        /// serves three sites until stopped.
+        /// serves three sites until stopped, each answering after a delay as a server over a network
+        /// does (the nearest the quickest).
         /// </summary>
         public static void Main(string[] args)
         {
             var server = new SpeedTestServer(args.Length > 0 ? int.Parse(args[0]) : 0);
-            server.Sites.Add(new Site { Id = 1, Name = "Ciudad de México", Country = "Mexico", Sponsor = "Stand-in A", Host = "speedtest-a.stub", Latitude = 19.43, Longitude = -99.13 });
+            server.Sites.Add(new Site { Id = 1, Name = "Ciudad de México", Country = "Mexico", Sponsor = "Stand-in A", Host = "speedtest-a.stub", Latitude = 19.43, Longitude = -99.13, DelayMs = 5 });
             server.Sites.Add(new Site { Id = 2, Name = "Monterrey", Country = "Mexico", Sponsor = "Stand-in B", Host = "speedtest-b.stub", Latitude = 25.67, Longitude = -100.31, DelayMs = 20 });
             server.Sites.Add(new Site { Id = 3, Name = "Guadalajara", Country = "Mexico", Sponsor = "Stand-in C", Host = "speedtest-c.stub", Latitude = 20.67, Longitude = -103.35, DelayMs = 40 });
             server.Start();
