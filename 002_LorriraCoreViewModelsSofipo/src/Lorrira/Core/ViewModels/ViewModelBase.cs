@@ -58,13 +58,6 @@ namespace Lorrira.Core.ViewModels
             set => SetProperty(ref _isHelpActive, value);
         }
 
-        private bool _authorizeBusy;
-        public bool AuthorizeBusy
-        {
-            get => _authorizeBusy;
-            set => SetProperty(ref _authorizeBusy, value);
-        }
-
         /// <summary>Asks the help service for the section; true when it has help for it.</summary>
         protected async Task<bool> LoadHelpAsync(HelpSection section)
         {
