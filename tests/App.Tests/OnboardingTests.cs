@@ -56,6 +56,17 @@ namespace App.Tests
         }
 
         [Fact]
+        public async Task ALoadingClearsThePageItMarkedWhenTheScreenHasMovedOn()
+        {
+            var code = await Open<PromotionalCodeViewModel>();
+            var page = Nav.CurrentPage;
+            code.ReferenceCode = "lorrira10";
+            code.NextStepCommand_ValidaRC.Execute(null);
+            await Until(() => Screen<PromotionalCodeDetailViewModel>() != null, "detail");
+            await Until(() => !page.IsBusy, "the promotional-code page no longer busy");
+        }
+
+        [Fact]
         public async Task CardDesignSavesTheChosenDesignAndMovesOn()
         {
             var card = await Open<CardDesingViewModel>();
@@ -81,6 +92,21 @@ namespace App.Tests
             Phone.Location = new GeolocationPoint { Latitude = 19.43, Longitude = -99.13 };
             geo.AuthorizeCommand.Execute(null);
             await Until(() => Screen<CellphoneViewModel>() != null, "cellphone");
+        }
+
+        [Fact]
+        public async Task BackFromCellphoneTheGeolocationScreenMovesOnAgain()
+        {
+            var geo = await Open<GeolocationViewModel>();
+            geo.AuthorizeCommand.Execute(null);
+            await Until(() => Screen<CellphoneViewModel>() != null, "cellphone");
+            var phone = Screen<CellphoneViewModel>();
+            // the first tap clears the form, the second goes back
+            phone.PreviousStepCommand.Execute(null);
+            phone.PreviousStepCommand.Execute(null);
+            await Until(() => Screen<GeolocationViewModel>() != null, "back on geolocation");
+            Screen<GeolocationViewModel>().AuthorizeCommand.Execute(null);
+            await Until(() => Screen<CellphoneViewModel>() != null, "cellphone again");
         }
 
         [Fact]
@@ -200,11 +226,11 @@ namespace App.Tests
         [Fact]
         public async Task GoingBackReturnsToTheFlowsPageBeforeTheCurrentOne()
         {
-            var legals = await Open<LegalsViewModel>();
+            await Open<LegalsViewModel>();
             var password = await Open<PasswordViewModel>();
             password.PreviousStepCommand.Execute(null);
-            await Until(() => Screen<LegalsViewModel>() == legals, "legals");
-            legals.PreviousStepCommand.Execute(null);
+            await Until(() => Screen<LegalsViewModel>() != null, "legals");
+            Screen<LegalsViewModel>().PreviousStepCommand.Execute(null);
             await Until(() => Screen<IdentificationSelectionViewModel>() != null, "identification selection");
         }
 
@@ -276,6 +302,24 @@ namespace App.Tests
             Assert.False(pending.AvailableVideoConference);
             Assert.True(pending.RemainingTime > TimeSpan.Zero);
             pending.StopTimer();
+        }
+
+        [Fact]
+        public async Task PendingCallWithNoBookingShowsTheErrorAlertAndTheAppStaysUp()
+        {
+            var booked = Storage.GetConfig("RegisterGuid");
+            Storage.SetConfig(await ServiceLocator.Instance.Get<Lorrira.Core.Models.Sofipo.Contracts.ISofipoService>().GetNewGuidAsync(), "RegisterGuid");
+            try
+            {
+                var alerts = Headless.Alerts.Count;
+                await Open<PendingVideoConferenceViewModel>();
+                await Until(() => Headless.Alerts.Count > alerts, "error alert");
+                Assert.Equal("Lo sentimos, hay un problema con la información, por favor intenta más tarde.", LastAlert());
+            }
+            finally
+            {
+                Storage.SetConfig(booked, "RegisterGuid");
+            }
         }
 
         [Fact]

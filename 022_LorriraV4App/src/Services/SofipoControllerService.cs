@@ -14,6 +14,7 @@ using Lorrira.Core.Models.Sofipo.Attributes;
 using Lorrira.Core.Models.Sofipo.Contracts;
 using Lorrira.Core.Models.Sofipo.Enums;
 using Lorrira.Core.ViewModels.Sofipo;
+using Lorrira.Framework.Common;
 using Lorrira.Framework.Common.Contracts;
 using Lorrira.Framework.Common.Navigation;
 using Xamarin.Forms;
@@ -56,11 +57,23 @@ namespace Lorrira.V4.App.Services
 
         private static INavigation Navigation => Application.Current.MainPage.Navigation;
 
-        /// <summary>Runs the given work with the loader shown; handed to the screens that ask for it.</summary>
+        /// <summary>
+        /// Runs the given work with the loader shown; handed to the screens that ask for it. An error
+        /// ends the work, not the app: it is logged and, the loader closed, the app's error alert shows.
+        /// </summary>
         private async void RunWithLoader(Func<Task> work)
         {
-            using (_loader.Loading())
-                await work();
+            try
+            {
+                using (_loader.Loading())
+                    await work();
+            }
+            catch (Exception e)
+            {
+                ServiceLocator.Instance.Get<ILogService>().LogError(e);
+                var copies = ServiceLocator.Instance.Get<ILocalizationService>();
+                await ServiceLocator.Instance.Get<IPopupService>().Alert(copies.GetCopy("BP_00_BP.186_Text"), copies.GetCopy("AD_02_AD.26_Error"), copies.GetCopy("AD_09.1_AD.10_Button"));
+            }
         }
 
         /// <summary>
@@ -139,8 +152,10 @@ namespace Lorrira.V4.App.Services
 
         /// <summary>
         /// Goes back through the flow: to the flow page before the screen's own (a screen outside the
-        /// flow, which carries the PageId of the page that opened it, back to that page), popping to
-        /// it when it is on the stack, else showing it as the root. Before the first page, a plain pop.
+        /// flow, which carries the PageId of the page that opened it, back to that page), shown afresh,
+        /// since a screen that has moved on isn't meant to be shown again: when it is on the stack, the
+        /// pages above it are popped and a new one takes its place; else the new one is the root.
+        /// Before the first page, a plain pop.
         /// </summary>
         public async Task PreviousAsync()
         {
@@ -154,10 +169,11 @@ namespace Lorrira.V4.App.Services
             }
             var target = ViewModelType(PagesFlowValues[index]);
             var page = Navigation.NavigationStack.LastOrDefault(p => p.BindingContext?.GetType() == target);
-            if (page == null)
-                await ShowPageAsync(PagesFlowValues[index], PushType.NavigationRoot);
             while (page != null && Navigation.NavigationStack.Last() != page)
                 await Navigation.PopAsync();
+            await ShowPageAsync(PagesFlowValues[index], page == null ? PushType.NavigationRoot : PushType.NavigatePush);
+            if (page != null)
+                Navigation.RemovePage(page);
         }
 
         public Task PreviousStepAsync() => NormalPreviousAsync();
