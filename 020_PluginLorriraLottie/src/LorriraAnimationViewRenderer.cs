@@ -10,8 +10,13 @@ using Xamarin.Forms.Platform.Android;
 
 namespace Plugin.Lorrira.Lottie
 {
-    public partial class LorriraAnimationViewRenderer : AnimationViewRenderer, ILorriraAnimationViewRenderer
+    public class LorriraAnimationViewRenderer : AnimationViewRenderer, ILorriraAnimationViewRenderer
     {
+
+        static HttpRequest _httpRequest;
+
+        static HttpRequest HttpRequestClient => _httpRequest ?? (_httpRequest = new HttpRequest());
+
 
         /// <summary>
         /// Creating and disposing one instance keeps the renderer type referenced so it is not
@@ -85,6 +90,39 @@ namespace Plugin.Lorrira.Lottie
             }
 
             base.OnElementPropertyChanged(sender, e);
+        }
+
+        /// <summary>
+        /// Downloads run one after another, each storing its result in the cache.
+        /// </summary>
+        private async Task MakeCache(IList<string> urls)
+        {
+            foreach (string url in urls)
+            {
+                await HttpRequestClient.StarRequestAsync(url);
+            }
+        }
+        public void InitCache(IList<string> urls)
+        {
+            // Fire and forget: returns at once and failures inside are only logged.
+            _ = MakeCache(urls);
+        }
+
+        public void ClearCache()
+        {
+            Task<int> Clear = SQLiteHelper.SQLiteDb.DeleteAllItemsAsync();            
+            // Blocks the calling thread until the rows are gone.
+            Clear.Wait();
+        }
+        public void ClearCacheForURL(string url)
+        {
+            Task<int> Clear = SQLiteHelper.SQLiteDb.DeleteItemAsync(url);
+            Clear.Wait();
+        }
+
+        public Task<string> GetAnimationAsync(string url) 
+        {
+            return HttpRequestClient.StarRequestAsync(url);
         }
     }
 }
