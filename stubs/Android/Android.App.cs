@@ -45,9 +45,7 @@ namespace Android.App
 
 		public Window Window { get; }
 
-		public bool IsCreated { get; private set; }
-
-		protected virtual void OnCreate (Bundle savedInstanceState) => IsCreated = true;
+		protected virtual void OnCreate (Bundle savedInstanceState) { }
 
 		/// <summary>What the system does when it starts the activity (performCreate): calls OnCreate.</summary>
 		public void PerformCreate (Bundle savedInstanceState) => OnCreate (savedInstanceState);
@@ -60,15 +58,10 @@ namespace Android.App
 		public Dialog (Context context) { Context = context; }
 
 		public Context Context { get; }
-		public bool IsShowing { get; private set; }
 
-		public void Show ()
-		{
-			IsShowing = true;
-			Shown.Enqueue (this);
-		}
+		public void Show () => Shown.Enqueue (this);
 
-		public void Dismiss () => IsShowing = false;
+		public void Dismiss () { }
 	}
 
 	public class DialogClickEventArgs : EventArgs
@@ -125,7 +118,6 @@ namespace Android.App
 		{
 			public string Title, Description, MimeType, Path;
 			public long Length;
-			public bool IsMediaScannerScannable, ShowNotification;
 		}
 
 		public static ConcurrentQueue<Download> Completed { get; } = new ConcurrentQueue<Download> ();
@@ -135,8 +127,7 @@ namespace Android.App
 		public long AddCompletedDownload (string title, string description, bool isMediaScannerScannable, string mimeType, string path, long length, bool showNotification)
 		{
 			Completed.Enqueue (new Download {
-				Title = title, Description = description, IsMediaScannerScannable = isMediaScannerScannable,
-				MimeType = mimeType, Path = path, Length = length, ShowNotification = showNotification,
+				Title = title, Description = description, MimeType = mimeType, Path = path, Length = length,
 			});
 			return Completed.Count;
 		}

@@ -10,17 +10,15 @@ namespace Android.Bluetooth
 		internal BluetoothDevice (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
-	/// <summary>The phone's Bluetooth radio: Enable switches it on unless the system refuses (Refuses).</summary>
+	/// <summary>The phone's Bluetooth radio: Enable switches it on.</summary>
 	public sealed class BluetoothAdapter : Java.Lang.Object
 	{
 		public bool IsEnabled { get; set; }
-		public bool Refuses { get; set; }
 
 		public bool Enable ()
 		{
-			if (!Refuses)
-				IsEnabled = true;
-			return !Refuses;
+			IsEnabled = true;
+			return true;
 		}
 	}
 

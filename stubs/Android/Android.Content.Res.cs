@@ -54,10 +54,6 @@ namespace Android.Content.Res
 
 	public class ColorStateList : Java.Lang.Object
 	{
-		ColorStateList (Android.Graphics.Color color) { DefaultColor = color; }
-
-		public Android.Graphics.Color DefaultColor { get; }
-
-		public static ColorStateList ValueOf (Android.Graphics.Color color) => new ColorStateList (color);
+		public static ColorStateList ValueOf (Android.Graphics.Color color) => new ColorStateList ();
 	}
 }

@@ -1,6 +1,6 @@
 // Plain stand-in of the Android host: android.graphics.drawable as Xamarin.Android binds it
-// (Android.Graphics.Drawables). Drawables keep what they are given, so a test reads what would
-// be drawn; nothing is drawn.
+// (Android.Graphics.Drawables). Drawables keep what is read of what they would draw (colour,
+// corners, stroke, layers, states); nothing is drawn.
 using System.Collections.Generic;
 using Android.Content.Res;
 using Android.Views;
@@ -39,14 +39,8 @@ namespace Android.Graphics.Drawables
 
 		public GradientDrawable () { }
 
-		public GradientDrawable (Orientation orientation, int[] colors)
-		{
-			GradientOrientation = orientation;
-			Colors = colors;
-		}
+		public GradientDrawable (Orientation orientation, int[] colors) { }
 
-		public Orientation GradientOrientation { get; }
-		public int[] Colors { get; }
 		public float CornerRadius { get; private set; }
 		public float[] CornerRadii { get; private set; }
 		public int StrokeWidth { get; private set; }
@@ -64,12 +58,11 @@ namespace Android.Graphics.Drawables
 
 	public class LayerDrawable : Drawable
 	{
-		public LayerDrawable (Drawable[] layers) { Layers = layers; Insets = new int [layers.Length][]; }
+		public LayerDrawable (Drawable[] layers) { Layers = layers; }
 
 		public Drawable[] Layers { get; }
-		public int[][] Insets { get; }
 
-		public void SetLayerInset (int index, int l, int t, int r, int b) => Insets [index] = new[] { l, t, r, b };
+		public void SetLayerInset (int index, int l, int t, int r, int b) { }
 	}
 
 	public class RippleDrawable : LayerDrawable
@@ -77,11 +70,9 @@ namespace Android.Graphics.Drawables
 		public RippleDrawable (ColorStateList color, Drawable content, Drawable mask) : base (new[] { content })
 		{
 			Color = color;
-			Mask = mask;
 		}
 
 		public ColorStateList Color { get; }
-		public Drawable Mask { get; }
 	}
 
 	public class StateListDrawable : Drawable

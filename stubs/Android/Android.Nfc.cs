@@ -10,8 +10,6 @@ namespace Android.Nfc
 	[Flags]
 	public enum NfcReaderFlags
 	{
-		NfcA = 0x1,
-		NfcB = 0x2,
 		SkipNdefCheck = 0x80,
 	}
 
@@ -30,12 +28,10 @@ namespace Android.Nfc
 
 		public bool IsEnabled { get; set; } = true;
 		public IReaderCallback ReaderCallback { get; private set; }
-		public NfcReaderFlags ReaderFlags { get; private set; }
 
 		public void EnableReaderMode (Android.App.Activity activity, IReaderCallback callback, NfcReaderFlags flags, Bundle extras)
 		{
 			ReaderCallback = callback;
-			ReaderFlags = flags;
 		}
 
 		public void DisableReaderMode (Android.App.Activity activity) => ReaderCallback = null;

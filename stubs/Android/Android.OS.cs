@@ -29,7 +29,6 @@ namespace Android.OS
 	public enum BuildVersionCodes
 	{
 		Lollipop = 21,
-		Tiramisu = 33,
 		UpsideDownCake = 34,
 	}
 

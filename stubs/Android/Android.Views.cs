@@ -13,15 +13,12 @@ namespace Android.Views
 	[Flags]
 	public enum GravityFlags
 	{
-		NoGravity = 0,
 		Right = 0x5,
 	}
 
 	public enum LayerType
 	{
-		None = 0,
 		Software = 1,
-		Hardware = 2,
 	}
 
 	public enum DragAction
@@ -29,7 +26,6 @@ namespace Android.Views
 		Started = 1,
 		Location = 2,
 		Drop = 3,
-		Ended = 4,
 	}
 
 	public sealed class DragEvent : Java.Lang.Object
@@ -95,7 +91,6 @@ namespace Android.Views
 		public float TranslationZ { get; set; }
 		public LayerType LayerType { get; private set; }
 		public ViewGroup.LayoutParams LayoutParameters { get; set; }
-		public bool IsInFront { get; private set; }
 
 		/// <summary>What the window shows of the screen, less the system bars and the keyboard.</summary>
 		public Rect VisibleDisplayFrame { get; set; } = new Rect ();
@@ -114,7 +109,7 @@ namespace Android.Views
 
 		public void SetPadding (int left, int top, int right, int bottom) => Padding = new[] { left, top, right, bottom };
 
-		public void BringToFront () => IsInFront = true;
+		public void BringToFront () { }
 
 		public void GetWindowVisibleDisplayFrame (Rect outRect)
 		{
@@ -199,11 +194,6 @@ namespace Android.Views
 			public int Width { get; set; }
 			public int Height { get; set; }
 		}
-
-		public class MarginLayoutParams : LayoutParams
-		{
-			public MarginLayoutParams (int width, int height) : base (width, height) { }
-		}
 	}
 
 	public sealed class Window : Java.Lang.Object
@@ -224,7 +214,6 @@ namespace Android.Views.InputMethods
 	public enum ImeAction
 	{
 		Unspecified = 0,
-		Done = 6,
 		Next = 5,
 	}
 

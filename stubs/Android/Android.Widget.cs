@@ -13,8 +13,6 @@ namespace Android.Widget
 	{
 		public class EditorActionEventArgs : EventArgs
 		{
-			public EditorActionEventArgs (ImeAction actionId) { ActionId = actionId; }
-			public ImeAction ActionId { get; }
 		}
 
 		public TextView (Context context) : base (context) { }
@@ -30,7 +28,7 @@ namespace Android.Widget
 		public void SetHintTextColor (Color color) => CurrentHintTextColor = color;
 
 		/// <summary>The user presses the keyboard's action key.</summary>
-		public void OnEditorAction (ImeAction actionCode) => EditorAction?.Invoke (this, new EditorActionEventArgs (actionCode));
+		public void OnEditorAction (ImeAction actionCode) => EditorAction?.Invoke (this, new EditorActionEventArgs ());
 	}
 
 	public class EditText : TextView
@@ -47,7 +45,7 @@ namespace Android.Widget
 	{
 		public FrameLayout (Context context) : base (context) { }
 
-		public new class LayoutParams : ViewGroup.MarginLayoutParams
+		public new class LayoutParams : ViewGroup.LayoutParams
 		{
 			public LayoutParams (int width, int height) : base (width, height) { }
 		}
@@ -67,8 +65,7 @@ namespace Android.Widget
 		public abstract Java.Lang.Object GetItem (int position);
 		public abstract long GetItemId (int position);
 		public abstract View GetView (int position, View convertView, ViewGroup parent);
-		public void NotifyDataSetChanged () => DataSetChanged?.Invoke (this, EventArgs.Empty);
-		public event EventHandler DataSetChanged;
+		public void NotifyDataSetChanged () { }
 	}
 
 	public abstract class AdapterView : ViewGroup
