@@ -46,6 +46,17 @@ namespace Droid.Tests
         }
 
         [Fact]
+        public void AmountWithoutAnExactDoubleReachesTheReaderInCents()
+        {
+            var card = Connect();
+            Phone.Reader.PresentCard(new Card { Kind = "ICC", Tlv = Tlv });
+            card.SetAmount(19.90m, "484");
+
+            Assert.Equal("1990", Phone.Reader.Amount);
+            Assert.Equal(EnumTransactionResult.Approved, card.TransactionResult.Result);
+        }
+
+        [Fact]
         public void TappedCardIsReadFromTheReadersTrackDataAndConfirmed()
         {
             var card = Connect();

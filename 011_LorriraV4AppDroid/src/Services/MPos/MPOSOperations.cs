@@ -216,9 +216,9 @@ namespace Lorrira.V4.App.Droid.Services.MPos
             pos.ResetQPOS();
             pos.SetCardTradeMode(QPOSService.CardTradeMode.UnallowedLowTrade);
             pos.DoCheckCard();
-            // Converts to minor units through a string, so 25.50 becomes 2550; the device receives
-            // the amount as a whole-number string.
-            long total = Convert.ToInt64(Convert.ToString(Convert.ToDouble(amount.ToString()) * 100));
+            // Converts to minor units in decimal, so 25.50 becomes 2550 and 19.90 becomes 1990; the
+            // device receives the amount as a whole-number string.
+            long total = (long)Math.Round(amount * 100);
             pos.SetAmount(total.ToString(), "0", currencyCoude, QPOSService.TransactionType.Goods);
         }
 
