@@ -19,7 +19,6 @@ using Lorrira.V4.App.Services.Contracts;
 using Lorrira.V4.App.Services.DownloadsFile;
 using Lorrira.V4.App.Services.Geolocation;
 using Lorrira.V4.App.Services.HTMLtoPDF;
-using Lorrira.V4.App.Services.Localization;
 using Lorrira.V4.App.Services.Orientation;
 using Lorrira.V4.App.Services.Screen;
 using Lorrira.V4.App.ViewModels.Remittances.EarlyPay;
@@ -173,7 +172,7 @@ namespace Droid.Tests
         {
             DependencyService.Get<IRankingService>().RequestOpinion("com.lorrira.app");
             var enjoy = Assert.IsType<AlertDialog>(Dialog.Shown.Last());
-            Assert.Equal(LocalizationService.Instance.Localize("LP_00_LP.108_Text"), enjoy.Message);
+            Assert.Equal("¿Te está gustando Lorrira?", enjoy.Message);
 
             enjoy.Click(AlertDialog.ButtonNegative);
             var rate = Assert.IsType<AlertDialog>(Dialog.Shown.Last());
