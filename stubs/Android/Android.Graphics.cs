@@ -96,12 +96,13 @@ namespace Android.Graphics
 
 	public static class BitmapFactory
 	{
-		/// <summary>The picture the bytes hold (JPEG, PNG, ...), or null where they hold none.</summary>
+		/// <summary>The picture the bytes hold (JPEG, PNG, ...), or null where they hold none (empty, or whatever the decoder fails on).</summary>
 		public static Bitmap DecodeByteArray (byte[] data, int offset, int length)
 		{
+			var bytes = new ReadOnlySpan<byte> (data, offset, length);
 			try {
-				return new Bitmap (Image.Load<Rgba32> (new ReadOnlySpan<byte> (data, offset, length)));
-			} catch (ImageFormatException) {
+				return bytes.IsEmpty ? null : new Bitmap (Image.Load<Rgba32> (bytes));
+			} catch (Exception) {
 				return null;
 			}
 		}
