@@ -1,8 +1,8 @@
 // Stand-in of the phone's device features for the app (022), given through Xamarin.Forms'
 // DependencyService as a phone's platform project gives them: the dialer (numbers kept in Dialed),
-// connectivity (HasInternet), the settings screens (opening one does nothing here), location (LocationGranted, Location) and the camera behind 008's
-// camera pages (the picture is a small file written to the temp folder; CameraCancels makes the
-// user leave the camera instead).
+// connectivity (HasInternet; the Wi-Fi settings are the platform's IDeviceSettings), location
+// (LocationGranted, Location) and the camera behind 008's camera pages (the picture is a small
+// file written to the temp folder; CameraCancels makes the user leave the camera instead).
 using System;
 using System.Collections.Concurrent;
 using System.IO;
@@ -17,7 +17,7 @@ using Xamarin.Forms;
 
 namespace XamarinFormsPlatform
 {
-    public class DeviceStandIn : IPhoneService, IConnectivityService, IGeolocationService, IDeviceSettings
+    public class DeviceStandIn : IPhoneService, IConnectivityService, IGeolocationService
     {
         public static DeviceStandIn Current { get; } = new DeviceStandIn();
 
@@ -36,7 +36,6 @@ namespace XamarinFormsPlatform
             DependencyService.RegisterSingleton<IPhoneService>(Current);
             DependencyService.RegisterSingleton<IConnectivityService>(Current);
             DependencyService.RegisterSingleton<IGeolocationService>(Current);
-            DependencyService.RegisterSingleton<IDeviceSettings>(Current);
         }
 
         /// <summary>Takes the picture for every camera page the app shows (the camera renderer's part).</summary>
@@ -77,13 +76,7 @@ namespace XamarinFormsPlatform
 
         public bool TestConnection() => HasInternet;
 
-        public void OpenDeviceWiFiConfiguration() => OpenDeviceWiFiSettings();
-
-        public void OpenDeviceWiFiSettings() { }
-
-        public void OpenLocationSettings() { }
-
-        public void OpenBluetoothSettings() { }
+        public void OpenDeviceWiFiConfiguration() => DependencyService.Get<IDeviceSettings>()?.OpenDeviceWiFiSettings();
 
         public Task<GeolocationPoint> GetGeolocationPointAsync() => Task.FromResult(LocationGranted ? Location : null);
 
