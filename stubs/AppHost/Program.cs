@@ -21,7 +21,6 @@ namespace AppHost
             Android.Content.Res.Resources.System.Load(typeof(Lorrira.V4.App.Droid.Resource), System.IO.Path.Combine(AppContext.BaseDirectory, "Resources"));
             new Lorrira.V4.App.Droid.MainActivity().PerformCreate(null);
             var app = (Lorrira.V4.App.App)Application.Current;
-            DeviceStandIn.Current.Watch(app);
             var screen = (NavigationPage)app.MainPage;
             Console.WriteLine($"Launcher: {screen.CurrentPage.GetType().Name} ({screen.CurrentPage.BindingContext.GetType().Name})");
 

@@ -1,12 +1,14 @@
 // Plain stand-in of Xamarin.Forms' Android platform (Xamarin.Forms.Platform.Android) and of
 // Xamarin.Essentials' Android part, on the Android stand-in (stubs/Android). Forms.Init does what
 // it does on a phone: the platform services (stubs/XamarinFormsPlatform), then the renderers,
-// effects and dependencies that the app's assemblies export. A renderer is made for an element
-// by Platform.CreateRendererWithContext, as the page's renderer does for each child; renderers
-// keep the native views they build and nothing is drawn.
+// effects and dependencies that the app's assemblies export. Each page the app shows gets the
+// renderer registered for its type, if it has one (Platform.GetRenderer gives it); a renderer is
+// made for any other element by Platform.CreateRendererWithContext, as the page's renderer does
+// for each child. Renderers keep the native views they build and nothing is drawn.
 using System;
 using System.ComponentModel;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using AContext = global::Android.Content.Context;
@@ -66,6 +68,14 @@ namespace Xamarin.Forms.Platform.Android
 			Application = application ?? throw new ArgumentNullException (nameof (application));
 			Application.Current = application;
 			XamarinFormsPlatform.Headless.Attach (application);
+			application.DescendantAdded += (sender, e) => {
+				if (e.Element is Page page)
+					global::Xamarin.Forms.Platform.Android.Platform.Show (page, this);
+			};
+			var main = application.MainPage;
+			if (main != null)
+				foreach (var page in main.Navigation.NavigationStack.Prepend (main))
+					global::Xamarin.Forms.Platform.Android.Platform.Show (page, this);
 		}
 	}
 
@@ -90,6 +100,21 @@ namespace Xamarin.Forms.Platform.Android
 
 	public static class Platform
 	{
+		static readonly ConditionalWeakTable<VisualElement, IVisualElementRenderer> shown = new ConditionalWeakTable<VisualElement, IVisualElementRenderer> ();
+
+		/// <summary>The renderer made for the page when it was shown; null for a page with no registered renderer.</summary>
+		public static IVisualElementRenderer GetRenderer (VisualElement element) => shown.TryGetValue (element, out var renderer) ? renderer : null;
+
+		/// <summary>The page is shown: the renderer registered for its type, if any, is made and given it.</summary>
+		internal static void Show (Page page, AContext context)
+		{
+			var renderer = Registrar.Registered.GetHandlerForObject<IVisualElementRenderer> (page, context);
+			if (renderer == null)
+				return;
+			renderer.SetElement (page);
+			shown.AddOrUpdate (page, renderer);
+		}
+
 		/// <summary>Makes the renderer registered for the element's type (or its nearest base) and gives it the element.</summary>
 		public static IVisualElementRenderer CreateRendererWithContext (VisualElement element, AContext context)
 		{

@@ -6,15 +6,9 @@ using Xunit;
 
 namespace App.Tests
 {
-    public class CropperTests : System.IDisposable
+    public class CropperTests
     {
-        public CropperTests()
-        {
-            Start.Ensure();
-            Start.Phone.TakesPictures = false;
-        }
-
-        public void Dispose() => Start.Phone.TakesPictures = true;
+        public CropperTests() => Start.Ensure();
 
         [Fact]
         public void CropPercentagesAreClampedToZeroToOne()

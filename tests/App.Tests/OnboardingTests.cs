@@ -129,23 +129,25 @@ namespace App.Tests
             try
             {
                 tester.IdentificationFrontCommand.Execute(null);
+                (await CameraOnScreen()).Shutter.PerformClick();
                 await Until(() => tester.IdentificationFront != null, "front picture");
                 var thumb = Screen<PictureIdentificationSelfieThumbViewModel>();
                 Assert.Equal("Frente de tu identificación", thumb.ViewTitle);
                 Assert.Equal(tester.IdentificationFront, thumb.PhotoPath);
                 Assert.Equal(Lorrira.Mobile.PhotoCropper.CameraTypes.Back, camera.CameraType);
 
-                Phone.CameraCancels = true;
                 thumb.ChangePhotoCommand.Execute(null);
-                await Task.Delay(300);
+                await CameraOnScreen();
+                await Nav.PopAsync();
                 Assert.Equal(tester.IdentificationFront, thumb.PhotoPath);
-                Phone.CameraCancels = false;
                 thumb.ChangePhotoCommand.Execute(null);
+                (await CameraOnScreen()).Shutter.PerformClick();
                 await Until(() => thumb.PhotoPath != tester.IdentificationFront, "retaken picture");
 
                 thumb.PreviousStepCommand.Execute(null);
                 await Until(() => Screen<PhotoTesterDummyViewModel>() != null, "back to the photos");
                 tester.SelfieCommand.Execute(null);
+                (await CameraOnScreen()).Shutter.PerformClick();
                 await Until(() => tester.Selfie != null, "selfie");
                 Assert.Equal(Lorrira.Mobile.PhotoCropper.CameraTypes.Front, camera.CameraType);
                 Assert.Equal("Tu selfie", Screen<PictureIdentificationSelfieThumbViewModel>().ViewTitle);
@@ -153,7 +155,6 @@ namespace App.Tests
             finally
             {
                 Application.Current.DescendantAdded -= seen;
-                Phone.CameraCancels = false;
             }
         }
 
@@ -164,16 +165,10 @@ namespace App.Tests
             var tester = Screen<PhotoTesterDummyViewModel>();
             var answered = false;
             tester.PropertyChanged += (s, e) => answered |= e.PropertyName == nameof(tester.IdentificationBack);
-            Phone.CameraCancels = true;
-            try
-            {
-                tester.IdentificationBackCommand.Execute(null);
-                await Until(() => answered, "the camera left");
-            }
-            finally
-            {
-                Phone.CameraCancels = false;
-            }
+            tester.IdentificationBackCommand.Execute(null);
+            await CameraOnScreen();
+            await Nav.PopAsync();
+            await Until(() => answered, "the camera left");
             Assert.Null(tester.IdentificationBack);
             Assert.Same(tester, Screen<PhotoTesterDummyViewModel>());
         }
@@ -275,7 +270,18 @@ namespace App.Tests
             await Until(() => pending.ScheduledDate == booked, "booked date");
             Assert.False(pending.AvailableVideoConference);
             Assert.True(pending.RemainingTime > TimeSpan.Zero);
-            pending.StopTimer();
+
+            // The call opens without internet: accepting the prompt opens the phone's Wi-Fi settings.
+            Phone.HasInternet = false;
+            try
+            {
+                pending.StopTimer();
+            }
+            finally
+            {
+                Phone.HasInternet = true;
+            }
+            await Until(() => Android.Content.Context.Device.Started.LastOrDefault()?.Action == "android.settings.WIFI_SETTINGS", "Wi-Fi settings");
         }
 
         [Fact]

@@ -1,11 +1,17 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Threading.Tasks;
 using Lorrira.Core.Models.Register.Contracts;
 using Lorrira.Framework.Common;
+using Lorrira.Mobile.PhotoCropper.Droid;
+using Lorrira.Mobile.PhotoCropper.Pages;
+using SixLabors.ImageSharp;
+using SixLabors.ImageSharp.PixelFormats;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using XamarinFormsPlatform;
 using Xunit;
 
@@ -14,9 +20,9 @@ using Xunit;
 namespace App.Tests
 {
     /// <summary>
-    /// The start every test runs from, as the host example does it: the platform and device
-    /// stand-ins, the Sofipo stand-in (SofipoApiUrl), the speed-test stand-in (the HTTP proxy),
-    /// then the app, created and started.
+    /// The start every test runs from, as the host example does it: the device stand-in, the
+    /// Sofipo stand-in (SofipoApiUrl), the speed-test stand-in (the HTTP proxy), what the phone's
+    /// lenses see, then the app, created by MainActivity as Android does and started.
     /// </summary>
     public static class Start
     {
@@ -40,7 +46,7 @@ namespace App.Tests
 
         private static async Task Boot()
         {
-            Headless.Init();
+            Android.Content.Res.Resources.System.Load(typeof(Lorrira.V4.App.Droid.Resource), Path.Combine(AppContext.BaseDirectory, "Resources"));
             DeviceStandIn.Register();
 
             SpeedTest = new SpeedTest.SpeedTestServer();
@@ -51,9 +57,13 @@ namespace App.Tests
             await SofipoApi.Program.Create(new[] { "--urls", url }).StartAsync();
             Environment.SetEnvironmentVariable("SofipoApiUrl", url);
 
-            App = new Lorrira.V4.App.App();
-            Headless.Attach(App);
-            Phone.Watch(App);
+            var lens = new MemoryStream();
+            using (var image = new Image<Rgb24>(400, 700))
+                image.SaveAsJpeg(lens);
+            Android.Hardware.Camera.Scene[Android.Hardware.Camera.CameraFacingBack] = Android.Hardware.Camera.Scene[Android.Hardware.Camera.CameraFacingFront] = lens.ToArray();
+
+            new Lorrira.V4.App.Droid.MainActivity().PerformCreate(null);
+            App = (Lorrira.V4.App.App)Application.Current;
             App.SendStart();
             await Until(() => Controller.PagesFlowValues.Count > 0, "page flow");
         }
@@ -90,6 +100,13 @@ namespace App.Tests
             await Controller.NextAsync(index > 0 ? pages[index - 1].PageId : -1);
             await Until(() => Screen<T>() != null, typeof(T).Name);
             return Screen<T>();
+        }
+
+        /// <summary>The camera page the app shows, once it is on screen, and its renderer (the shutter).</summary>
+        public static async Task<CameraPageRenderer> CameraOnScreen()
+        {
+            await Until(() => Nav.CurrentPage is Camera, "camera");
+            return (CameraPageRenderer)Platform.GetRenderer(Nav.CurrentPage);
         }
 
         public static string LastAlert()
