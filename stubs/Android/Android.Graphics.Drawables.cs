@@ -1,6 +1,6 @@
 // Plain stand-in of the Android host: android.graphics.drawable as Xamarin.Android binds it
-// (Android.Graphics.Drawables). Drawables keep what they are given, so a test reads what would
-// be drawn; nothing is drawn.
+// (Android.Graphics.Drawables). Drawables keep what is read of what they would draw (colour,
+// corners, stroke, layers, states); nothing is drawn.
 using System.Collections.Generic;
 using Android.Content.Res;
 using Android.Views;
@@ -39,19 +39,15 @@ namespace Android.Graphics.Drawables
 
 		public GradientDrawable () { }
 
-		public GradientDrawable (Orientation orientation, int[] colors)
-		{
-			GradientOrientation = orientation;
-			Colors = colors;
-		}
+		public GradientDrawable (Orientation orientation, int[] colors) { }
 
-		public Orientation GradientOrientation { get; }
-		public int[] Colors { get; }
+		public Color Color { get; private set; }
 		public float CornerRadius { get; private set; }
 		public float[] CornerRadii { get; private set; }
 		public int StrokeWidth { get; private set; }
 		public Color StrokeColor { get; private set; }
 
+		public void SetColor (Color argb) => Color = argb;
 		public void SetCornerRadius (float radius) => CornerRadius = radius;
 		public void SetCornerRadii (float[] radii) => CornerRadii = radii;
 
@@ -64,12 +60,11 @@ namespace Android.Graphics.Drawables
 
 	public class LayerDrawable : Drawable
 	{
-		public LayerDrawable (Drawable[] layers) { Layers = layers; Insets = new int [layers.Length][]; }
+		public LayerDrawable (Drawable[] layers) { Layers = layers; }
 
 		public Drawable[] Layers { get; }
-		public int[][] Insets { get; }
 
-		public void SetLayerInset (int index, int l, int t, int r, int b) => Insets [index] = new[] { l, t, r, b };
+		public void SetLayerInset (int index, int l, int t, int r, int b) { }
 	}
 
 	public class RippleDrawable : LayerDrawable
@@ -77,11 +72,9 @@ namespace Android.Graphics.Drawables
 		public RippleDrawable (ColorStateList color, Drawable content, Drawable mask) : base (new[] { content })
 		{
 			Color = color;
-			Mask = mask;
 		}
 
 		public ColorStateList Color { get; }
-		public Drawable Mask { get; }
 	}
 
 	public class StateListDrawable : Drawable
