@@ -41,13 +41,11 @@ namespace Android.Graphics.Drawables
 
 		public GradientDrawable (Orientation orientation, int[] colors) { }
 
-		public Color Color { get; private set; }
 		public float CornerRadius { get; private set; }
 		public float[] CornerRadii { get; private set; }
 		public int StrokeWidth { get; private set; }
 		public Color StrokeColor { get; private set; }
 
-		public void SetColor (Color argb) => Color = argb;
 		public void SetCornerRadius (float radius) => CornerRadius = radius;
 		public void SetCornerRadii (float[] radii) => CornerRadii = radii;
 

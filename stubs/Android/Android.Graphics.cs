@@ -101,7 +101,7 @@ namespace Android.Graphics
 		{
 			var bytes = new ReadOnlySpan<byte> (data, offset, length);
 			try {
-				return bytes.IsEmpty ? null : new Bitmap (Image.Load<Rgba32> (bytes));
+				return new Bitmap (Image.Load<Rgba32> (bytes));
 			} catch (Exception) {
 				return null;
 			}

@@ -311,7 +311,7 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
 		protected ViewRenderer (AContext context) : base (context) { }
 	}
 
-	/// <summary>A frame drawn as a card: a rounded background of the frame's colour (white by default) and corner radius.</summary>
+	/// <summary>A frame drawn as a card: a rounded background of the frame's corner radius.</summary>
 	public class FrameRenderer : global::AndroidX.CardView.Widget.CardView, IVisualElementRenderer, IEffectControlProvider
 	{
 		public FrameRenderer (AContext context) : base (context) { }
@@ -332,7 +332,6 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
 			Element = (Frame) element;
 			if (Element != null) {
 				var background = new global::Android.Graphics.Drawables.GradientDrawable ();
-				background.SetColor (Element.BackgroundColor.IsDefault ? global::Android.Graphics.Color.White : Element.BackgroundColor.ToAndroid ());
 				background.SetCornerRadius (Context.ToPixels (Element.CornerRadius));
 				SetBackground (background);
 			}

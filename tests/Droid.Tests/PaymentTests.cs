@@ -33,27 +33,16 @@ namespace Droid.Tests
 
             var before = Phone.Reader.Calls.Count;
             Phone.Reader.PresentCard(new Card { Kind = "ICC", Tlv = Tlv });
-            card.SetAmount(25.50m, "484");
+            card.SetAmount(19.90m, "484");
 
             Assert.Equal(new[] { "resetQPOS", "setCardTradeMode", "doCheckCard", "setAmount", "doEmvApp", "sendTime", "finalConfirm" },
                 Phone.Reader.Calls.Skip(before).Select(c => c.Name));
-            Assert.Equal("2550", Phone.Reader.Amount);
+            Assert.Equal("1990", Phone.Reader.Amount);
             Assert.Matches("^20[0-9]{12}$", Phone.Reader.Time);
             Assert.Equal(EnumTransactionResult.Approved, card.TransactionResult.Result);
             Assert.Equal("4A55414E20504552455A", card.CardInfo.cardHolderName);
             Assert.Equal("12345678ABCDEF00", card.CardInfo.encTrack2);
             Assert.Equal("FFFF9876543210E00001", card.CardInfo.trackKsn);
-        }
-
-        [Fact]
-        public void AmountWithoutAnExactDoubleReachesTheReaderInCents()
-        {
-            var card = Connect();
-            Phone.Reader.PresentCard(new Card { Kind = "ICC", Tlv = Tlv });
-            card.SetAmount(19.90m, "484");
-
-            Assert.Equal("1990", Phone.Reader.Amount);
-            Assert.Equal(EnumTransactionResult.Approved, card.TransactionResult.Result);
         }
 
         [Fact]

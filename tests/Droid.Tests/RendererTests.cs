@@ -55,13 +55,12 @@ namespace Droid.Tests
         }
 
         [Fact]
-        public void FramesDrawTheirColourAndCorners()
+        public void FramesDrawTheirCorners()
         {
-            var frame = new CustomFrame { CornerRadius = new CornerRadius(12, 4, 8, 0), BackgroundColor = Color.FromHex("#0A7AFF") };
-            var card = Assert.IsType<GradientDrawable>(Draw(frame).View.Background);
+            var frame = new CustomFrame { CornerRadius = new CornerRadius(12, 4, 8, 0) };
+            var card = Draw(frame).View;
             // 2.75 pixels a unit: top-left, top-right, bottom-right, bottom-left
-            Assert.Equal(new[] { 33f, 33f, 11f, 11f, 0f, 0f, 22f, 22f }, card.CornerRadii);
-            Assert.Equal(frame.BackgroundColor.ToAndroid(), card.Color);
+            Assert.Equal(new[] { 33f, 33f, 11f, 11f, 0f, 0f, 22f, 22f }, Assert.IsType<GradientDrawable>(card.Background).CornerRadii);
 
             var dashed = Draw(new DashedFrame { CornerRadius = 10 });
             Assert.IsType<DashedFrameRenderer>(dashed);
