@@ -164,7 +164,7 @@ namespace SpeedTest
         /// Runs the stand-in on its own: `dotnet run --project stubs/SpeedTest [port]`; it prints the
         /// HTTP_PROXY value to use (and NO_PROXY, so the app's calls to loopback stay direct) and
         /// serves three sites until stopped, each answering after a delay as a server over a network
-        /// does (the nearest the quickest).
+        /// does (site A, the nearest, the quickest).
         /// </summary>
         public static void Main(string[] args)
         {

@@ -183,27 +183,21 @@ namespace XamarinFormsPlatform
     /// </summary>
     public class PropertiesFile : IDeserializer
     {
-        private static readonly object Gate = new object();
-
         private static string FilePath => Path.Combine(FolderStorage.Root, "properties.json");
 
         public Task<IDictionary<string, object>> DeserializePropertiesAsync()
         {
             IDictionary<string, object> properties = new Dictionary<string, object>();
-            lock (Gate)
-                if (File.Exists(FilePath))
-                    foreach (var property in JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(FilePath)))
-                        properties[property.Key] = property.Value;
+            if (File.Exists(FilePath))
+                foreach (var property in JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(FilePath)))
+                    properties[property.Key] = property.Value;
             return Task.FromResult(properties);
         }
 
         public Task SerializePropertiesAsync(IDictionary<string, object> properties)
         {
-            lock (Gate)
-            {
-                Directory.CreateDirectory(FolderStorage.Root);
-                File.WriteAllText(FilePath, JsonSerializer.Serialize(properties));
-            }
+            Directory.CreateDirectory(FolderStorage.Root);
+            File.WriteAllText(FilePath, JsonSerializer.Serialize(properties));
             return Task.CompletedTask;
         }
     }
