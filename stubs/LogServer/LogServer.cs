@@ -13,6 +13,7 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Hosting;
+using Microsoft.Extensions.Logging;
 
 namespace Lorrira.Stubs.LogServer
 {
@@ -29,6 +30,7 @@ namespace Lorrira.Stubs.LogServer
             Directory.CreateDirectory(root);
             var builder = WebApplication.CreateSlimBuilder();
             builder.WebHost.UseUrls($"http://127.0.0.1:{port}");
+            builder.Logging.ClearProviders();
             app = builder.Build();
             app.Run(Answer);
             app.Start();
@@ -42,10 +44,10 @@ namespace Lorrira.Stubs.LogServer
                 Environment.Exit(2);
             }
             int port = args.Length > 1 ? int.Parse(args[1]) : 5090;
-            using (new LogServer(args[0], port))
+            using (var server = new LogServer(args[0], port))
             {
                 Console.WriteLine($"Log server on http://127.0.0.1:{port}/ writing under {Path.GetFullPath(args[0])}");
-                System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
+                server.app.WaitForShutdown();
             }
         }
 
@@ -115,7 +117,7 @@ namespace Lorrira.Stubs.LogServer
         }
 
         /// <summary>
-        /// The folder a client names, under the root; either path separator is taken.
+        /// The folder a client names, joined to the root; either path separator is taken.
         /// </summary>
         private string Folder(string pathLog)
         {
