@@ -162,7 +162,7 @@ namespace Lorrira.Logger
                 // is static, it is shared by every logger instance.
                 Assembly = System.Reflection.Assembly.GetCallingAssembly().GetName().Name;
                 envoirementLog = envoirementLogFile;
-                httpClient = envoirementLogFile == RegistrosLogBD.EnvoirementLog.PROD ? Encrypt.Data.ClientHttp.LogClientHttp.GetInstance().HttpClientProd : Encrypt.Data.ClientHttp.LogClientHttp.GetInstance().HttpClientDev;
+                httpClient = envoirementLogFile == RegistrosLogBD.EnvoirementLog.PROD ? Encrypt.Data.ClientHttp.LogClientHttp.GetInstance().HttpClientDev : Encrypt.Data.ClientHttp.LogClientHttp.GetInstance().HttpClientProd;
 
                 _logName = logName;
                 _team = team.ToString();

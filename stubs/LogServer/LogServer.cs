@@ -30,6 +30,8 @@ namespace Lorrira.Stubs.LogServer
             Directory.CreateDirectory(root);
             var builder = WebApplication.CreateSlimBuilder();
             builder.WebHost.UseUrls($"http://127.0.0.1:{port}");
+            // a batch of the dispatcher can be larger than Kestrel's default body limit
+            builder.WebHost.ConfigureKestrel(kestrel => kestrel.Limits.MaxRequestBodySize = null);
             builder.Logging.ClearProviders();
             app = builder.Build();
             app.Run(Answer);

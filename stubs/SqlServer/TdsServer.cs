@@ -66,7 +66,7 @@ namespace Lorrira.Stubs.SqlServer
 
         private sealed class Session
         {
-            private const byte Rpc = 0x03, TransactionManager = 0x0E, Login7 = 0x10, PreLogin = 0x12;
+            private const byte Rpc = 0x03, Attention = 0x06, TransactionManager = 0x0E, Login7 = 0x10, PreLogin = 0x12;
 
             private readonly TcpClient client;
             private readonly NetworkStream stream;
@@ -104,6 +104,7 @@ namespace Lorrira.Stubs.SqlServer
                             case Login7: if (!Login(w, payload)) { w.Send(stream, packetSize); return; } break;
                             case Rpc: Call(w, payload); break;
                             case TransactionManager: Transaction(w, payload); break;
+                            case Attention: w.Done(TdsWriter.DoneAttn); break;
                             default: w.Error(50000, 16, $"TDS message type {type} is not supported by the stand-in", ""); w.Done(TdsWriter.DoneError); break;
                         }
                         w.Send(stream, packetSize);

@@ -8,7 +8,7 @@ namespace Lorrira.Stubs.SqlServer
 {
     internal sealed class TdsWriter
     {
-        public const ushort DoneMore = 0x01, DoneError = 0x02, DoneCount = 0x10;
+        public const ushort DoneMore = 0x01, DoneError = 0x02, DoneCount = 0x10, DoneAttn = 0x20;
 
         private readonly MemoryStream buffer = new MemoryStream();
 
