@@ -1,6 +1,6 @@
-using System.Text;
 using System.Threading.Tasks;
 using Plugin.Lorrira.Lottie;
+using Utilities.Tests;
 using Xunit;
 
 namespace Controls.Tests
@@ -11,21 +11,21 @@ namespace Controls.Tests
         public async Task FetchesAnAnimationThenServesItFromTheCacheUntilCleared()
         {
             const string animation = "{\"v\":\"5.7.4\",\"fr\":30,\"layers\":[]}";
-            using var server = new LoopbackServer(Encoding.UTF8.GetBytes(animation));
+            using var server = new LoopbackServer(_ => (200, animation));
             var lottie = CrossLorriraLottie.Current;
-            string url = server.Url + "loader.json";
+            string url = server.BaseUri + "loader.json";
 
             Assert.Equal(animation, await lottie.GetAnimationAsync(url));
             Assert.Equal(animation, await lottie.GetAnimationAsync(url));
-            Assert.Equal(1, server.Hits);
+            Assert.Single(server.Hits);
 
             lottie.ClearCacheForURL(url);
             Assert.Equal(animation, await lottie.GetAnimationAsync(url));
-            Assert.Equal(2, server.Hits);
+            Assert.Equal(2, server.Hits.Length);
 
             lottie.ClearCache();
             Assert.Equal(animation, await lottie.GetAnimationAsync(url));
-            Assert.Equal(3, server.Hits);
+            Assert.Equal(3, server.Hits.Length);
         }
 
         [Fact]
@@ -34,13 +34,13 @@ namespace Controls.Tests
             var lottie = CrossLorriraLottie.Current;
             Assert.Equal("", await lottie.GetAnimationAsync("ftp://example.invalid/a.json"));
 
-            using var notJson = new LoopbackServer(Encoding.UTF8.GetBytes("<html>busy</html>"));
-            Assert.Equal("", await lottie.GetAnimationAsync(notJson.Url + "a.json"));
-            Assert.Equal("", await lottie.GetAnimationAsync(notJson.Url + "a.json"));
-            Assert.Equal(2, notJson.Hits);
+            using var notJson = new LoopbackServer(_ => (200, "<html>busy</html>"));
+            Assert.Equal("", await lottie.GetAnimationAsync(notJson.BaseUri + "a.json"));
+            Assert.Equal("", await lottie.GetAnimationAsync(notJson.BaseUri + "a.json"));
+            Assert.Equal(2, notJson.Hits.Length);
 
-            using var missing = new LoopbackServer(Encoding.UTF8.GetBytes("{}"), 404);
-            Assert.Equal("", await lottie.GetAnimationAsync(missing.Url + "a.json"));
+            using var missing = new LoopbackServer(_ => (404, "{}"));
+            Assert.Equal("", await lottie.GetAnimationAsync(missing.BaseUri + "a.json"));
         }
     }
 }
