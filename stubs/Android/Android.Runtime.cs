@@ -314,14 +314,20 @@ namespace Android.Runtime
 			throw new MissingMethodException (peer.GetType ().FullName, name + signature);
 		}
 
-		static object Call (IntPtr target, IntPtr methodID, JValue* args)
+		/// <summary>The arguments of a JNI call, each read as the signature's parameter type says.</summary>
+		static object[] Arguments (string signature, JValue* args)
 		{
-			var method = (Member) Resolve (methodID);
-			var codes = Parameters (method.Signature, out _);
+			var codes = Parameters (signature, out _);
 			var argv = new object [codes.Count];
 			for (int i = 0; i < argv.Length; i++)
 				argv [i] = args [i].Get (codes [i]);
-			return CallJavaMethod (Resolve (target), method.Name, method.Signature, argv);
+			return argv;
+		}
+
+		static object Call (IntPtr target, IntPtr methodID, JValue* args)
+		{
+			var method = (Member) Resolve (methodID);
+			return CallJavaMethod (Resolve (target), method.Name, method.Signature, Arguments (method.Signature, args));
 		}
 
 		static object Call (IntPtr target, IntPtr methodID, JValue[] args)
@@ -451,11 +457,7 @@ namespace Android.Runtime
 		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, JValue* constructorParameters)
 		{
 			var ctor = (Member) Resolve (constructorId);
-			var codes = Parameters (ctor.Signature, out _);
-			var argv = new object [codes.Count];
-			for (int i = 0; i < argv.Length; i++)
-				argv [i] = constructorParameters [i].Get (codes [i]);
-			return RefOf (((JavaClass) Resolve (jclass)).New (ctor.Signature, argv));
+			return RefOf (((JavaClass) Resolve (jclass)).New (ctor.Signature, Arguments (ctor.Signature, constructorParameters)));
 		}
 
 		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters)
