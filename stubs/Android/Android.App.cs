@@ -15,10 +15,8 @@ namespace Android.App
 	public sealed class ActivityAttribute : Attribute
 	{
 		public string Label { get; set; }
-		public string Theme { get; set; }
 		public bool MainLauncher { get; set; }
 		public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
-		public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
 	}
 
 	public class Application : ContextWrapper
@@ -55,9 +53,7 @@ namespace Android.App
 	{
 		public static ConcurrentQueue<Dialog> Shown { get; } = new ConcurrentQueue<Dialog> ();
 
-		public Dialog (Context context) { Context = context; }
-
-		public Context Context { get; }
+		public Dialog (Context context) { }
 
 		public void Show () => Shown.Enqueue (this);
 
@@ -66,8 +62,6 @@ namespace Android.App
 
 	public class DialogClickEventArgs : EventArgs
 	{
-		public DialogClickEventArgs (int which) { Which = which; }
-		public int Which { get; }
 	}
 
 	public class AlertDialog : Dialog
@@ -76,7 +70,6 @@ namespace Android.App
 
 		AlertDialog (Context context) : base (context) { }
 
-		public string Title { get; private set; }
 		public string Message { get; private set; }
 		public readonly Dictionary<int, (string Text, EventHandler<DialogClickEventArgs> Handler)> Buttons = new Dictionary<int, (string, EventHandler<DialogClickEventArgs>)> ();
 
@@ -84,7 +77,7 @@ namespace Android.App
 		public void Click (int which)
 		{
 			Dismiss ();
-			Buttons [which].Handler?.Invoke (this, new DialogClickEventArgs (which));
+			Buttons [which].Handler?.Invoke (this, new DialogClickEventArgs ());
 		}
 
 		public class Builder : Java.Lang.Object
@@ -93,7 +86,7 @@ namespace Android.App
 
 			public Builder (Context context) { dialog = new AlertDialog (context); }
 
-			public Builder SetTitle (string title) { dialog.Title = title; return this; }
+			public Builder SetTitle (string title) => this;
 			public Builder SetMessage (string message) { dialog.Message = message; return this; }
 
 			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler)

@@ -35,7 +35,6 @@ namespace Android.Content
 		public static Phone Device { get; } = new Phone ();
 
 		protected Context () { }
-		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public virtual string PackageName => Device.PackageName;
 

@@ -1,7 +1,6 @@
 // Plain stand-in of the Android host: android.graphics.drawable as Xamarin.Android binds it
 // (Android.Graphics.Drawables). Drawables keep what is read of what they would draw (colour,
-// corners, stroke, layers, states); nothing is drawn.
-using System.Collections.Generic;
+// corners, stroke, layers); nothing is drawn.
 using Android.Content.Res;
 using Android.Views;
 
@@ -32,9 +31,8 @@ namespace Android.Graphics.Drawables
 	{
 		public sealed class Orientation : Java.Lang.Object
 		{
-			Orientation (string name) { Name = name; }
-			public string Name { get; }
-			public static Orientation TopBottom { get; } = new Orientation ("TOP_BOTTOM");
+			Orientation () { }
+			public static Orientation TopBottom { get; } = new Orientation ();
 		}
 
 		public GradientDrawable () { }
@@ -67,18 +65,11 @@ namespace Android.Graphics.Drawables
 
 	public class RippleDrawable : LayerDrawable
 	{
-		public RippleDrawable (ColorStateList color, Drawable content, Drawable mask) : base (new[] { content })
-		{
-			Color = color;
-		}
-
-		public ColorStateList Color { get; }
+		public RippleDrawable (ColorStateList color, Drawable content, Drawable mask) : base (new[] { content }) { }
 	}
 
 	public class StateListDrawable : Drawable
 	{
-		public List<(int[] State, Drawable Drawable)> States { get; } = new List<(int[], Drawable)> ();
-
-		public void AddState (int[] stateSet, Drawable drawable) => States.Add ((stateSet, drawable));
+		public void AddState (int[] stateSet, Drawable drawable) { }
 	}
 }

@@ -13,19 +13,18 @@ namespace Android.Graphics.Pdf
 
 		public sealed class PageInfo : Java.Lang.Object
 		{
-			PageInfo (int width, int height, int number) { PageWidth = width; PageHeight = height; PageNumber = number; }
+			PageInfo (int width, int height) { PageWidth = width; PageHeight = height; }
 
 			public int PageWidth { get; }
 			public int PageHeight { get; }
-			public int PageNumber { get; }
 
 			public sealed class Builder : Java.Lang.Object
 			{
-				readonly int width, height, number;
+				readonly int width, height;
 
-				public Builder (int pageWidth, int pageHeight, int pageNumber) { width = pageWidth; height = pageHeight; number = pageNumber; }
+				public Builder (int pageWidth, int pageHeight, int pageNumber) { width = pageWidth; height = pageHeight; }
 
-				public PageInfo Create () => new PageInfo (width, height, number);
+				public PageInfo Create () => new PageInfo (width, height);
 			}
 		}
 

@@ -19,9 +19,6 @@ namespace Android.Graphics
 		public Color (byte r, byte g, byte b, byte a) { argb = (a << 24) | (r << 16) | (g << 8) | b; }
 
 		public byte A => (byte) (argb >> 24);
-		public byte R => (byte) (argb >> 16);
-		public byte G => (byte) (argb >> 8);
-		public byte B => (byte) argb;
 
 		public static Color Black => new Color (unchecked ((int) 0xFF000000));
 		public static Color White => new Color (unchecked ((int) 0xFFFFFFFF));
@@ -57,9 +54,8 @@ namespace Android.Graphics
 	{
 		public sealed class CompressFormat : Java.Lang.Object
 		{
-			CompressFormat (string name) { Name = name; }
-			public string Name { get; }
-			public static CompressFormat Jpeg { get; } = new CompressFormat ("JPEG");
+			CompressFormat () { }
+			public static CompressFormat Jpeg { get; } = new CompressFormat ();
 		}
 
 		Image<Rgba32> pixels;

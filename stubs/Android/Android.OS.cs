@@ -8,10 +8,8 @@ namespace Android.OS
 	public class Handler : Java.Lang.Object
 	{
 		public Handler () { }
-		public Handler (Looper looper) { Looper = looper; }
+		public Handler (Looper looper) { }
 		protected Handler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public Looper Looper { get; }
 	}
 
 	/// <summary>The stand-in's one thread with a looper is the main thread, which is any caller's.</summary>

@@ -507,7 +507,6 @@ namespace Android.Runtime
 	{
 		readonly List<T> items;
 
-		public JavaList () { items = new List<T> (); }
 		public JavaList (IEnumerable<T> items) { this.items = new List<T> (items); }
 
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
@@ -542,7 +541,6 @@ namespace Android.Runtime
 	{
 		readonly Dictionary<K, V> items;
 
-		public JavaDictionary () { items = new Dictionary<K, V> (); }
 		public JavaDictionary (IDictionary<K, V> items) { this.items = new Dictionary<K, V> (items); }
 
 		public static IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)

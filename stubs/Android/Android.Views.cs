@@ -24,7 +24,6 @@ namespace Android.Views
 	public enum DragAction
 	{
 		Started = 1,
-		Location = 2,
 		Drop = 3,
 	}
 
@@ -64,8 +63,7 @@ namespace Android.Views
 
 		public class DragShadowBuilder : Java.Lang.Object
 		{
-			public DragShadowBuilder (View view) { View = view; }
-			public View View { get; }
+			public DragShadowBuilder (View view) { }
 		}
 
 		public View (Context context) { Context = context; }
@@ -89,7 +87,6 @@ namespace Android.Views
 		public bool DrawingCacheEnabled { get; set; }
 		public float Elevation { get; set; }
 		public float TranslationZ { get; set; }
-		public LayerType LayerType { get; private set; }
 		public ViewGroup.LayoutParams LayoutParameters { get; set; }
 
 		/// <summary>What the window shows of the screen, less the system bars and the keyboard.</summary>
@@ -103,7 +100,7 @@ namespace Android.Views
 
 		public void SetBackgroundColor (Color color) => Background = new ColorDrawable (color);
 
-		public void SetLayerType (LayerType layerType, Paint paint) => LayerType = layerType;
+		public void SetLayerType (LayerType layerType, Paint paint) { }
 
 		public void SetOnDragListener (IOnDragListener listener) => DragListener = listener;
 
@@ -189,10 +186,7 @@ namespace Android.Views
 		{
 			public const int MatchParent = -1;
 
-			public LayoutParams (int width, int height) { Width = width; Height = height; }
-
-			public int Width { get; set; }
-			public int Height { get; set; }
+			public LayoutParams (int width, int height) { }
 		}
 	}
 
@@ -213,7 +207,6 @@ namespace Android.Views.InputMethods
 {
 	public enum ImeAction
 	{
-		Unspecified = 0,
 		Next = 5,
 	}
 

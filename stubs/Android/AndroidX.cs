@@ -33,7 +33,5 @@ namespace AndroidX.CardView.Widget
 	public class CardView : Android.Widget.FrameLayout
 	{
 		public CardView (Context context) : base (context) { }
-
-		public float Radius { get; set; }
 	}
 }
