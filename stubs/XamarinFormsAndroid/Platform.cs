@@ -101,6 +101,7 @@ namespace Xamarin.Forms.Platform.Android
 	public static class Platform
 	{
 		static readonly ConditionalWeakTable<VisualElement, IVisualElementRenderer> shown = new ConditionalWeakTable<VisualElement, IVisualElementRenderer> ();
+		static readonly MethodInfo sendOnElementPropertyChanged = typeof (Effect).GetMethod ("SendOnElementPropertyChanged", BindingFlags.Instance | BindingFlags.NonPublic);
 
 		/// <summary>The renderer made for the page when it was shown; null for a page with no registered renderer.</summary>
 		public static IVisualElementRenderer GetRenderer (VisualElement element) => shown.TryGetValue (element, out var renderer) ? renderer : null;
@@ -135,12 +136,12 @@ namespace Xamarin.Forms.Platform.Android
 			typeof (PlatformEffect<ViewGroup, AView>).GetProperty ("Control").SetValue (platformEffect, control);
 		}
 
+		/// <summary>Tells the element's effects of the change, as the renderers do (a routing effect passes it on to the effect it routes to).</summary>
 		internal static void SendPropertyChanged (Element element, PropertyChangedEventArgs e)
 		{
-			foreach (var effect in element.Effects) {
-				var inner = effect is RoutingEffect routing ? typeof (RoutingEffect).GetProperty ("Inner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue (routing) : effect;
-				inner?.GetType ().GetMethod ("SendOnElementPropertyChanged", BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke (inner, new object[] { e });
-			}
+			foreach (var effect in element.Effects)
+				if (effect != null)
+					sendOnElementPropertyChanged.Invoke (effect, new object[] { e });
 		}
 	}
 
