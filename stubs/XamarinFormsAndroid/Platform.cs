@@ -60,13 +60,10 @@ namespace Xamarin.Forms.Platform.Android
 {
 	public class FormsAppCompatActivity : global::Android.App.Activity
 	{
-		public Application Application { get; private set; }
-
 		/// <summary>Shows the app: its pages, now and later, are on the platform (as their renderers make them).</summary>
 		protected void LoadApplication (Application application)
 		{
-			Application = application ?? throw new ArgumentNullException (nameof (application));
-			Application.Current = application;
+			Application.Current = application ?? throw new ArgumentNullException (nameof (application));
 			XamarinFormsPlatform.Headless.Attach (application);
 			application.DescendantAdded += (sender, e) => {
 				if (e.Element is Page page)
