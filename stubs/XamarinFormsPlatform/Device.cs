@@ -1,7 +1,7 @@
 // Stand-in of the phone's device features that 022 takes from Xamarin.Essentials, whose device
 // code can't run here, given through Xamarin.Forms' DependencyService as a phone's platform
 // project gives them: the dialer (numbers kept in Dialed), connectivity (HasInternet; the Wi-Fi
-// settings are the platform's IDeviceSettings) and location (LocationGranted, Location).
+// settings are the platform's IDeviceSettings) and location (Location; the permission is granted).
 using System.Collections.Concurrent;
 using System.Threading.Tasks;
 using Lorrira.Core.Models.Components;
@@ -18,7 +18,6 @@ namespace XamarinFormsPlatform
 
         public ConcurrentQueue<string> Dialed { get; } = new ConcurrentQueue<string>();
         public bool HasInternet { get; set; } = true;
-        public bool LocationGranted { get; set; } = true;
         /// <summary>Where the phone is (Mexico City by default); null when it can't be found.</summary>
         public GeolocationPoint Location { get; set; } = new GeolocationPoint { Latitude = 19.4326, Longitude = -99.1332 };
 
@@ -36,8 +35,8 @@ namespace XamarinFormsPlatform
 
         public void OpenDeviceWiFiConfiguration() => DependencyService.Get<IDeviceSettings>()?.OpenDeviceWiFiSettings();
 
-        public Task<GeolocationPoint> GetGeolocationPointAsync() => Task.FromResult(LocationGranted ? Location : null);
+        public Task<GeolocationPoint> GetGeolocationPointAsync() => Task.FromResult(Location);
 
-        public Task<bool> ValidAllGeolocationPermissionAsync() => Task.FromResult(LocationGranted);
+        public Task<bool> ValidAllGeolocationPermissionAsync() => Task.FromResult(true);
     }
 }
