@@ -5,7 +5,7 @@ namespace Lorrira.Core.Models.AccountsAndCards.Cards
     /// </summary>
     public class CardArchivedConfigRequest
     {
-        public int Email { get; set; }
+        public string Email { get; set; }
         public string Account { get; set; }
         public string CardNumber { get; set; }
         public int Status { get; set; }
