@@ -9,8 +9,8 @@ namespace Lorrira.Core.Models.Insurance
     public class ProcessPaymentResponse : ResponseBase
     {
         /// <summary>
-        /// Each Text and Variable keeps its data in private fields behind get/set methods, so a
-        /// property-based serializer does not fill or write them.
+        /// Each Text and Variable keeps its data in public properties, also reachable through
+        /// get/set methods, so a property-based serializer fills and writes them.
         /// </summary>
         public List<Text> Textos { get; set; }
         public List<Variable> Variables { get; set; }
@@ -25,8 +25,8 @@ namespace Lorrira.Core.Models.Insurance
         public string Autorizacion { get; set; }
         public class Text
         {
-            private string Texto;
-            private bool IsBold;
+            public string Texto { get; set; }
+            public bool IsBold { get; set; }
 
             public string getText() { return Texto; }
             public void setText(string text) { Texto = text; }
@@ -36,8 +36,8 @@ namespace Lorrira.Core.Models.Insurance
         }
         public class Variable
         {
-            private string Variables;
-            private string Value;
+            public string Variables { get; set; }
+            public string Value { get; set; }
 
             public string getVariable() { return Variables; }
             public void setVariable(string variable) { Variables = variable; }
