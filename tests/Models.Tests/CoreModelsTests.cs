@@ -100,6 +100,12 @@ public class CoreModelsTests
         var model = Assert.IsType<RequestMoneyLinkParameters>(link.Model);
         Assert.Equal((1234.5m, "4111", id), (model.Amount, model.CardNumber, model.Id));
         Assert.Null(LinkInfo<LinkInfoModelBase>.FromData(noLink));
+
+        table.Rows.Clear();
+        table.Rows.Add(id, DBNull.Value, null, DBNull.Value, null, "Amount", "7");
+        var bare = LinkInfo<RequestMoneyLinkParameters>.FromData(table);
+        Assert.Null(bare.ModuleAction);
+        Assert.Equal(7m, bare.Model.Amount);
     }
 
     [Fact]

@@ -79,14 +79,15 @@ namespace Lorrira.Core.Models.Linking
                 // Header values come from the first row only; the cast throws if Id is DBNull or
                 // not a Guid.
                 retVal.Id = (Guid)dt.Rows[0]["Id"];
-                // Unboxing to int? accepts only int or null; a DBNull or a long value throws.
-                var linkModuleId = (int?)dt.Rows[0]["IdModule"];
+                // DBNull is read as no value; otherwise unboxing to int? accepts only int or null,
+                // so a long value throws.
+                var linkModuleId = dt.Rows[0]["IdModule"] == DBNull.Value ? null : (int?)dt.Rows[0]["IdModule"];
                 var linkModuleName = dt.Rows[0]["Module"]?.ToString();
-                var linkIdAction = (int?)dt.Rows[0]["IdAction"];
+                var linkIdAction = dt.Rows[0]["IdAction"] == DBNull.Value ? null : (int?)dt.Rows[0]["IdAction"];
                 var linkNameAction = dt.Rows[0]["Action"]?.ToString();
-                // Base type is the default, so a link without a known action still gets an empty
+                // TModel is the default, so a link without a known action still gets an empty
                 // model.
-                Type responseType = typeof(LinkInfoModelBase);
+                Type responseType = typeof(TModel);
 
                 if (linkModuleId.HasValue)
                 {
