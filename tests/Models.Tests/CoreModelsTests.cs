@@ -7,10 +7,12 @@ using Lorrira.Core.Models.Loans;
 using Lorrira.Core.Models.Loans.MYO;
 using Lorrira.Core.Models.Login;
 using Lorrira.Core.Models.Remittances.Galileo;
+using Lorrira.Core.Models.Remittances.Galileo.AccountEnrollment;
 using Lorrira.Core.Models.Sofipo.Attributes;
 using Lorrira.Core.Models.Sofipo.Enums;
 using Lorrira.Core.Models.Transfer.Contracts;
 using Lorrira.Core.Models.Transfer.QrCode;
+using Newtonsoft.Json;
 using Xunit;
 using BoomResult = Lorrira.Core.Models.Loans.Boom.Result;
 using SofipoResult = Lorrira.Core.Models.Sofipo.Result;
@@ -44,6 +46,15 @@ public class CoreModelsTests
         Assert.Equal("Cuenta ACH no encontrada.", GalileoStatus.Description("413-01", "createAccount"));
         Assert.Equal(string.Empty, GalileoStatus.Description("999-99"));
         Assert.Equal(string.Empty, GalileoStatus.Description(null));
+    }
+
+    [Fact]
+    public void GalileoAccountRepliesReadTheAccountUnderNewAccount()
+    {
+        const string reply = "{\"response_data\":{\"new_account\":{\"card_id\":7,\"card_number\":\"4111\"}}}";
+        var created = JsonConvert.DeserializeObject<ResponseCreateAccountGalielo>(reply).ResponseDataAccounts.Single();
+        var completed = JsonConvert.DeserializeObject<ResponseCompleteEnrollment>(reply).ResponseDataAccounts.Single();
+        Assert.Equal((7, "4111", 7, "4111"), (created.CardId, created.CardNumber, completed.CardId, completed.CardNumber));
     }
 
     [Fact]

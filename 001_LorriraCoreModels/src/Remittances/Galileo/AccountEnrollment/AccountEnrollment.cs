@@ -1,6 +1,7 @@
 using Lorrira.Core.Models.Remittances.Galileo.Base;
 using Lorrira.Core.Models.Remittances.Galileo.General;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -341,10 +342,10 @@ namespace Lorrira.Core.Models.Remittances.Galileo.AccountEnrollment
                     // the payload down the account path.
                     if (dta.Contains("new_account"))
                     {
-                        // The whole object is deserialized as an Account and wrapped in a one-item
-                        // list, so callers read a single account and an array of accounts through
-                        // the same list.
-                        Account d = JsonConvert.DeserializeObject<Account>(dta);
+                        // The account under new_account (else the whole object) is deserialized and
+                        // wrapped in a one-item list, so callers read a single account and an array
+                        // of accounts through the same list.
+                        Account d = JsonConvert.DeserializeObject<Account>((((JObject)value)["new_account"] ?? (JToken)value).ToString());
 
                         ResponseDataAccounts = new List<Account>() { d };
 
@@ -379,7 +380,7 @@ namespace Lorrira.Core.Models.Remittances.Galileo.AccountEnrollment
     {
         /// <summary>
         /// This wraps an account under the new_account key. It is not used by the ResponseData
-        /// setter, which maps the whole object to Account.
+        /// setter, which reads that key itself.
         /// </summary>
         [JsonProperty("new_account")]
         public Account NewAccount { get; set; }

@@ -2,6 +2,7 @@ using Lorrira.Core.Models.Remittances.Galileo.Base;
 using Lorrira.Core.Models.Remittances.Galileo.General;
 
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 using System.Collections.Generic;
 
@@ -31,7 +32,7 @@ namespace Lorrira.Core.Models.Remittances.Galileo.AccountEnrollment
                     // A text search over the whole object: any "new_account" substring, even
                     // inside an error message, routes to the account path.
                     if (dataSring.Contains("new_account")) {
-                        Account newAccount = JsonConvert.DeserializeObject<Account>(dataSring);
+                        Account newAccount = JsonConvert.DeserializeObject<Account>((((JObject)_responseData)["new_account"] ?? (JToken)_responseData).ToString());
                         // A single account object is wrapped in a one-item list so callers always
                         // read ResponseDataAccounts as a list.
                         ResponseDataAccounts = new List<Account> { newAccount };
