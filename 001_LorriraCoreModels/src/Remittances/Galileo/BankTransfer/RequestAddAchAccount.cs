@@ -24,7 +24,7 @@ namespace Lorrira.Core.Models.Remittances.Galileo.BankTransfer
         public string AchAccountNo { get; set; }
 
         /// <summary>
-        /// Kept as a string here, while RequestModifyAchAccount types the same field as an int.
+        /// Kept as a string here, as in RequestModifyAchAccount, so leading zeros are kept.
         /// </summary>
         [JsonProperty("achRoutingNo")]
         public string AchRoutingNo { get; set; }

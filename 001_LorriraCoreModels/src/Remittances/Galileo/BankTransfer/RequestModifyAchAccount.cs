@@ -25,9 +25,9 @@ namespace Lorrira.Core.Models.Remittances.Galileo.BankTransfer
         public string AchAccountNo { get; set; }
 
         /// <summary>
-        /// Typed as an int here. A routing number with leading zeros will lose them in this form.
+        /// Kept as a string, as in RequestAddAchAccount, so a routing number keeps its leading zeros.
         /// </summary>
         [JsonProperty("achRoutingNo")]
-        public int AchRoutingNo { get; set; }
+        public string AchRoutingNo { get; set; }
     }
 }
