@@ -8,6 +8,7 @@ namespace Lorrira.Core.Models.Remittances.Galileo.Events
     ///This method generates Authorization type ALEM right after the authorization has occurred. 
     ///The message should contain details related to authorization transaction, Account, balance etc.
     /// </summary>
+    [DataContract]
     public class RequestAuthorization
     {
         /// <summary>
@@ -97,7 +98,7 @@ namespace Lorrira.Core.Models.Remittances.Galileo.Events
         /// Data Length/Size: 15
         /// -
         /// </summary>
-        [DataMember(Name = "type")]
+        [DataMember(Name = "merch_num")]
         public string MerchNum { get; set; }
 
         /// <summary>
@@ -117,7 +118,7 @@ namespace Lorrira.Core.Models.Remittances.Galileo.Events
         /// Data Length/Size: 22
         /// -
         /// </summary>
-        [DataMember(Name = "type")]
+        [DataMember(Name = "original_auth_id")]
         public int? OriginalAuthId { get; set; }
 
         /// <summary>

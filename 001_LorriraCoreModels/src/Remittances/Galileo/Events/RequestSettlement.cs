@@ -8,6 +8,7 @@ namespace Lorrira.Core.Models.Remittances.Galileo.Events
     ///This method generates Settlement type ALEM right after the account settlement has occurred. 
     ///The message should contain details related to settlement transaction, Account, balance etc.
     /// </summary>
+    [DataContract]
     public class RequestSettlement
     {
         /// <summary>

@@ -7,6 +7,7 @@ namespace Lorrira.Core.Models.Remittances.Galileo.Events
     /// Unlike the other event requests, every member here is a string, so numeric and money fields
     /// reach the handler unparsed and can be empty.
     /// </summary>
+    [DataContract]
     public class RequestTransaction
     {
         /// <summary>
