@@ -10,7 +10,7 @@ namespace Lorrira.Core.Models.Remittances.Galileo.Transactions
         [JsonProperty("accountNo")]
         public string accountNo { get; set; }
         // Required	AuthId	Auth Id to Expire
-        [JsonProperty("AuthId")]
+        [JsonProperty("authId")]
         public int authId { get; set; }
     }
 }
