@@ -24,8 +24,9 @@ public class CoreModelsTests
     [Fact]
     public void QrReadersSplitHonestyCodesAndClassifyContactCodes()
     {
-        CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
         var honesty = new IQrCodeHonesty().GetQrCode("5512345678|150.50|REF-9");
+        CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
         Assert.Equal(("5512345678", 150.50m, "REF-9"), (honesty.Phone, honesty.Ammount, honesty.Reference));
 
         var reader = new QrCodeContact();

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Lorrira.Core.Models.Transfer.QrCode;
 
 namespace Lorrira.Core.Models.Transfer.Contracts
@@ -14,9 +15,9 @@ namespace Lorrira.Core.Models.Transfer.Contracts
             var code = qrCodeString.Split('|');
 
             qr.Phone = code[0];
-            // decimal.Parse uses the current culture and throws FormatException on text that is
+            // decimal.Parse uses the invariant culture and throws FormatException on text that is
             // not a number.
-            qr.Ammount = decimal.Parse(code[1]);
+            qr.Ammount = decimal.Parse(code[1], CultureInfo.InvariantCulture);
             qr.Reference = code[2];
 
             return qr;
