@@ -61,11 +61,11 @@ namespace Lorrira.Core.ViewModels.Sofipo
         public ICommand ShowTermsCommand => _cmd.Create(
             async () =>
             {
-                // Runs only when Isbusy is true. Isbusy is cleared while the page is pushed so a
-                // repeated tap does nothing, then restored afterwards.
+                // Runs only when Isbusy is false. Isbusy is set while the page is pushed so a
+                // repeated tap does nothing, then cleared afterwards.
                 if (ValidateIsBusy())
                 {
-                    Isbusy = false;
+                    Isbusy = true;
 
                     ServiceLocator.Instance.Get<ILogService>()
                         .LogInfo("Comando para mostrar los términos", nameof(ShowTermsCommand));
@@ -77,7 +77,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                     else
                         await _sofipo.PushWebViewAsync("https://legal.example/terminos-y-condiciones/", fn.GetCopy("AC_13_AC.14_Text"));
 
-                    Isbusy = true;
+                    Isbusy = false;
                 }
                 return;
             });
@@ -87,7 +87,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
             {
                 if (ValidateIsBusy())
                 {
-                    Isbusy = false;
+                    Isbusy = true;
 
                     ServiceLocator.Instance.Get<ILogService>()
                         .LogInfo("Comando para mostrar las políticas de privacidad", nameof(ShowPrivacyCommand));
@@ -98,7 +98,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                     else
                         await _sofipo.PushWebViewAsync("https://legal.example/aviso-de-privacidad/", fn.GetCopy("AC_14_AC.15_Text"));
 
-                    Isbusy = true;
+                    Isbusy = false;
                 }
                 return;
             });
@@ -141,6 +141,8 @@ namespace Lorrira.Core.ViewModels.Sofipo
                 Isbusy = true;
 
                 global::System.IDisposable loaderIdFront = _loader.Loading();
+                try
+                {
                 ServiceLocator.Instance.Get<ILogService>().LogInfo("Comando para mostrar la siguiente vista",
                     nameof(NextStepCommand));
 
@@ -155,19 +157,22 @@ namespace Lorrira.Core.ViewModels.Sofipo
                 {
                     await akk.NextAsync(Convert.ToInt32(PageId));
                 }
-
+                }
+                finally
+                {
                 Isbusy = false;
                 // Isbusy is reset before the loader closes, on both outcomes.
                 loaderIdFront.Dispose();
+                }
             },
             () => !Isbusy);
 
         /// <summary>
-        /// Returns Isbusy unchanged. True means the show commands may run.
+        /// Returns the negation of Isbusy. True means the show commands may run.
         /// </summary>
         private bool ValidateIsBusy()
         {
-            if (!Isbusy)
+            if (Isbusy)
             {
                 return false;
             }
@@ -215,6 +220,9 @@ namespace Lorrira.Core.ViewModels.Sofipo
                 // fixed addresses are used.
                 ServiceLocator.Instance.Get<ILogService>().LogInfo(e.Message, nameof(LegalsViewModel));
             }
+
+            // The page is ready once the documents are asked for, so the commands can run.
+            Isbusy = false;
         }
     }
 }

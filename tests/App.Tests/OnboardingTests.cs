@@ -219,6 +219,27 @@ namespace App.Tests
         }
 
         [Fact]
+        public async Task LegalsLinksStillOpenAfterTheServerRefusesTheAcceptance()
+        {
+            var legals = await Open<LegalsViewModel>();
+            var registered = Storage.GetConfig("RegisterGuid");
+            Storage.SetConfig(Guid.NewGuid().ToString(), "RegisterGuid");
+            try
+            {
+                legals.CheckSelectAll = true;
+                legals.NextStepCommand.Execute(null);
+                await Until(() => !legals.Isbusy, "refused acceptance");
+            }
+            finally
+            {
+                Storage.SetConfig(registered, "RegisterGuid");
+            }
+            legals.ShowPrivacyCommand.Execute(null);
+            await Until(() => Nav.CurrentPage.Title == "Aviso de privacidad", "privacy page");
+            await Nav.PopAsync();
+        }
+
+        [Fact]
         public async Task GoingBackReturnsToTheFlowsPageBeforeTheCurrentOne()
         {
             await Open<LegalsViewModel>();
