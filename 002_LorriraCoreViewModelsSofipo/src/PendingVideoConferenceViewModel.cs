@@ -196,9 +196,9 @@ namespace Lorrira.Core.ViewModels.Sofipo
         }
         else
         {
-          // continueTimer keeps the token alive so the delayed status check below can still run;
-          // StopTimer also enables the call.
-          StopTimer(continueTimer: true);
+          // The timer keeps running for the availability window and the token stays alive so the
+          // delayed status check below can still run.
+          EnableVideoConference();
           RemainingTime = _availableTime;
           Task.Factory.StartNew(async () =>
           {

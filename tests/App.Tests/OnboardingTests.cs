@@ -332,6 +332,16 @@ namespace App.Tests
         }
 
         [Fact]
+        public async Task PendingCallOpensAtTheBookedTimeAndCountsDownItsWindow()
+        {
+            Controller.ShowPendingConference(DateTime.Now.AddSeconds(2));
+            await Until(() => Screen<PendingVideoConferenceViewModel>()?.AvailableVideoConference == true, "call available");
+            var pending = Screen<PendingVideoConferenceViewModel>();
+            await Until(() => pending.RemainingTime < TimeSpan.FromMinutes(20), "the window counting down");
+            pending.StopTimer();
+        }
+
+        [Fact]
         public async Task PendingCallWithNoBookingShowsTheErrorAlertAndTheAppStaysUp()
         {
             var booked = Storage.GetConfig("RegisterGuid");
