@@ -89,6 +89,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
     public ICommand PreviousStepCommand => _cmd.Create(() =>
     {
       ServiceLocator.Instance.Get<Lorrira.Framework.Common.Contracts.ILogService>().LogInfo("Comando para regresar a la vista anterior", nameof(PreviousStepCommand));
+      taskSource?.TrySetResult(image);
       _sofipo.PopCurrentPageAsync();
     });
   }
