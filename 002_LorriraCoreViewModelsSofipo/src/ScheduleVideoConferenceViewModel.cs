@@ -252,6 +252,10 @@ namespace Lorrira.Core.ViewModels.Sofipo
             // day holds.
             day.IsSelected = true;
             Hours = new List<ScheduleTimeViewModel>(day.Hours);
+            foreach (ScheduleTimeViewModel time in Hours)
+            {
+                time.IsSelected = false;
+            }
             DateString = day.Date.DateString;
             // Clearing the time here also sets CanContinue to false until SelectTime runs again.
             TimeString = null;

@@ -305,6 +305,7 @@ namespace App.Tests
             schedule.SelectDay3Command.Execute(null);
             Assert.False(schedule.CanContinue);
             schedule.SelectDay2Command.Execute(null);
+            Assert.False(hour.IsSelected);
             schedule.SelectTimeCommand.Execute(hour);
             var booked = schedule.ScheduledDateTime.Value;
 
