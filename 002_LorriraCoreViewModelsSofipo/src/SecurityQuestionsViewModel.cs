@@ -324,6 +324,8 @@ namespace Lorrira.Core.ViewModels.Sofipo
 
             var contractServiceLog = ServiceLocator.Instance.Get<ILogService>();
             contractServiceLog.LogInfo("Método para cargar las preguntas de seguridad", "LoadSecurityQuestions");
+            try
+            {
 
             var loadingSecurityQuestions = await _sofipo.GetSecuritySecurityQuestionsAsync();
 
@@ -362,7 +364,15 @@ namespace Lorrira.Core.ViewModels.Sofipo
                         (value) => { ThirdQuestion = value; })
                 }
             };
-            loaderCompletePage.Dispose();
+            }
+            catch (Exception ex)
+            {
+                contractServiceLog.LogInfo(ex.Message, "LoadSecurityQuestions");
+            }
+            finally
+            {
+                loaderCompletePage.Dispose();
+            }
         }
 
         public ICommand PreviousStepCommand => _cmd.Create(
@@ -397,6 +407,8 @@ namespace Lorrira.Core.ViewModels.Sofipo
 
                     var contractServiceLog = ServiceLocator.Instance.Get<ILogService>();
                     contractServiceLog.LogInfo("Comando para continuar el flujo", "NextStepCommand");
+                    try
+                    {
 
                     // Each entry pairs the question id with the answer uppercased in the current
                     // culture. Accents were already removed by the setters, so "Árbol" is sent as
@@ -421,10 +433,17 @@ namespace Lorrira.Core.ViewModels.Sofipo
                     // stays here with the answers kept.
                     if (await _sofipo.SaveSecurityQuestionsAsync(securityQuestions))
                         await akk.NextStepAsync(null);
+                    }
+                    catch (Exception ex)
+                    {
+                        contractServiceLog.LogInfo(ex.Message, "NextStepCommand");
+                    }
+                    finally
+                    {
+                        loaderIdFront.Dispose();
 
-                    loaderIdFront.Dispose();
-
-                    NextStepBusy = false;
+                        NextStepBusy = false;
+                    }
                 }
 
             },
