@@ -44,7 +44,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
             set
             {
                 isBusy = value;
-                OnPropertyChanged("IsBusy");
+                OnPropertyChanged("Isbusy");
             }
         }        
     }
