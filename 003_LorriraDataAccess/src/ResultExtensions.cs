@@ -91,14 +91,14 @@ namespace Lorrira.DataAccess
         }
 
         /// <summary>
-        /// On failure the original message is dropped, because Fail&lt;U&gt;() is called without
+        /// On failure the original message is kept, because Fail&lt;U&gt;() is called with
         /// it.
         /// </summary>
         public static Result<U> OnSuccess<T, U>(this Result<T> result, Func<T, U> func) where T : new() where U : new()
         {
             if (!result.Success)
             {
-                return Result.Fail<U>();
+                return Result.Fail<U>(result.Message);
             }
 
             return Result.Ok<U>(func(result.Value));

@@ -281,7 +281,7 @@ namespace DataAccess.Tests
             var set = await db.ExecuteQueryDataSetAsync(new Procedure().Query(DatabaseFixture.Proc(engine, "ItemReject"), parameters));
             db.CloseConnection();
 
-            foreach (var result in new Result[] { query, queryAsync, command, set })
+            foreach (var result in new Result[] { query, queryAsync, command, set, query.OnSuccess(items => items.Count) })
             {
                 Assert.False(result.Success);
                 Assert.Contains("Item rejected: Pan", result.Message);
