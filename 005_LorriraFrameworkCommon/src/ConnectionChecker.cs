@@ -304,7 +304,7 @@ namespace Lorrira.Framework.Common
 
             // ToArray starts every task at once; the semaphore holds all but concurencyCount of
             // them at WaitAsync.
-            var tasks = testData.Select(async data =>
+            var tasks = testData.Select(data => Task.Run(async () =>
             {
                 await throttler.WaitAsync();
 
@@ -322,7 +322,7 @@ namespace Lorrira.Framework.Common
                     // stall the remaining items.
                     throttler.Release();
                 }
-            }).ToArray();
+            })).ToArray();
 
             Task[] tasksArray = tasks;
             // If any task faulted, WaitAll throws AggregateException and no speed is returned.
