@@ -63,9 +63,9 @@ namespace Lorrira.Framework.Common
                 {
                     ctorParams.Add(_locator.Get(param.ParameterType));
                 }
-                // Keyed by parameter type, so two parameters of the same type make Add throw
-                // ArgumentException.
-                typesTime.Add(param.ParameterType, stopWatch.Elapsed.TotalMilliseconds);
+                // Keyed by parameter type, so two parameters of the same type share one entry
+                // and the later timing replaces the earlier.
+                typesTime[param.ParameterType] = stopWatch.Elapsed.TotalMilliseconds;
             }
             stopWatch.Restart();
             try

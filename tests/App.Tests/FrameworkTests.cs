@@ -36,6 +36,11 @@ namespace App.Tests
         public IGreeter Greeter { get; }
         public GreeterUser(IGreeter greeter) { Greeter = greeter; }
     }
+    public class GreeterPair
+    {
+        public IGreeter Second { get; }
+        public GreeterPair(IGreeter first, IGreeter second) { Second = second; }
+    }
 
     public class FrameworkTests
     {
@@ -57,6 +62,8 @@ namespace App.Tests
             Assert.Same(first.Greeter, second.Greeter);
             Assert.Equal("hola", first.Greeter.Hello());
             Assert.True(locator.Exists<GreeterUser>());
+            locator.Register<GreeterPair, GreeterPair>();
+            Assert.Same(first.Greeter, locator.Get<GreeterPair>().Second);
             Assert.Throws<ServiceAlreadyRegistredException>(() => locator.RegisterSingleton<IGreeter, Greeter>());
             Assert.Throws<ServiceNotRegistredException>(() => locator.Get<IDisposable>());
         }
