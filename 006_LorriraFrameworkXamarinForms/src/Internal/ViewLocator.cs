@@ -104,7 +104,7 @@ namespace Lorrira.Framework.XamarinForms.Internal
             if (views.ContainsKey(typeof(TViewModelStable)))
             {
                 var subVersions = views[typeof(TViewModelStable)].SubVersions.Where(x => x.Page == typeof(TViewModel));
-                foreach (var subVersion in views[typeof(TViewModelStable)].SubVersions)
+                foreach (var subVersion in subVersions)
                     subVersion.IsActive = status;
             }
         }
