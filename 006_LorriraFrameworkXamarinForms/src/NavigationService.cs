@@ -180,8 +180,8 @@ namespace Lorrira.Framework.XamarinForms
                 case PushType.NavigationRoot:
                     var pageRoot = viewLocator.BuildPage(viewLocator.ContentTypeFromViewModel(typeOfViewModel));
                     pageRoot.BindingContext = viewModel;
-                    // This root branch raises neither ViewModelSetted nor ViewModelPushed.
                     Nav = new NavigationPage(pageRoot);
+                    ViewModelSetted?.Invoke(pageRoot, (INotifyPropertyChanged) pageRoot.BindingContext);
                     break;
                 default:
                     var pageDefault = viewLocator.BuildPage(viewLocator.ContentTypeFromViewModel(typeOfViewModel));
@@ -229,12 +229,11 @@ namespace Lorrira.Framework.XamarinForms
 
         private int CloseAllModals()
         {
-            var countViewModelPoped = 0;
-            while (Nav?.Navigation.ModalStack.Any() == true)
+            var countViewModelPoped = Nav?.Navigation.ModalStack.Count ?? 0;
+            for (var i = 0; i < countViewModelPoped; i++)
             {
-                // The pop is not awaited, and the count is raised only in the continuation, so the
-                // value returned can be lower than the number of modals closed.
-                Nav.Navigation.PopModalAsync().ContinueWith(s => countViewModelPoped++);
+                // The pop is not awaited; the count is taken from the modal stack before popping.
+                Nav.Navigation.PopModalAsync();
             }
 
             return countViewModelPoped;

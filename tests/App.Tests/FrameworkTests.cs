@@ -82,6 +82,11 @@ namespace App.Tests
         [Fact]
         public async Task NavigationPushesModalRootAndPopsTo()
         {
+            var service = (Lorrira.Framework.XamarinForms.NavigationService)Navigation;
+            var popped = 0;
+            INotifyPropertyChanged set = null;
+            service.ViewModelsPoped += (s, n) => popped = n;
+            service.ViewModelSetted += (s, vm) => set = vm;
             await Navigation.Push<SecondViewModel>(PushType.NavigationRoot);
 
             await Navigation.Push<ThirdViewModel>();
@@ -97,9 +102,13 @@ namespace App.Tests
             Assert.IsType<ThirdPage>(Nav.Navigation.ModalStack.Single());
             await Navigation.Push<SecondViewModel>();
             Assert.Empty(Nav.Navigation.ModalStack);
+            Assert.Equal(1, popped);
 
             await Navigation.Push<ThirdViewModel>(PushType.NavigationRoot);
             Assert.IsType<ThirdPage>(Nav.RootPage);
+            var root = new ThirdViewModel();
+            await Navigation.Push(root, PushType.NavigationRoot);
+            Assert.Same(root, set);
         }
 
         [Fact]
