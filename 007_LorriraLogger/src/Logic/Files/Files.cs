@@ -31,14 +31,12 @@ namespace Lorrira.Logger.Logic.Files
                 httpClient = envoirementLog == EnvoirementLog.DESARROLLO ? LogClientHttp.HttpClientDev : LogClientHttp.HttpClientProd;
                 // The server folder is given as the "pathLog" header built from the environment
                 // name and the team, for example DESARROLLO joined with the team name.
-                // A request that failed before the Clear below left its header on the client.
-                httpClient.DefaultRequestHeaders.Remove("pathLog");
-                httpClient.DefaultRequestHeaders.Add("pathLog", Path.Combine(Enum.GetName(typeof(EnvoirementLog), envoirementLog), TeamName.ToString()));
-                var task = httpClient.GetAsync("Log/GetDirectories");
-                task.Wait();
                 // The client is shared with the dispatcher and other calls, so the header is
-                // removed right after the request to keep it off the next one.
-                httpClient.DefaultRequestHeaders.Clear();
+                // set on this request only.
+                var request = new HttpRequestMessage(HttpMethod.Get, "Log/GetDirectories");
+                request.Headers.Add("pathLog", Path.Combine(Enum.GetName(typeof(EnvoirementLog), envoirementLog), TeamName.ToString()));
+                var task = httpClient.SendAsync(request);
+                task.Wait();
                 var resultContent = task.Result.Content.ReadAsStringAsync();
                 resultContent.Wait();
                 List<string> projects = Json.Deserialize<List<string>>(resultContent.Result);
@@ -77,12 +75,10 @@ namespace Lorrira.Logger.Logic.Files
                 httpClient = envoirementLog == EnvoirementLog.DESARROLLO ? LogClientHttp.HttpClientDev : LogClientHttp.HttpClientProd;
                 // The project name becomes a third path segment under the environment and team
                 // folders.
-                // A request that failed before the Clear below left its header on the client.
-                httpClient.DefaultRequestHeaders.Remove("pathLog");
-                httpClient.DefaultRequestHeaders.Add("pathLog", Path.Combine(Enum.GetName(typeof(EnvoirementLog), envoirementLog), TeamName.ToString(), project));
-                var task = httpClient.GetAsync("Log/GetFilesInformation");
+                var request = new HttpRequestMessage(HttpMethod.Get, "Log/GetFilesInformation");
+                request.Headers.Add("pathLog", Path.Combine(Enum.GetName(typeof(EnvoirementLog), envoirementLog), TeamName.ToString(), project));
+                var task = httpClient.SendAsync(request);
                 task.Wait();
-                httpClient.DefaultRequestHeaders.Clear();
                 var resultContent = task.Result.Content.ReadAsStringAsync();
                 resultContent.Wait();                
                 return Json.Deserialize<List<FileInformation>>(resultContent.Result);
