@@ -23,6 +23,7 @@ namespace Lorrira.Logger.Logic.Implements.Dispatcher
 		private ConcurrentStack<LogModelRequest> logsDev;
 		private ConcurrentStack<LogModelRequest> logsProd;
 		private LogClientHttp LogClientHttp;
+		private volatile bool running;
 		public event EventHandler<Exception> OnException;
 		private LoggerBitacoraFileDispatcher()
 		{
@@ -67,12 +68,13 @@ namespace Lorrira.Logger.Logic.Implements.Dispatcher
 			}
 			// The worker ends itself once both stacks are empty, so a new entry may find it
 			// stopped. The check is repeated under the lock so only one replacement thread starts.
-			if (!thread.IsAlive)
+			if (!running)
 			{
 				lock (lockObject)
 				{
-					if (!thread.IsAlive)
+					if (!running)
 					{
+						running = true;
 						thread = new Thread(DispatchingLogs)
 						{
 							IsBackground = true,
@@ -105,6 +107,8 @@ namespace Lorrira.Logger.Logic.Implements.Dispatcher
 				{
 					lock (lockObject)
 					{
+						running = false;
+						Thread.MemoryBarrier();
 						if (logsDev.IsEmpty && logsProd.IsEmpty)
 						{
 							condition = false;
@@ -112,6 +116,10 @@ namespace Lorrira.Logger.Logic.Implements.Dispatcher
 							{
 								thread.Interrupt();
 							}
+						}
+						else
+						{
+							running = true;
 						}
 					}
 				}
