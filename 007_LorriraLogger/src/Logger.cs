@@ -225,37 +225,24 @@ namespace Lorrira.Logger
                 try
                 {
                     int indexFind = 0;
-                    bool encontrado = false;
                     string card;
                     string resultado = data;
                     var resultMc = regexMc.Match(data);
                     var resultVisa = regexVisa.Match(data);
                     var resultAmex = regexAmex.Match(data);
 
-                    if (resultMc.Success)
+                    foreach (var firstMatch in new[] { resultMc, resultVisa, resultAmex })
                     {
-                        indexFind = resultMc.Index;
-                        encontrado = true;
-                    }
-                    else if (resultVisa.Success)
-                    {
-                        indexFind = resultVisa.Index;
-                        encontrado = true;
-                    }
-                    else if (resultAmex.Success)
-                    {
-                        indexFind = resultAmex.Index;
-                        encontrado = true;
-                    }
-
-                    if (encontrado)
-                    {
-                        // Always takes up to 16 characters from the match start, even for a
-                        // 15-digit match. For example, with "id 371234567890123 ok" the match is
-                        // at index 3, the length is Min(16, 21-3)=16, and the slice is the 15
-                        // digits plus the following space.
-                        card = data.Substring(indexFind, Math.Min(MAXIMO_DIGITOS_TARJETA, data.Length - indexFind));
-                        resultado = data.Replace(card, encryptData.Encrypt(card));
+                        for (var match = firstMatch; match.Success; match = match.NextMatch())
+                        {
+                            indexFind = match.Index;
+                            // Always takes up to 16 characters from the match start, even for a
+                            // 15-digit match. For example, with "id 371234567890123 ok" the match is
+                            // at index 3, the length is Min(16, 21-3)=16, and the slice is the 15
+                            // digits plus the following space.
+                            card = data.Substring(indexFind, Math.Min(MAXIMO_DIGITOS_TARJETA, data.Length - indexFind));
+                            resultado = resultado.Replace(card, encryptData.Encrypt(card));
+                        }
                     }
                     return resultado;
                 }

@@ -84,6 +84,21 @@ namespace Logger.Tests
         }
 
         [Fact]
+        public async Task RegistraBitacora_EncryptsEveryCard_AndStoresAnApiLogWithoutResponse()
+        {
+            string app = "App" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var entry = Entry(app, $"cobro {Card} y {Visa}", false);
+            entry.registroApiLog.Response = null;
+
+            await new Log.BitacoraData(EnvoirementLog.DEV, Envoirement.Dev).RegistraBitacora(new BitacoraModel { RegistrosLogBd = { entry } });
+
+            var row = Assert.Single(Rows(app).Rows.Cast<DataRow>());
+            Assert.DoesNotContain(row.ItemArray, v => v.ToString().Contains(Card) || v.ToString().Contains(Visa));
+            Assert.Equal(Visa, fixture.DecryptCard(row["Request"].ToString().Split('"')[3]));
+            Assert.Equal(DBNull.Value, row["Response"]);
+        }
+
+        [Fact]
         public async Task RegistraBitacora_KeepsTheEventsEachEnvironmentKeeps()
         {
             string app = "App" + Guid.NewGuid().ToString("N").Substring(0, 8);

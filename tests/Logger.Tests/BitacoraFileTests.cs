@@ -74,6 +74,17 @@ namespace Logger.Tests
         }
 
         [Fact]
+        public async Task RegistraBitacora_EncryptsEveryCardOfALine()
+        {
+            string app = "App" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            await new Log.BitacoraFile(Teams.Mobile, app, app, EnvoirementLog.DEV)
+                .RegistraBitacora(new BitacoraModel { RegistrosLog = { new RegistrosLogBD { TextLog = $"de {Card} a 5512345678901234 listo", LogEvent = LogEvent.Info } } });
+
+            string[] words = Assert.Single(WaitForLines(LogFile(fixture.DevLogs, EnvoirementLog.DEV, Teams.Mobile, app), 1)).Split(" => ")[1].Split(' ');
+            Assert.Equal((Card, "5512345678901234"), (fixture.DecryptCard(words[1]), fixture.DecryptCard(words[3])));
+        }
+
+        [Fact]
         public void GetProjectsAndGetLogName_ListWhatTheLogServerHolds()
         {
             string team = Path.Combine(fixture.DevLogs, Enum.GetName(typeof(EnvoirementLog), EnvoirementLog.DEV), Teams.Backend.ToString());

@@ -114,8 +114,8 @@ namespace Lorrira.Logger.Logic
                 // encrypted under the same Encrypt flag.
                 if (registrosLogBD.registroApiLog != null)
                 {
-                    registrosLogBD.registroApiLog.Request = VerifyData(registrosLogBD.registroApiLog.Request);
-                    registrosLogBD.registroApiLog.Response = VerifyData(registrosLogBD.registroApiLog.Response);
+                    registrosLogBD.registroApiLog.Request = registrosLogBD.registroApiLog.Request == null ? null : VerifyData(registrosLogBD.registroApiLog.Request);
+                    registrosLogBD.registroApiLog.Response = registrosLogBD.registroApiLog.Response == null ? null : VerifyData(registrosLogBD.registroApiLog.Response);
                     // A missing request or response date is stored as DateTime.MinValue.
                     DateTime tmpReqDate = new DateTime();
                     DateTime tmpResDate = new DateTime();
@@ -332,36 +332,23 @@ namespace Lorrira.Logger.Logic
         public string VerifyData(string data)
         {
             int indexFind = 0;
-            bool encontrado = false;
             string card;
             string resultado = data;
             var resultMc = regexMc.Match(data);
             var resultVisa = regexVisa.Match(data);
             var resultAmex = regexAmex.Match(data);
 
-            if (resultMc.Success)
+            foreach (var firstMatch in new[] { resultMc, resultVisa, resultAmex })
             {
-                indexFind = resultMc.Index;
-                encontrado = true;
-            }
-            else if (resultVisa.Success)
-            {
-                indexFind = resultVisa.Index;
-                encontrado = true;
-            }
-            else if (resultAmex.Success)
-            {
-                indexFind = resultAmex.Index;
-                encontrado = true;
-            }
-
-            if (encontrado)
-            {
-                // For example, "5512345678901234x" matches at index 0 and yields Min(16, 17)=16
-                // characters, exactly the card digits. Every occurrence of those characters is
-                // then replaced.
-                card = data.Substring(indexFind, Math.Min(MAXIMO_DIGITOS_TARJETA, data.Length - indexFind));
-                resultado = data.Replace(card, encryptData.Encrypt(card));
+                for (var match = firstMatch; match.Success; match = match.NextMatch())
+                {
+                    indexFind = match.Index;
+                    // For example, "5512345678901234x" matches at index 0 and yields Min(16, 17)=16
+                    // characters, exactly the card digits. Every occurrence of those characters is
+                    // then replaced.
+                    card = data.Substring(indexFind, Math.Min(MAXIMO_DIGITOS_TARJETA, data.Length - indexFind));
+                    resultado = resultado.Replace(card, encryptData.Encrypt(card));
+                }
             }
             return resultado;
         }
