@@ -105,7 +105,7 @@ public class PoolModelsTests
         var row = Rows.Of(("IdMember", 11), ("IdLorrira", 99L), ("NickName", "Leo"), ("Status", true),
             ("ToPayByMemberAmount", 30m), ("PaidByMemberAmount", 30m), ("Reference", "R1"), ("PaymentCount", 3),
             ("IdMemberContact", 5), ("Value", "leo@x.mx"), ("IdContactType", (short)2), ("Description", "Correo"),
-            ("IdRolMember", (short)1), ("PasswordHash", "h"), ("SaltHash", "s"), ("Email", "leo@x.mx"));
+            ("IdRolMember", (short)1), ("PasswordHash", "h"), ("SaltHash", "s"), ("Email", "leo@x.mx"), ("IdGuestMember", 21));
 
         var member = new MemberModel().CreateFromDataRow(row);
         Assert.Equal((11, 99L, "Leo", true, 30m, "R1"), (member.IdMember, member.IdLorrira, member.NickName, member.Status, member.PaidByMemberAmount, member.Reference));
@@ -118,7 +118,7 @@ public class PoolModelsTests
         Assert.Equal(((short)1, "Correo"), (role.IdRolMember, role.Description));
 
         var guest = new GuestMemberModel().CreateFromDataRow(row);
-        Assert.Equal((11, "h", "s", "leo@x.mx"), (guest.IdMember, guest.PasswordHash, guest.SaltHash, guest.Email));
+        Assert.Equal((11, 21, "h", "s", "leo@x.mx"), (guest.IdMember, guest.IdGuestMember, guest.PasswordHash, guest.SaltHash, guest.Email));
         var copy = new GuestMemberModel(guest);
         Assert.Equal((string.Empty, string.Empty, "s", guest.IdGuestMember), (copy.PasswordHash, copy.Password, copy.SaltHash, copy.IdGuestMember));
     }

@@ -32,7 +32,7 @@ public class GuestMemberModel
             TypeLoginId = item.GetDataRowValue<int>( "TypeLoginId" ),
             Name = item.GetDataRowValue<string>( "Name" ),
             Email = item.GetDataRowValue<string>( "Email" ),
-            IdGuestMember = item.GetDataRowValue<int>( "IdMember" ),
+            IdGuestMember = item.GetDataRowValue<int>( "IdGuestMember" ),
             PhoneNumber = item.GetDataRowValue<string>("PhoneNumber")
         };
     }
