@@ -9,6 +9,7 @@ using Lorrira.MVVM.Pool.Models.Member;
 using Lorrira.MVVM.Pool.Models.Member.V2;
 using Lorrira.MVVM.Pool.Models.Notification;
 using Lorrira.MVVM.Pool.Models.OpenPay.Catalogs;
+using Lorrira.MVVM.Pool.Models.OpenPay.Events;
 using Lorrira.MVVM.Pool.Models.Payment;
 using Lorrira.MVVM.Pool.Models.Payment.V2;
 using Lorrira.MVVM.Pool.Models.Personalize;
@@ -209,6 +210,8 @@ public class PoolModelsTests
             Assert.Equal($"\"{name}\"", JsonConvert.SerializeObject(type));
         }
         Assert.Equal(EventType.Unknown, JsonConvert.DeserializeObject<EventType>("\"Charge.Created\""));
+        var unknown = JsonConvert.SerializeObject(new Event { Type = EventType.Unknown });
+        Assert.Equal(EventType.Unknown, JsonConvert.DeserializeObject<Event>(unknown).Type);
     }
 
     [Fact]

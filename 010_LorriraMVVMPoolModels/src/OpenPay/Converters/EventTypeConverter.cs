@@ -42,6 +42,11 @@ namespace Lorrira.MVVM.Pool.Models.OpenPay.Converters {
             // The token is expected to be a JSON string holding the event name.
             var token = (string) reader.Value;
             
+            // A null, which WriteJson writes for Unknown, reads back as Unknown.
+            if(token == null) {
+                return EventType.Unknown;
+            }
+
             // string.Equals is ordinal and case-sensitive, so "Charge.Created" or a padded name
             // falls through to Unknown.
             if(token.Equals(Verification)) {
@@ -171,6 +176,10 @@ namespace Lorrira.MVVM.Pool.Models.OpenPay.Converters {
 
             if(token.Equals(EventType.ChargebackAccepted)) {
                 writer.WriteValue(ChargebackAccepted);
+            }
+
+            if(token.Equals(EventType.Unknown)) {
+                writer.WriteNull();
             }
         }
     }
