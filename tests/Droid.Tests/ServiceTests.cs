@@ -47,10 +47,13 @@ namespace Droid.Tests
             calypso.InitScanNfc();
 
             var apdus = 0;
-            // The card answers 90 00 to every command; its balance record holds 00 27 10 at bytes 8-10.
+            // The card answers 90 00 to every command whose data is Lc bytes long (67 00, wrong length, to
+            // any other); its balance record holds 00 27 10 at bytes 8-10.
             var card = new Tag(new byte[] { 1, 2, 3, 4 }, apdu =>
             {
                 apdus++;
+                if (apdu.Length > 5 && apdu.Length != 5 + apdu[4] && apdu.Length != 6 + apdu[4])
+                    return new byte[] { 0x67, 0x00 };
                 return apdu[0] == 0x00 && apdu[1] == 0x7C
                     ? new byte[] { 0xC0, 0, 0, 0, 0, 0, 0, 0, 0x00, 0x27, 0x10, 0x90, 0x00 }
                     : new byte[] { 0x90, 0x00 };

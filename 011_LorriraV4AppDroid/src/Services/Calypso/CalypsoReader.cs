@@ -140,14 +140,14 @@ namespace Lorrira.V4.App.Droid.Services.Calypso
         /// <returns></returns>
         public NFCResponse SendCommandNfc(IsoDep deep, string header)
         {
-            // Every header gets the same length byte and data block appended. Here lc is 20 / 2 =
-            // 10, so the suffix is 0A followed by the 10 bytes of the domain string.
+            // Each header is already a complete APDU, so it is sent as given with nothing
+            // appended.
             NFCResponse response = new NFCResponse();
             string cadenaOpcion1 = "A000000291A000000191"; //Dominio de aplicación
             string cadenaOpcion2 = "";
             string command = header;
             var lc = cadenaOpcion1.Length / 2 + cadenaOpcion2.Length / 2;
-            var commandArray = HexStringToByteArray(command + lc.ToString("X2") + cadenaOpcion1 + cadenaOpcion2);
+            var commandArray = HexStringToByteArray(command);
             response.Result = deep.Transceive(commandArray);
             response.HexResult = ByteArrayToHexString(response.Result);
 
