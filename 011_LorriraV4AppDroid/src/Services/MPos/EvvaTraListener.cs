@@ -937,7 +937,7 @@ namespace Lorrira.V4.App.Droid.Services.MPos
                     TransactionResult = new TransactionResultModel
                     {
                         Result = EnumTransactionResult.TransactionTerminated,
-                        Message = "Operación aprobada."
+                        Message = "Transacción finalizada."
                     };
                     break;
                 case "DECLINED":
