@@ -26,7 +26,7 @@ namespace Lorrira.V4.App.Droid.Services.OnBluetooth
 
                 // On newer systems the direct enable call may have no effect, so the adapter state
                 // is checked again afterwards and settings are opened if needed.
-                if (Device.RuntimePlatform == "Android" && DeviceInfo.Version.Major > 13)
+                if (Device.RuntimePlatform == "Android" && DeviceInfo.Version.Major >= 13)
                 {
 
                     TunrOn34();
