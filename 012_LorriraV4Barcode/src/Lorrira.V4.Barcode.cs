@@ -28,7 +28,7 @@ namespace Lorrira.V4.Barcode
             }
             else if (type == BarcodeType.DIESTEL)
             {
-                result = binNo + accNo + NumVerificadorLuhn(binNo + accNo);
+                result = binNo + accNo + (10 - NumVerificadorLuhn(binNo + accNo + "0")) % 10;
             }
             else if (type == BarcodeType.WALMART)
             {
@@ -105,7 +105,7 @@ namespace Lorrira.V4.Barcode
         internal static int NumVerificadorLuhn(string numero)
         {
             // Non-digits are dropped, not rejected. The result is the raw sum mod 10, not its
-            // complement: "79927398713" gives 0 and "7992739871" gives 3.
+            // complement: "79927398713" gives 0 and "7992739871" gives 6.
             return numero
                         .Where(e => e >= '0' && e <= '9')
                         .Reverse()
