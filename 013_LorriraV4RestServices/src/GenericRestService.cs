@@ -9,6 +9,7 @@ using System.Threading.Tasks;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.IO;
+using System.Globalization;
 using Newtonsoft.Json;
 
 namespace Lorrira.V4.RestServices
@@ -62,6 +63,7 @@ namespace Lorrira.V4.RestServices
 
                 if (httpClient != null)
                 {
+                    using HttpClient ownedClient = httpClient;
                     httpClient.BaseAddress = new Uri(uriBase);
 
                     // Each call builds a new client, so these default headers are added once per
@@ -69,14 +71,14 @@ namespace Lorrira.V4.RestServices
                     httpClient.DefaultRequestHeaders.Add("Accept-Encoding", "gzip, deflate");
                     httpClient.DefaultRequestHeaders.Add("response-content-type", "json");
 
-                    HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, controller);
+                    using HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, controller);
 
                     // Properties with null or unsupported values are left out of the form
                     // entirely.
                     var _params = GetPropertiesOfModel(modelRequest);
                     request.Content = new FormUrlEncodedContent(_params);
 
-                    HttpResponseMessage response = httpClient.SendAsync(request).Result;
+                    using HttpResponseMessage response = httpClient.SendAsync(request).Result;
 
                     if (response != null)
                     {
@@ -223,13 +225,12 @@ namespace Lorrira.V4.RestServices
                     }
                     else if (propertyType == typeof(System.Decimal))
                     {
-                        // Decimals use the current culture, so the separator may be a comma on
-                        // some machines.
-                        resultValue = value.ToString();
+                        // Decimals use the invariant culture, so the separator is always a dot.
+                        resultValue = ((decimal)value).ToString(CultureInfo.InvariantCulture);
                     }
                     else if (propertyType == typeof(Nullable<System.Decimal>))
                     {
-                        resultValue = value.ToString();
+                        resultValue = ((decimal)value).ToString(CultureInfo.InvariantCulture);
                     }
                     else if (propertyType == typeof(Nullable<System.Boolean>))
                     {
@@ -318,9 +319,9 @@ namespace Lorrira.V4.RestServices
                             try
                             {
                                 X509Certificate2Collection collection = new X509Certificate2Collection();
-                                // PersistKeySet keeps the private key in the key store after the
-                                // collection is released, which the TLS handshake needs.
-                                collection.Import(pathCertificate, passCerticate, X509KeyStorageFlags.PersistKeySet);
+                                // The private key lives as long as the certificate, which the
+                                // handler keeps for the TLS handshake.
+                                collection.Import(pathCertificate, passCerticate, X509KeyStorageFlags.DefaultKeySet);
 
                                 if (collection.Count > 0)
                                 {

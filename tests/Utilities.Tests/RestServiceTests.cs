@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Net.Http;
@@ -162,6 +163,7 @@ namespace Utilities.Tests
             public string Account { get; set; }
             public bool Active { get; set; }
             public DateTime Day { get; set; }
+            public decimal Amount { get; set; }
             public string Unused { get; set; }
         }
 
@@ -220,12 +222,14 @@ namespace Utilities.Tests
                     return (ssl.RemoteCertificate.GetCertHashString(), new string(body));
                 });
                 var service = new GenericRestService { ClientCertificatePath = pfx, ClientCertificatePassword = "secret" };
-                var r = await service.CallServiceWithCertificate(new StatusRequest { Account = "123", Active = true, Day = new DateTime(2024, 3, 5, 17, 0, 0) },
+                // a device whose culture writes decimals with a comma
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+                var r = await service.CallServiceWithCertificate(new StatusRequest { Account = "123", Active = true, Day = new DateTime(2024, 3, 5, 17, 0, 0), Amount = 12.5m },
                     new StatusResponse(), $"https://127.0.0.1:{((IPEndPoint)listener.LocalEndpoint).Port}/", "api/modifyStatus", TypeVerb.POST);
 
                 Assert.True(r.Success, r.Message);
                 Assert.Equal("Se requiere PAN como cuenta. No en situaciones de múltiples tarjetas / cuentas.", r.Model.Status);
-                Assert.Equal((client.Thumbprint, "accountNo=123&Active=1&Day=2024-03-05"), await served);
+                Assert.Equal((client.Thumbprint, "accountNo=123&Active=1&Day=2024-03-05&Amount=12.5"), await served);
             }
             finally
             {
