@@ -21,7 +21,7 @@ namespace Lorrira.V4.Utilities
             }
             else if (prop != null && prop.Name.ToLower().Contains("clave"))
             {
-                response = (string)prop.GetValue(obj, null);
+                response = string.Empty;
             }
 
             return response;

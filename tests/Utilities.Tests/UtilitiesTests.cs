@@ -43,6 +43,7 @@ namespace Utilities.Tests
             public int CardId { get; set; }
             public string CardNumber { get; set; }
             public string AccountNumber { get; set; }
+            public string Clave { get; set; }
         }
 
         [Fact]
@@ -57,8 +58,9 @@ namespace Utilities.Tests
         [Fact]
         public void SanitizeLogMasksAccountsAndBlanksMatchingStrings()
         {
-            var c = new Customer { CardId = 7, CardNumber = "4111222233334444", AccountNumber = "0123456789", Name = "Ana" };
+            var c = new Customer { CardId = 7, CardNumber = "4111222233334444", AccountNumber = "0123456789", Name = "Ana", Clave = "s3cr3t" };
             Assert.Equal("******6789", SanitizeLog.SanitizeLogProperty(c, nameof(Customer.AccountNumber)));
+            Assert.Equal("", SanitizeLog.SanitizeLogProperty(c, nameof(Customer.Clave)));
             Assert.Equal("an***l@mail.mx", SanitizeLog.SanitizeLogEmail("anabel@mail.mx"));
 
             SanitizeLog.SanitizeLogObject(c, new[] { "Card" });
