@@ -46,6 +46,15 @@ namespace Controls.Tests
             Assert.Same(bubble, tapped);
             ((TapGestureRecognizer)frame.GestureRecognizers.Single()).SendTapped(frame);
             Assert.Same(card, tapped);
+
+            // a card tapped again inside the 500 ms flash goes back to its colour
+            var large = (Frame)Build(list, new GridServiceItem { MenuItemTemplate = (int)MenuUIMode.LargeFrame });
+            var largeTap = large.GestureRecognizers.OfType<TapGestureRecognizer>().Single();
+            largeTap.SendTapped(large);
+            System.Threading.Thread.Sleep(250);
+            largeTap.SendTapped(large);
+            System.Threading.Thread.Sleep(800);
+            Assert.Equal(Color.White, large.BackgroundColor);
         }
     }
 }

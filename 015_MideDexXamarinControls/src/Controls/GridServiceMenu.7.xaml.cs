@@ -19,6 +19,8 @@ namespace MideDex.Xamarin.Controls.Controls
                     // Saved before the highlight so the timer can put back whatever colour the
                     // card had, not a fixed white.
                     var backgroundColor = item.BackgroundColor;
+                    if (backgroundColor == Color.LightGray)
+                        return;
                     item.BackgroundColor = Color.LightGray;
 
                     // A disabled inner StackLayout undoes the highlight at once and skips the
@@ -33,8 +35,8 @@ namespace MideDex.Xamarin.Controls.Controls
                     }
 
                     // The flash runs for 500 ms and is then restored to the colour saved at tap
-                    // time; a second tap inside that window saves LightGray as the colour to
-                    // restore.
+                    // time; a second tap inside that window finds the card already highlighted and
+                    // leaves the pending restore alone.
                     Device.StartTimer(TimeSpan.FromMilliseconds(0), () =>
                     {
                         Device.StartTimer(TimeSpan.FromMilliseconds(500), () =>
