@@ -33,6 +33,7 @@ public class GatewayContractsTests
     [InlineData(false, "55", SaleResponseType.InvalidPIN)]
     [InlineData(false, "98", SaleResponseType.DeferralPaymentNotAllowed)]
     [InlineData(false, "05", SaleResponseType.InvalidTransaction)]
+    [InlineData(false, null, SaleResponseType.InvalidTransaction)]
     public void SaleResponseMapsProcessorCodes(bool ok, string code, SaleResponseType expected)
     {
         Assert.Equal(expected, new SaleResponse { ResponseOK = ok, ResponseCode = code }.ResponseType);

@@ -41,7 +41,7 @@ namespace Middleware.Gateway.Contracts.Model.Responses
                 {
                     return SaleResponseType.OK;
                 }
-                else if (ResponseCode.Equals("12") || ResponseCode.Equals("58"))
+                else if (ResponseCode == null || ResponseCode.Equals("12") || ResponseCode.Equals("58"))
                 {
                     return SaleResponseType.InvalidTransaction;
                 }
