@@ -468,18 +468,18 @@ namespace Com.Renvivo.Xpos
 			static IntPtr id_valueOf_Ljava_lang_String_;
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.renvivo.xpos']/class[@name='DspFingerPrint.DoTradeMode']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-			[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+			[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/renvivo/xpos/DspFingerPrint$DoTradeMode;", "")]
 			public static unsafe global::Java.Lang.Enum ValueOf (string name)
 			{
-				// The signature string must match the Register attribute. Both use the Enum return
-				// type.
+				// The signature string must match the Register attribute. Both use the DoTradeMode
+				// return type.
 				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;");
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/renvivo/xpos/DspFingerPrint$DoTradeMode;");
 				IntPtr native_name = JNIEnv.NewString (name);
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_name);
-					// The Java signature here declares java.lang.Enum as the return type, so the
+					// The managed method declares Java.Lang.Enum as the return type, so the
 					// result is wrapped as Java.Lang.Enum. Callers need to cast it to DoTradeMode
 					// themselves.
 					global::Java.Lang.Enum __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Enum> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
