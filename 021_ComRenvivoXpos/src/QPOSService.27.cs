@@ -117,19 +117,19 @@ namespace Com.Renvivo.Xpos
 			internal DataFormat (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_valueOf_Ljava_lang_String_;
-			[Register ("valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;", "")]
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/renvivo/xpos/QPOSService$DataFormat;", "")]
 			public static unsafe global::Java.Lang.Enum ValueOf (string name)
 			{
 				// The ID is looked up lazily because class_ref loads the Java class on first
 				// access. The signature string must exactly match the Java declaration, or the
 				// lookup fails at run time.
 				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
-					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Ljava/lang/Enum;");
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/renvivo/xpos/QPOSService$DataFormat;");
 				IntPtr native_name = JNIEnv.NewString (name);
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_name);
-					// The declared Java return type here is java.lang.Enum, not DataFormat, so
+					// The managed return type here is java.lang.Enum, not DataFormat, so
 					// callers get the base type and must cast it themselves. The ownership of the
 					// returned local reference passes to GetObject, as in the other valueOf
 					// wrappers.
