@@ -12,7 +12,7 @@ namespace Lorrira.Core.Models
         /// </summary>
         public static T? ParseNullable<T>(string value, TryParseHandler<T> tryParse) where T : struct
         {
-            return tryParse(value, out T result) ? result : (T?)null;
+            return tryParse(value, out T result) ? result : null;
         }
     }
 }
