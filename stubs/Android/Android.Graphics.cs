@@ -107,7 +107,7 @@ namespace Android.Graphics
 		{
 			var header = new byte [24];
 			using (var file = File.OpenRead (pathName))
-				if (file.Read (header, 0, 24) < 24 || header [1] != 'P' || header [2] != 'N' || header [3] != 'G')
+				if (file.Read (header, 0, header.Length) < header.Length || header [1] != 'P' || header [2] != 'N' || header [3] != 'G')
 					return null;
 			return Bitmap.CreateBitmap (BigEndian (header, 16), BigEndian (header, 20));
 		}
