@@ -133,7 +133,7 @@ namespace Lorrira.Stubs.SqlServer
                 bool first = true;
                 while (true)
                 {
-                    if (!ReadExactly(header, 8))
+                    if (!ReadExactly(header, header.Length))
                     {
                         payload = null;
                         return false;
@@ -144,7 +144,7 @@ namespace Lorrira.Stubs.SqlServer
                         status = header[1];
                         first = false;
                     }
-                    var body = new byte[((header[2] << 8) | header[3]) - 8];
+                    var body = new byte[((header[2] << 8) | header[3]) - header.Length];
                     if (!ReadExactly(body, body.Length))
                     {
                         payload = null;

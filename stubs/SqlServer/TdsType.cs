@@ -130,7 +130,7 @@ namespace Lorrira.Stubs.SqlServer
                     return new Guid(b);
                 case DecimalN: case NumericN:
                     var magnitude = new byte[16];
-                    Array.Copy(b, 1, magnitude, 0, Math.Min(16, b.Length - 1));
+                    Array.Copy(b, 1, magnitude, 0, Math.Min(magnitude.Length, b.Length - 1));
                     return new decimal(BitConverter.ToInt32(magnitude, 0), BitConverter.ToInt32(magnitude, 4), BitConverter.ToInt32(magnitude, 8), b[0] == 0, scale);
                 case DateN:
                     return DateTime.MinValue.AddDays(ReadUnsigned(b, 0, 3));
