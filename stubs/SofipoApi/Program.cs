@@ -171,7 +171,7 @@ namespace SofipoApi
         {
             var pairs = new[] { (r.Question1, r.Value1), (r.Question2, r.Value2), (r.Question3, r.Value3) };
             var ids = pairs.Select(p => int.TryParse(p.Item1, out var id) ? id : 0).ToList();
-            if (ids.Any(id => data.SecurityQuestions.All(q => q.Id != id)) || ids.Distinct().Count() != 3
+            if (ids.Any(id => data.SecurityQuestions.All(q => q.Id != id)) || ids.Distinct().Count() != pairs.Length
                 || pairs.Any(p => string.IsNullOrWhiteSpace(p.Item2)))
                 return Refuse(BadRequest, 11, "Se requieren tres preguntas distintas del catálogo, cada una con respuesta.");
             return WithRegistration(r.Guid, reg =>
