@@ -345,7 +345,7 @@ namespace App.Tests
         [Fact]
         public async Task PendingCallWithNoBookingShowsTheErrorAlertAndTheAppStaysUp()
         {
-            var booked = Storage.GetConfig("RegisterGuid");
+            var registerGuid = Storage.GetConfig("RegisterGuid");
             Storage.SetConfig(await ServiceLocator.Instance.Get<Lorrira.Core.Models.Sofipo.Contracts.ISofipoService>().GetNewGuidAsync(), "RegisterGuid");
             try
             {
@@ -356,7 +356,7 @@ namespace App.Tests
             }
             finally
             {
-                Storage.SetConfig(booked, "RegisterGuid");
+                Storage.SetConfig(registerGuid, "RegisterGuid");
             }
         }
 
