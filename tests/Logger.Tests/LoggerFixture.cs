@@ -58,9 +58,9 @@ namespace Logger.Tests
             Environment.SetEnvironmentVariable("LORRIRA_LOGGER_DB_PROD", logDb);
         }
 
-        private static string Setting(string name, string value)
+        private static string Setting(string name, string fallback)
         {
-            return Environment.GetEnvironmentVariable(name) ?? value;
+            return Environment.GetEnvironmentVariable(name) ?? fallback;
         }
 
         public string DecryptCard(string base64)
