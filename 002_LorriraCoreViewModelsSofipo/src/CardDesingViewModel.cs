@@ -121,7 +121,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                 if (await _sofipo.SaveCardTypeAsync(this.CardType))
                 {
                     //Following next step
-                    await akk.NextStepAsync(null);
+                    await _controller.NextStepAsync(null);
                 }
                 else
                 {
@@ -184,7 +184,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
             {
                 ServiceLocator.Instance.Get<ILogService>().LogInfo("Comando para regresar a la vista anterior", nameof(PreviousStepCommand));
                 // PreviousAsync is not awaited, so the command returns before navigation finishes.
-                akk.PreviousAsync();
+                _controller.PreviousAsync();
             });
         }
     }

@@ -35,7 +35,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                 ServiceLocator.Instance.Get<ILogService>().LogInfo("Comando para mandar a la siguiente vista", nameof(PreviousStepCommand));
                 // PreviousStepAsync is not awaited, so the command returns at once. IsApproved
                 // simply mirrors Status.
-                akk.PreviousStepAsync();
+                _controller.PreviousStepAsync();
             });
         }
 

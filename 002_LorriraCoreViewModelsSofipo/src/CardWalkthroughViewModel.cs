@@ -52,7 +52,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
 
                 // If PageId is a string, a non-numeric value makes Convert.ToInt32 throw
                 // FormatException and null becomes 0. NextAsync is not awaited.
-                akk.NextAsync(Convert.ToInt32(PageId));
+                _controller.NextAsync(Convert.ToInt32(PageId));
 
             });
         }
@@ -70,7 +70,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                 // instance unless NextStepBusy is reset.
                 NextStepBusy = false;
                 ServiceLocator.Instance.Get<ILogService>().LogInfo("Comando para la página anterior", nameof(OnBackPagePressed));
-                akk.PreviousAsync();
+                _controller.PreviousAsync();
 
                 //new code to prevent multiple taps
                 NextStepBusy = true;
@@ -136,7 +136,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
             get => _cmd.Create(() =>
             {
                 ServiceLocator.Instance.Get<ILogService>().LogInfo("Comando para regresar la vista anterior", nameof(PreviousStepCommand));
-                akk.PreviousAsync();
+                _controller.PreviousAsync();
             });
         }
 

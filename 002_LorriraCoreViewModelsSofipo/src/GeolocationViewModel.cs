@@ -38,7 +38,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
         {
             ServiceLocator.Instance.Get<ILogService>()
                 .LogInfo("Comando para regresar la vista anterior", nameof(PreviousStepCommand));
-            akk.PreviousAsync();
+            _controller.PreviousAsync();
         });
 
         public ICommand AuthorizeCommand => _cmd.Create(
@@ -66,7 +66,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                             {
                                 // Returns without clearing _movingPage, so further taps are
                                 // ignored once navigation has started.
-                                await akk.NextAsync(Convert.ToInt32(PageId));
+                                await _controller.NextAsync(Convert.ToInt32(PageId));
                                 return;
                             }
                             else

@@ -170,7 +170,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                         // An empty item list is passed on as an empty array.
                         WalkthroughItem[] walkthrough = response.WalkthroughItems.ToArray();
 
-                        await akk.ShowWalkThroughSofipoAsync(walkthrough);
+                        await _controller.ShowWalkThroughSofipoAsync(walkthrough);
 
                         // On success the loader stays up until the walkthrough call completes.
                         loaderI.Dispose();
@@ -195,7 +195,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
         {
             ServiceLocator.Instance.Get<ILogService>()
                 .LogInfo("Comando para regresar a la vista anterior", nameof(PreviousStepCommand));
-            akk.PreviousAsync();
+            _controller.PreviousAsync();
         });
     }
 }

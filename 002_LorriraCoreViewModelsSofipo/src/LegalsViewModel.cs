@@ -132,7 +132,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
         {
             ServiceLocator.Instance.Get<ILogService>()
                 .LogInfo("Comando para mostrar la vista anterior", nameof(PreviousStepCommand));
-            akk.PreviousAsync();
+            _controller.PreviousAsync();
         }
         );
         public ICommand NextStepCommand => _cmd.Create(
@@ -155,7 +155,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                 // If acceptance fails, the user stays on this page and no message is shown.
                 if (await _sofipo.AcceptTermsAndConditionsAsync(e))
                 {
-                    await akk.NextAsync(Convert.ToInt32(PageId));
+                    await _controller.NextAsync(Convert.ToInt32(PageId));
                 }
                 }
                 finally
@@ -183,7 +183,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
         {
             try
             {
-                var appId = akk.GetAppId();
+                var appId = _controller.GetAppId();
                 var model = new DocumentosLegalesRequest()
                 {
                     NombreDocumentos = new List<string>()

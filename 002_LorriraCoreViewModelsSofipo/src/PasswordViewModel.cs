@@ -338,7 +338,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
     public ICommand PreviousStepCommand => _cmd.Create(() =>
     {
       ServiceLocator.Instance.Get<Lorrira.Framework.Common.Contracts.ILogService>().LogInfo("Comando para mostrar la vista anterior", nameof(PreviousStepCommand));
-      akk.PreviousAsync();
+      _controller.PreviousAsync();
     });
 
     public bool NextStepBusy
@@ -365,7 +365,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
         // covered by it.
         if (await _sofipo.SavePasswordAsync(Password))
         {
-          await akk.NextAsync(System.Convert.ToInt32(PageId));
+          await _controller.NextAsync(System.Convert.ToInt32(PageId));
           loaderNexStep.Dispose();
         }
         else
@@ -383,7 +383,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
     {
       // The dictionary key is nameof(sender), so every requirement reports under the same key
       // "sender" and the six states are indistinguishable there.
-      akk.SetValuesAsync(new System.Collections.Generic.Dictionary<string, string> { { nameof(sender), sender.HasValue ? sender.Value.ToString() : null } });
+      _controller.SetValuesAsync(new System.Collections.Generic.Dictionary<string, string> { { nameof(sender), sender.HasValue ? sender.Value.ToString() : null } });
     }
 
     /// <summary>

@@ -37,7 +37,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
     public ICommand PreviousStepCommand => _cmd.Create(() =>
     {
       ServiceLocator.Instance.Get<Lorrira.Framework.Common.Contracts.ILogService>().LogInfo("Comando para mostrar la vista anterior", nameof(PreviousStepCommand));
-      akk.PreviousStepAsync();
+      _controller.PreviousStepAsync();
     });
 
     public bool AvailableVideoConference

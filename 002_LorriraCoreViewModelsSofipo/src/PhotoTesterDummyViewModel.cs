@@ -43,17 +43,17 @@ namespace Lorrira.Core.ViewModels.Sofipo
     {
       ServiceLocator.Instance.Get<Lorrira.Framework.Common.Contracts.ILogService>().LogInfo("Comando para tomar la foto de la identificación de frente", nameof(IdentificationFrontCommand));
       // Dereferences the result directly, so a null picture result throws here.
-      IdentificationFront = (await akk.TakePictureAsync(Core.Models.Sofipo.Enums.PictureType.IdFront)).FilePath;
+      IdentificationFront = (await _controller.TakePictureAsync(Core.Models.Sofipo.Enums.PictureType.IdFront)).FilePath;
     });
     public ICommand IdentificationBackCommand => _cmd.Create(async () =>
     {
       ServiceLocator.Instance.Get<Lorrira.Framework.Common.Contracts.ILogService>().LogInfo("Comando para tomar la foto de la identificación del reverso", nameof(IdentificationBackCommand));
-      IdentificationBack = (await akk.TakePictureAsync(Core.Models.Sofipo.Enums.PictureType.IdBack)).FilePath;
+      IdentificationBack = (await _controller.TakePictureAsync(Core.Models.Sofipo.Enums.PictureType.IdBack)).FilePath;
     });
     public ICommand SelfieCommand => _cmd.Create(async () =>
     {
       ServiceLocator.Instance.Get<Lorrira.Framework.Common.Contracts.ILogService>().LogInfo("Comando para tomar Selfie", nameof(SelfieCommand));
-      Selfie = (await akk.TakePictureAsync(Core.Models.Sofipo.Enums.PictureType.Face)).FilePath;
+      Selfie = (await _controller.TakePictureAsync(Core.Models.Sofipo.Enums.PictureType.Face)).FilePath;
     });
     #endregion
   }

@@ -99,7 +99,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                     // Registramos el Log
                     ServiceLocator.Instance.Get<ILogService>().LogInfo("Comando para regresar a la vista anterior", "PreviousStepCommand");
 
-                    _akkaService.PreviousStepAsync();
+                    _controllerService.PreviousStepAsync();
                 });
             }
         }
@@ -127,7 +127,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                         {
                             // The loader stays visible until the walkthrough navigation has been
                             // awaited.
-                            await _akkaService.ShowWalkThroughSofipoAsync(resultado.WalkthroughItems.ToArray());
+                            await _controllerService.ShowWalkThroughSofipoAsync(resultado.WalkthroughItems.ToArray());
                             loaderNexStep.Dispose();
                         }
                         else

@@ -105,7 +105,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                     // Registramos el Log
                     ServiceLocator.Instance.Get<ILogService>().LogInfo("Comando para regresar a la vista anterior", "PreviousStepCommand");
 
-                    _akkaService.PreviousStepAsync();
+                    _controllerService.PreviousStepAsync();
                 });
             }
         }
@@ -129,7 +129,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                             // Stores "0" under SelectDocumentation before the walkthrough starts.
                             GlobalVariables.SetConfig("0", "SelectDocumentation");
 
-                            await _akkaService.ShowWalkThroughSofipoAsync(resultado.WalkthroughItems.ToArray());
+                            await _controllerService.ShowWalkThroughSofipoAsync(resultado.WalkthroughItems.ToArray());
                             loaderNexStep.Dispose();
                         }
                         else
@@ -181,7 +181,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                             ServiceLocator.Instance.Get<ILogService>().LogInfo("Comando para ir a la vista siguiente", "NextStepCommand_ValidaRC");
                              // The loader remains visible until the detail screen navigation has
                              // been awaited.
-                             await _akkaService.ShowPromotionalCodeDetailAsync(resultado);
+                             await _controllerService.ShowPromotionalCodeDetailAsync(resultado);
                             NextStepBusy = false;
                             promotionalCodeLoader.Dispose();
                         }

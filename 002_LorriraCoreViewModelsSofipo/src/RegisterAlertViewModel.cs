@@ -52,7 +52,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                     var loaderCancel = _loader.Loading();
                     // Finnish is called without awaiting it, so the loader is disposed right after
                     // the call returns.
-                    _akkaService.Finnish();                    
+                    _controllerService.Finnish();                    
                     loaderCancel.Dispose();
                 });
             }
@@ -66,7 +66,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
         {
             // Ends the flow and then stops the timer so the handler does not fire again.
             var loaderPrev = _loader.Loading();
-            _akkaService.Finnish();
+            _controllerService.Finnish();
             loaderPrev.Dispose();
             timer.Stop();
         }
@@ -85,8 +85,8 @@ namespace Lorrira.Core.ViewModels.Sofipo
                     var uri = GlobalVariables.GetConfig("CardUri");
                     // The flow is ended only after the device has been asked to open the stored
                     // CardUri.
-                    await _akkaService.OpenDeviceAsync(uri);
-                    _akkaService.Finnish();
+                    await _controllerService.OpenDeviceAsync(uri);
+                    _controllerService.Finnish();
                 });
             }
         }

@@ -381,7 +381,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                 var contractServiceLog = ServiceLocator.Instance.Get<ILogService>();
                 contractServiceLog.LogInfo("Comando para ir a la vista anterior", "PreviousStepCommand");
 
-                akk.PreviousAsync();
+                _controller.PreviousAsync();
             });
 
         private bool nextStepBusy;
@@ -432,7 +432,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                     // The flow moves on only when the save reports success; otherwise the user
                     // stays here with the answers kept.
                     if (await _sofipo.SaveSecurityQuestionsAsync(securityQuestions))
-                        await akk.NextStepAsync(null);
+                        await _controller.NextStepAsync(null);
                     }
                     catch (Exception ex)
                     {

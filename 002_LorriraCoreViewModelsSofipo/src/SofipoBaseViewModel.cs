@@ -15,7 +15,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
     {
         protected Action<Func<Task>> Loading;
 
-        protected readonly ISofipoControllerService akk = ServiceLocator.Instance.Get<ISofipoControllerService>();
+        protected readonly ISofipoControllerService _controller = ServiceLocator.Instance.Get<ISofipoControllerService>();
 
         protected readonly ISofipoService _sofipo = ServiceLocator.Instance.Get<ISofipoService>();
 

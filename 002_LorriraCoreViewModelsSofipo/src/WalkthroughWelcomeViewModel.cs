@@ -37,7 +37,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
             {
                 // App id 2 gets its own completed-registration picture. Every other id uses the
                 // default picture.
-                if (akk.GetAppId() == 2)
+                if (_controller.GetAppId() == 2)
                 {
                     Image = $"{AppImgRepo}/Walkthrough/WT_Att_Onboarding_Register_Completed_01";
                 }
@@ -164,7 +164,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                         // flag clears after it is disposed.
                         using (this._loader.Loading())
                         {
-                            akk.Finnish();
+                            _controller.Finnish();
                         }
                         NextStepBusy = false;
                     }

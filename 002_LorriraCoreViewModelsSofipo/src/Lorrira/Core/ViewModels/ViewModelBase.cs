@@ -24,8 +24,8 @@ namespace Lorrira.Core.ViewModels
 
         protected readonly ILocalStorage fo = ServiceLocator.Instance.Get<ILocalStorage>();
 
-        protected readonly ISofipoControllerService _akkaService = ServiceLocator.Instance.Get<ISofipoControllerService>();
-        protected ISofipoControllerService _flow => _akkaService;
+        protected readonly ISofipoControllerService _controllerService = ServiceLocator.Instance.Get<ISofipoControllerService>();
+        protected ISofipoControllerService _flow => _controllerService;
 
         protected readonly INavigationService nav = ServiceLocator.Instance.Get<INavigationService>();
 
