@@ -48,7 +48,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
             // sets.
             SelectedButtonBlue = "#4cd964";
             SelectedButtonCanelo = "#ffffff";
-            TitleButton = fn.GetCopy("VV_00_VV.1477_Text");
+            TitleButton = _localeService.GetCopy("VV_00_VV.1477_Text");
             CardType = CardDetailType.Simple;
             CardImage = AppImgRepo + "/CardSelector/K_250";
         }
@@ -125,7 +125,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                 }
                 else
                 {
-                    await _popup.Alert(fn.GetCopy("BP_00_BP.186_Text"), fn.GetCopy("AD_02_AD.26_Error"), fn.GetCopy("AD_09.1_AD.10_Button")); //Lo sentimos, hay un problema con la información, por favor intenta mas tarde
+                    await _popup.Alert(_localeService.GetCopy("BP_00_BP.186_Text"), _localeService.GetCopy("AD_02_AD.26_Error"), _localeService.GetCopy("AD_09.1_AD.10_Button")); //Lo sentimos, hay un problema con la información, por favor intenta mas tarde
                 }
                 cLoader.Dispose();
             });
@@ -149,7 +149,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                     CardImage = AppImgRepo + "/CardSelector/K_250";
                     SelectedButtonCanelo = "#ffffff";
                     SelectedButtonBlue = "#4cd964";
-                    TitleButton = fn.GetCopy("VV_00_VV.1477_Text"); //Haz seleccionado un diseño de tarjeta azul. Es animal...
+                    TitleButton = _localeService.GetCopy("VV_00_VV.1477_Text"); //Haz seleccionado un diseño de tarjeta azul. Es animal...
                     CardType = CardDetailType.Simple;
                 }
             });
@@ -169,7 +169,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                     CardImage = AppImgRepo + "/CardSelector/K257";
                     SelectedButtonCanelo = "#4cd964";
                     SelectedButtonBlue = "#ffffff";
-                    TitleButton = fn.GetCopy("VV_00_VV.1480_Text");  //Haz seleccionado la tarjeta blanca, un diseño original que va acorde a tu personalidad único, arriscado...
+                    TitleButton = _localeService.GetCopy("VV_00_VV.1480_Text");  //Haz seleccionado la tarjeta blanca, un diseño original que va acorde a tu personalidad único, arriscado...
                     CardType = CardDetailType.Premium;
                 }
             });

@@ -154,12 +154,12 @@ namespace Lorrira.Core.ViewModels.Sofipo
                 ServiceLocator.Instance.Get<ILogService>().LogInfo("Se carga el Walkthrough", nameof(LoadCarouselMessages));
                 // The image path is AppImgRepo/category/name. For example, category "CardSelector"
                 // and name "K257" give AppImgRepo + "/CardSelector/K257". Title and Text are copy
-                // keys resolved through fn.GetCopy.
+                // keys resolved through _localeService.GetCopy.
                 this.Messages.Add(new WalkthroughDetails
                 {
                     Image = AppImgRepo + "/" + s.ImageCategory + "/" + s.ImageName,
-                    Title = fn.GetCopy(s.Title),
-                    Detail = fn.GetCopy(s.Text)
+                    Title = _localeService.GetCopy(s.Title),
+                    Detail = _localeService.GetCopy(s.Text)
                 });
             }
         }

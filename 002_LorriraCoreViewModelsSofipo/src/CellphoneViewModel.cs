@@ -316,13 +316,13 @@ namespace  Lorrira.Core.ViewModels.Sofipo
                         ServiceLocator.Instance.Get<ILogService>().LogInfo("Comando para mandar a validar el Teléfono", "ValidateCommand");
                         // The confirmation popup shows the number exactly as typed, including its
                         // spaces, before anything is sent to the backend.
-                        string popMessage = $"{fn.GetCopy("AL_00_AL.30_Text")}\n" +
+                        string popMessage = $"{_localeService.GetCopy("AL_00_AL.30_Text")}\n" +
                                     $"{FirstPhone}\n \n" +
-                                    $"{fn.GetCopy("VV_00_VV.81_Text")}";
+                                    $"{_localeService.GetCopy("VV_00_VV.81_Text")}";
 
                         // Validation only runs when the user accepts the alert; declining simply
                         // releases the busy flag.
-                        if (await _popup.Alert(popMessage, fn.GetCopy("AL_00_AL.29_Text"), fn.GetCopy("BP_00_BP.32_Button"), fn.GetCopy("AL_00_AL.32_Text")))
+                        if (await _popup.Alert(popMessage, _localeService.GetCopy("AL_00_AL.29_Text"), _localeService.GetCopy("BP_00_BP.32_Button"), _localeService.GetCopy("AL_00_AL.32_Text")))
                         {
                             await ValidateCellPhoneAsync();
                         }
@@ -399,7 +399,7 @@ namespace  Lorrira.Core.ViewModels.Sofipo
                 EnableUI = true;
                 // Contact validation pairs the phone with the registration Guid and email read
                 // from configuration, so those values must be set by earlier sign-up steps.
-                ValidateContactDataResult resultValidateContac = await _sofipo.ValidateDataContactAsync(new ContactData { CellPhone = FirstPhone.Replace(" ", ""), Guid = fo.GetConfig("RegisterGuid"), Email = fo.GetConfig("RegisterEmail") });
+                ValidateContactDataResult resultValidateContac = await _sofipo.ValidateDataContactAsync(new ContactData { CellPhone = FirstPhone.Replace(" ", ""), Guid = _localStorage.GetConfig("RegisterGuid"), Email = _localStorage.GetConfig("RegisterEmail") });
                 loaderValidateCellPhone.Dispose();
 
                 if (resultValidateContac.Success)
@@ -425,11 +425,11 @@ namespace  Lorrira.Core.ViewModels.Sofipo
                     // to the user; any other code gets a generic message.
                     if (resultValidateContac.ErrorCode == 999)
                     {
-                        await _popup.Alert(fn.GetCopy(resultValidateContac.ErrorMessage), fn.GetCopy("AD_02_AD.26_Error"), fn.GetCopy("AD_09.1_AD.10_Button"));
+                        await _popup.Alert(_localeService.GetCopy(resultValidateContac.ErrorMessage), _localeService.GetCopy("AD_02_AD.26_Error"), _localeService.GetCopy("AD_09.1_AD.10_Button"));
                     }
                     else
                     {
-                        await _popup.Alert(fn.GetCopy("VV_00_VV.1343_Text"), fn.GetCopy("VV_00_VV.1342_Text"), fn.GetCopy("AD_04_AD.92_Button"));
+                        await _popup.Alert(_localeService.GetCopy("VV_00_VV.1343_Text"), _localeService.GetCopy("VV_00_VV.1342_Text"), _localeService.GetCopy("AD_04_AD.92_Button"));
                     }
 
                     // The continue action is disabled again after a failure, so the user must edit
@@ -448,7 +448,7 @@ namespace  Lorrira.Core.ViewModels.Sofipo
                 }
                 else
                 {
-                    await _popup.Alert(fn.GetCopy("BP_00_BP.186_Text"), fn.GetCopy("ZZ_99_ZZ.47_Text"), fn.GetCopy("AD_09.1_AD.10_Button"));
+                    await _popup.Alert(_localeService.GetCopy("BP_00_BP.186_Text"), _localeService.GetCopy("ZZ_99_ZZ.47_Text"), _localeService.GetCopy("AD_09.1_AD.10_Button"));
                 }
             }
         }

@@ -71,14 +71,14 @@ namespace Lorrira.Core.ViewModels.Sofipo
                             }
                             else
                             {
-                                await _popup.Alert(fn.GetCopy("VV_00_VV.595_Text"),
-                                    fn.GetCopy("VV_00_VV.279_Text"), fn.GetCopy("VV_00_VV.206_Text"));
+                                await _popup.Alert(_localeService.GetCopy("VV_00_VV.595_Text"),
+                                    _localeService.GetCopy("VV_00_VV.279_Text"), _localeService.GetCopy("VV_00_VV.206_Text"));
                             }
                         }
                         else
                         {
-                            await _popup.Alert(fn.GetCopy("VV_00_VV.603_Text"),
-                                fn.GetCopy("VV_00_VV.279_Text"), fn.GetCopy("VV_00_VV.206_Text"));
+                            await _popup.Alert(_localeService.GetCopy("VV_00_VV.603_Text"),
+                                _localeService.GetCopy("VV_00_VV.279_Text"), _localeService.GetCopy("VV_00_VV.206_Text"));
                         }
                     }
 

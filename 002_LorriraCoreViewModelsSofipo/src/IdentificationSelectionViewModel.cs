@@ -181,8 +181,8 @@ namespace Lorrira.Core.ViewModels.Sofipo
                         // mostrar una alerta de que hubo un error
                         loaderI.Dispose();
                         // The loader is already closed here, so the alert is shown without it.
-                        await _popup.Alert(fn.GetCopy("BP_00_BP.186_Text"), fn.GetCopy("AD_02_AD.26_Error"),
-                            fn.GetCopy("AD_09.1_AD.10_Button"));
+                        await _popup.Alert(_localeService.GetCopy("BP_00_BP.186_Text"), _localeService.GetCopy("AD_02_AD.26_Error"),
+                            _localeService.GetCopy("AD_09.1_AD.10_Button"));
                     }
                 }
                 // Reset on both outcomes, so the button works again after a failure.

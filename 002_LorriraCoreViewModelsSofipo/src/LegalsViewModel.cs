@@ -73,9 +73,9 @@ namespace Lorrira.Core.ViewModels.Sofipo
                     // Matches by the app-specific name chosen in the constructor. A missing entry
                     // or an empty Url falls back to the fixed address.
                     if (DocumentosLegales.Count > 0 && !string.IsNullOrEmpty(DocumentosLegales.FirstOrDefault(s => s.Name == TerminosCondiciones)?.Url))
-                        await _sofipo.PushWebViewAsync(DocumentosLegales.FirstOrDefault(s => s.Name == TerminosCondiciones).Url, fn.GetCopy("AC_13_AC.14_Text"));
+                        await _sofipo.PushWebViewAsync(DocumentosLegales.FirstOrDefault(s => s.Name == TerminosCondiciones).Url, _localeService.GetCopy("AC_13_AC.14_Text"));
                     else
-                        await _sofipo.PushWebViewAsync("https://legal.example/terminos-y-condiciones/", fn.GetCopy("AC_13_AC.14_Text"));
+                        await _sofipo.PushWebViewAsync("https://legal.example/terminos-y-condiciones/", _localeService.GetCopy("AC_13_AC.14_Text"));
 
                     Isbusy = false;
                 }
@@ -94,9 +94,9 @@ namespace Lorrira.Core.ViewModels.Sofipo
 
                     // Same lookup as the terms command, using the privacy document name.
                     if (DocumentosLegales.Count > 0 && !string.IsNullOrEmpty(DocumentosLegales.FirstOrDefault(s => s.Name == AvisoPrivacidad)?.Url))
-                        await _sofipo.PushWebViewAsync(DocumentosLegales.FirstOrDefault(s => s.Name == AvisoPrivacidad).Url, fn.GetCopy("AC_14_AC.15_Text"));
+                        await _sofipo.PushWebViewAsync(DocumentosLegales.FirstOrDefault(s => s.Name == AvisoPrivacidad).Url, _localeService.GetCopy("AC_14_AC.15_Text"));
                     else
-                        await _sofipo.PushWebViewAsync("https://legal.example/aviso-de-privacidad/", fn.GetCopy("AC_14_AC.15_Text"));
+                        await _sofipo.PushWebViewAsync("https://legal.example/aviso-de-privacidad/", _localeService.GetCopy("AC_14_AC.15_Text"));
 
                     Isbusy = false;
                 }
@@ -113,7 +113,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                     .LogInfo("Comando para mostrar los términos de remesas", nameof(ShowTransferTermsCommand));
 
                 await _sofipo.PushWebViewAsync(
-                    "https://legal.example/terminos-y-condiciones/", fn.GetCopy("AC_13_AC.14_Text"));
+                    "https://legal.example/terminos-y-condiciones/", _localeService.GetCopy("AC_13_AC.14_Text"));
                 return;
             });
 
@@ -124,7 +124,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                     .LogInfo("Comando para mostrar las políticas de privacidad de remesas", nameof(ShowTransferPrivacyCommand));
 
                 await _sofipo.PushWebViewAsync(
-                    "https://legal.example/aviso-de-privacidad/", fn.GetCopy("AC_14_AC.15_Text"));
+                    "https://legal.example/aviso-de-privacidad/", _localeService.GetCopy("AC_14_AC.15_Text"));
                 return;
             });
 
@@ -149,7 +149,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                 var x = new Tyc();
                 // Acceptance is tied to the registration through the value stored under
                 // "RegisterGuid".
-                x.Guid = fo.GetConfig("RegisterGuid");
+                x.Guid = _localStorage.GetConfig("RegisterGuid");
                 x.Legals = true;
                 var e = x;
                 // If acceptance fails, the user stays on this page and no message is shown.

@@ -371,7 +371,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
         else
         {
           loaderNexStep.Dispose();
-          await _popup.Alert(fn.GetCopy("BP_00_BP.186_Text"), fn.GetCopy("AD_02_AD.26_Error"), fn.GetCopy("AD_09.1_AD.10_Button"));
+          await _popup.Alert(_localeService.GetCopy("BP_00_BP.186_Text"), _localeService.GetCopy("AD_02_AD.26_Error"), _localeService.GetCopy("AD_09.1_AD.10_Button"));
         }
         NextStepBusy = false;
       }

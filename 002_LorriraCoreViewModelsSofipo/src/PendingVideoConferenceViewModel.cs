@@ -134,7 +134,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
       Loading = loading;
       CheckStatus = checkStatus;
       ServiceLocator.Instance.Get<Lorrira.Framework.Common.Contracts.ILogService>().LogInfo("Método para la conferencia pendiente", ".ctor");
-      Header = fn.GetCopy("VV_00_VV.232_Header");
+      Header = _localeService.GetCopy("VV_00_VV.232_Header");
     }
 
     public async void Init(DateTime scheduledDate)
@@ -238,14 +238,14 @@ namespace Lorrira.Core.ViewModels.Sofipo
     {
       ServiceLocator.Instance.Get<Lorrira.Framework.Common.Contracts.ILogService>().LogInfo("Método que activa la videoconferencia", nameof(EnableVideoConference));
       AvailableVideoConference = true;
-      Header = fn.GetCopy("VV_00_VV.233_Text");
+      Header = _localeService.GetCopy("VV_00_VV.233_Text");
       // result is true when there is no connection; it becomes the popup answer, and only a true
       // answer opens the Wi-Fi settings.
       var result = !_connectivity.TestConnection();
       if ((result))
       {
-        result = await _popup.Alert(fn.GetCopy("VV_00_VV.131_Text"), fn.GetCopy("VV_00_VV.130_Text"),
-          fn.GetCopy("VV_00_VV.213_Text"), fn.GetCopy("AD_03.1_AD.11_Button"));
+        result = await _popup.Alert(_localeService.GetCopy("VV_00_VV.131_Text"), _localeService.GetCopy("VV_00_VV.130_Text"),
+          _localeService.GetCopy("VV_00_VV.213_Text"), _localeService.GetCopy("AD_03.1_AD.11_Button"));
       }
       if ((result))
       {

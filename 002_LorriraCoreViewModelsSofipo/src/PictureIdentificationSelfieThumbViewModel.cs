@@ -54,19 +54,19 @@ namespace Lorrira.Core.ViewModels.Sofipo
           switch(pictureType)
           {
             case PictureType.IdFront:
-              ViewTitle = fn.GetCopy("VV_00_VV.220_Header");
-              ViewHead = fn.GetCopy("AA_00_AA.93_Title");
-              ViewText = fn.GetCopy("VV_00_VV.465_Text");
+              ViewTitle = _localeService.GetCopy("VV_00_VV.220_Header");
+              ViewHead = _localeService.GetCopy("AA_00_AA.93_Title");
+              ViewText = _localeService.GetCopy("VV_00_VV.465_Text");
               break;
             case PictureType.IdBack:
-              ViewTitle = fn.GetCopy("VV_00_VV.221_Header");
-              ViewHead = fn.GetCopy("AA_00_AA.93_Title");
-              ViewText = fn.GetCopy("VV_00_VV.466_Text");
+              ViewTitle = _localeService.GetCopy("VV_00_VV.221_Header");
+              ViewHead = _localeService.GetCopy("AA_00_AA.93_Title");
+              ViewText = _localeService.GetCopy("VV_00_VV.466_Text");
               break;
             case PictureType.Face:
-              ViewTitle = fn.GetCopy("VV_00_VV.64_Text");
-              ViewHead = fn.GetCopy("VV_00_VV.64_Text");
-              ViewText = fn.GetCopy("VV_00_VV.415_Text");
+              ViewTitle = _localeService.GetCopy("VV_00_VV.64_Text");
+              ViewHead = _localeService.GetCopy("VV_00_VV.64_Text");
+              ViewText = _localeService.GetCopy("VV_00_VV.415_Text");
               break;
             default:
               break;

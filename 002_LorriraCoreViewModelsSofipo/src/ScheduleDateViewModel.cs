@@ -82,11 +82,11 @@ namespace Lorrira.Core.ViewModels.Sofipo
             // AddDays(1) gives day 1, so tomorrow still matches.
             if (day.DayOfYear == DateTime.Now.DayOfYear)
             {
-                Description = fn.GetCopy("VV_00_VV.596_Text");
+                Description = _localeService.GetCopy("VV_00_VV.596_Text");
             }
             else if (DateTime.Now.AddDays(1).DayOfYear == day.DayOfYear)
             {
-                Description = fn.GetCopy("VV_00_VV.597_Text");
+                Description = _localeService.GetCopy("VV_00_VV.597_Text");
             }
             else
             {

@@ -291,8 +291,8 @@ namespace Lorrira.Core.ViewModels.Sofipo
             // 12-hour clock with an AM/PM designator.
             await _popup.Alert(
                 ScheduledDateTime?.ToString("dd/MM/yyyy hh:mm:ss tt"),
-                fn.GetCopy("VV_00_VV.599_Text"),
-                fn.GetCopy("VV_00_VV.206_Text"));
+                _localeService.GetCopy("VV_00_VV.599_Text"),
+                _localeService.GetCopy("VV_00_VV.206_Text"));
             Loading(async () =>
             {
                 // On success the home screen replaces this one. The navbar subtitle is built from

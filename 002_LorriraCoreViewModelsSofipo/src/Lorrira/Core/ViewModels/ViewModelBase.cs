@@ -20,9 +20,8 @@ namespace Lorrira.Core.ViewModels
         protected ICommandFactory cmd => _cmd;
 
         protected readonly ILocalizationService _localeService = ServiceLocator.Instance.Get<ILocalizationService>();
-        protected ILocalizationService fn => _localeService;
 
-        protected readonly ILocalStorage fo = ServiceLocator.Instance.Get<ILocalStorage>();
+        protected readonly ILocalStorage _localStorage = ServiceLocator.Instance.Get<ILocalStorage>();
 
         protected readonly ISofipoControllerService _controllerService = ServiceLocator.Instance.Get<ISofipoControllerService>();
         protected ISofipoControllerService _flow => _controllerService;
@@ -48,7 +47,7 @@ namespace Lorrira.Core.ViewModels
         }
 
         /// <summary>Base address of the app's image repository.</summary>
-        protected string AppImgRepo => fo.UriGlobalRepo;
+        protected string AppImgRepo => _localStorage.UriGlobalRepo;
 
         private bool _isHelpActive;
         /// <summary>True when the screen's help section has content, so its help button shows.</summary>

@@ -76,7 +76,7 @@ namespace Lorrira.Core.ViewModels.Stable.SPEI
                     // Any text other than the copy for this key resets IsSelected to
                     // SelectByDefault; the reserved option keeps its current selection. IsSelected
                     // raises its change before Text does.
-                    if(!string.Equals(_text, fn.GetCopy("AD_02.2_AD.13_Text")))
+                    if(!string.Equals(_text, _localeService.GetCopy("AD_02.2_AD.13_Text")))
                     {
                         this.IsSelected = SelectByDefault;
                     }
