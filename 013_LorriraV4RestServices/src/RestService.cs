@@ -610,8 +610,8 @@ namespace Lorrira.V4.RestServices
                         // returning the input model.
                         if (key == "File" && !string.IsNullOrWhiteSpace(model[item]))
                         {
-                            var ests = new MemoryStream(Convert.FromBase64String(model[item]));
-                            multiCont.Add(new StreamContent(ests), key, "claim.jpg");
+                            var stream = new MemoryStream(Convert.FromBase64String(model[item]));
+                            multiCont.Add(new StreamContent(stream), key, "claim.jpg");
                         }
                         else
                         if (key != "File")
@@ -661,8 +661,8 @@ namespace Lorrira.V4.RestServices
                 string boundary = "Upload----" + DateTime.Now.ToString(System.Globalization.CultureInfo.InvariantCulture);
                 var multiCont = new MultipartFormDataContent(boundary);
 
-                var ests = new MemoryStream(file);
-                multiCont.Add(new StreamContent(ests), "file", name);
+                var stream = new MemoryStream(file);
+                multiCont.Add(new StreamContent(stream), "file", name);
                 return await (await client.PostAsync(controller, multiCont)).Content.ReadAsStringAsync();
             }
         }
@@ -722,17 +722,17 @@ namespace Lorrira.V4.RestServices
                     // blanked.
                     if ((validjson.StartsWith("{") && validjson.EndsWith("}")) || (validjson.StartsWith("[") && validjson.EndsWith("]")))
                     {
-                        var xx = JObject.Parse(validjson);
+                        var json = JObject.Parse(validjson);
 
-                        if (xx.ContainsKey("passwordHash"))
+                        if (json.ContainsKey("passwordHash"))
                         {
-                            xx["passwordHash"] = string.Empty;
+                            json["passwordHash"] = string.Empty;
                         }
-                        if (xx.ContainsKey("Password"))
+                        if (json.ContainsKey("Password"))
                         {
-                            xx["Password"] = string.Empty;
+                            json["Password"] = string.Empty;
                         }
-                        return xx.ToString();
+                        return json.ToString();
                     }
                 }
                 return validjson;
@@ -779,11 +779,11 @@ namespace Lorrira.V4.RestServices
             bool isTimeOut = false;
             if ((modelJson.StartsWith("{") && modelJson.EndsWith("}")) || (modelJson.StartsWith("[") && modelJson.EndsWith("]")))
             {
-                JObject xx = JObject.Parse(modelJson);
+                JObject json = JObject.Parse(modelJson);
 
-                if (xx.ContainsKey("Codigo"))
+                if (json.ContainsKey("Codigo"))
                 {
-                    if (xx["Codigo"].ToString().Equals("-3"))
+                    if (json["Codigo"].ToString().Equals("-3"))
                     {
                         isTimeOut = true;
                     }
