@@ -73,9 +73,9 @@ namespace Lorrira.V4.App.Droid.Renderers
 
             // Width is truncated before doubling. For example, width 20 and height 30 give a 40 x
             // 80 pixel bitmap: (30 + 10) * 2 = 80.
-            BitmapDrawable btim1 = new BitmapDrawable(Resources, Bitmap.CreateScaledBitmap(myBit, (int)width * 2, ((int)(height) + (int)(width / 2)) * 2, true));
-            btim1.Gravity = Android.Views.GravityFlags.Right;
-            return btim1;
+            BitmapDrawable bitmapDrawable = new BitmapDrawable(Resources, Bitmap.CreateScaledBitmap(myBit, (int)width * 2, ((int)(height) + (int)(width / 2)) * 2, true));
+            bitmapDrawable.Gravity = Android.Views.GravityFlags.Right;
+            return bitmapDrawable;
         }
     }
 }

@@ -45,17 +45,17 @@ namespace Lorrira.V4.App.Droid.Renderers
             var TextColor = e.NewElement.CustomTextColor.ToAndroid();
             var BorderColor = e.NewElement.CustomBorderColor.ToAndroid();
             // Both gradient stops use the same color, which gives a solid fill.
-            GradientDrawable g = new GradientDrawable(GradientDrawable.Orientation.TopBottom, new int[] { buttonColor, buttonColor });
+            GradientDrawable gradientDrawable = new GradientDrawable(GradientDrawable.Orientation.TopBottom, new int[] { buttonColor, buttonColor });
             // A button disabled at start gets a fixed light fill and border at alpha 200 of 255
             // instead of its own colors.
             if (!e.NewElement.IsEnabledAtStart)
             {
                 buttonColor = Color.FromHex("99DDF7").ToAndroid();
-                g = new GradientDrawable(GradientDrawable.Orientation.TopBottom, new int[] { buttonColor, buttonColor });
+                gradientDrawable = new GradientDrawable(GradientDrawable.Orientation.TopBottom, new int[] { buttonColor, buttonColor });
                 BorderColor = Color.FromHex("99DDF7").ToAndroid();
-                g.SetAlpha(200);
+                gradientDrawable.SetAlpha(200);
             } 
-            g.SetCornerRadius(35);
+            gradientDrawable.SetCornerRadius(35);
 
             // These values override any size the page sets: 50 high and 600 wide.
             Element.HeightRequest = 50;
@@ -75,15 +75,15 @@ namespace Lorrira.V4.App.Droid.Renderers
             }
             else
             {
-                g.SetAlpha(200);
+                gradientDrawable.SetAlpha(200);
                 fab.SetTextColor(Android.Graphics.Color.White);
             }
             if (BorderColor.A != 0)
             {
-                GradientDrawable gg = new GradientDrawable();
-                gg.SetCornerRadius(35);
-                gg.SetStroke(2, BorderColor);
-                fab.Background = gg;
+                GradientDrawable borderDrawable = new GradientDrawable();
+                borderDrawable.SetCornerRadius(35);
+                borderDrawable.SetStroke(2, BorderColor);
+                fab.Background = borderDrawable;
             }
             else
             {
@@ -91,8 +91,8 @@ namespace Lorrira.V4.App.Droid.Renderers
             }
             // The stroke goes on the fill drawable, and that drawable is the final background in
             // every branch.
-            g.SetStroke(2, BorderColor);
-            fab.Background = g;
+            gradientDrawable.SetStroke(2, BorderColor);
+            fab.Background = gradientDrawable;
 
             fab.Click += Fab_Click;
 
@@ -142,12 +142,12 @@ namespace Lorrira.V4.App.Droid.Renderers
                 // registered only for the enabled state.
                 if (customControl.EnableClick == true)
                 {
-                    GradientDrawable g = new GradientDrawable(GradientDrawable.Orientation.TopBottom, new int[] { ButtonColor, ButtonColor });
-                    g.SetCornerRadius(35);
+                    GradientDrawable gradientDrawable = new GradientDrawable(GradientDrawable.Orientation.TopBottom, new int[] { ButtonColor, ButtonColor });
+                    gradientDrawable.SetCornerRadius(35);
 
-                    fab.SetBackground(g);
+                    fab.SetBackground(gradientDrawable);
                     var states = new StateListDrawable();
-                    var ripple = new RippleDrawable(Android.Content.Res.ColorStateList.ValueOf(Android.Graphics.Color.White), g, null);
+                    var ripple = new RippleDrawable(Android.Content.Res.ColorStateList.ValueOf(Android.Graphics.Color.White), gradientDrawable, null);
                     states.AddState(new[] { Android.Resource.Attribute.StateEnabled }, ripple);
                     fab.Background = states;
 
@@ -155,10 +155,10 @@ namespace Lorrira.V4.App.Droid.Renderers
                 else
                 {
                     ButtonColor = Color.FromHex("99DDF7").ToAndroid();
-                    GradientDrawable g = new GradientDrawable(GradientDrawable.Orientation.TopBottom, new int[] { ButtonColor, ButtonColor });
-                    g.SetCornerRadius(35);
-                    g.SetAlpha(200);
-                    fab.SetBackground(g); 
+                    GradientDrawable gradientDrawable = new GradientDrawable(GradientDrawable.Orientation.TopBottom, new int[] { ButtonColor, ButtonColor });
+                    gradientDrawable.SetCornerRadius(35);
+                    gradientDrawable.SetAlpha(200);
+                    fab.SetBackground(gradientDrawable); 
                 }
             }
         }

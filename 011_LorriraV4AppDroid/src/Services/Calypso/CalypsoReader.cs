@@ -135,10 +135,10 @@ namespace Lorrira.V4.App.Droid.Services.Calypso
         /// <summary>
         /// Envia el comando a la tarjeta y devuelve la respuesta
         /// </summary>
-        /// <param name="deep"></param>
+        /// <param name="isoDep"></param>
         /// <param name="header"></param>
         /// <returns></returns>
-        public NFCResponse SendCommandNfc(IsoDep deep, string header)
+        public NFCResponse SendCommandNfc(IsoDep isoDep, string header)
         {
             // Each header is already a complete APDU, so it is sent as given with nothing
             // appended.
@@ -148,7 +148,7 @@ namespace Lorrira.V4.App.Droid.Services.Calypso
             string command = header;
             var lc = cadenaOpcion1.Length / 2 + cadenaOpcion2.Length / 2;
             var commandArray = HexStringToByteArray(command);
-            response.Result = deep.Transceive(commandArray);
+            response.Result = isoDep.Transceive(commandArray);
             response.HexResult = ByteArrayToHexString(response.Result);
 
             // Assumes the response has at least two bytes; a shorter one throws here.
