@@ -66,7 +66,7 @@ namespace Lorrira.V4.App.Droid.Effects
         protected override void OnElementPropertyChanged(System.ComponentModel.PropertyChangedEventArgs args)
         {
             if (args.PropertyName == Controls.Effects.Sorting.IsSortableProperty.PropertyName)
-                _dragListAdapter.DragDropEnabled = (bool) Controls.Effects.Sorting.GetIsSortable(Element);
+                _dragListAdapter.DragDropEnabled = Controls.Effects.Sorting.GetIsSortable(Element);
         }
     }
 }

@@ -60,7 +60,7 @@ namespace Lorrira.V4.App.Droid.Renderers
         {
             if (_inputMethodManager == null || _inputMethodManager.Handle == IntPtr.Zero)
             {
-                _inputMethodManager = (InputMethodManager)((Android.Content.Context)Platform.CurrentActivity).GetSystemService(Android.Content.Context.InputMethodService);
+                _inputMethodManager = (InputMethodManager)Platform.CurrentActivity.GetSystemService(Android.Content.Context.InputMethodService);
             }
 
         }

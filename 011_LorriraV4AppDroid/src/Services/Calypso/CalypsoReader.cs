@@ -131,7 +131,7 @@ namespace Lorrira.V4.App.Droid.Services.Calypso
 
         }
 
-        private static readonly byte[] SELECT_OK_SW = { (byte)0x90, (byte)0x00 }; // "OK" status word sent in response to SELECT command (90 00)
+        private static readonly byte[] SELECT_OK_SW = { 0x90, 0x00 }; // "OK" status word sent in response to SELECT command (90 00)
         /// <summary>
         /// Envia el comando a la tarjeta y devuelve la respuesta
         /// </summary>
