@@ -50,9 +50,9 @@ namespace Lorrira.Core.ViewModels.Sofipo
                 return _cmd.Create(() =>
                 {
                     var loaderCancel = _loader.Loading();
-                    // Finnish is called without awaiting it, so the loader is disposed right after
+                    // Finish is called without awaiting it, so the loader is disposed right after
                     // the call returns.
-                    _controllerService.Finnish();                    
+                    _controllerService.Finish();                    
                     loaderCancel.Dispose();
                 });
             }
@@ -66,7 +66,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
         {
             // Ends the flow and then stops the timer so the handler does not fire again.
             var loaderPrev = _loader.Loading();
-            _controllerService.Finnish();
+            _controllerService.Finish();
             loaderPrev.Dispose();
             timer.Stop();
         }
@@ -86,7 +86,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                     // The flow is ended only after the device has been asked to open the stored
                     // CardUri.
                     await _controllerService.OpenDeviceAsync(uri);
-                    _controllerService.Finnish();
+                    _controllerService.Finish();
                 });
             }
         }

@@ -164,7 +164,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                         // flag clears after it is disposed.
                         using (this._loader.Loading())
                         {
-                            _controller.Finnish();
+                            _controller.Finish();
                         }
                         NextStepBusy = false;
                     }

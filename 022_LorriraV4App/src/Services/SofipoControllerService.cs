@@ -244,7 +244,7 @@ namespace Lorrira.V4.App.Services
         }
 
         /// <summary>Ends the onboarding: the home screen replaces the whole stack.</summary>
-        public void Finnish() => GoToHomeAsync();
+        public void Finish() => GoToHomeAsync();
 
         public Task GoToHomeAsync() => _nav.Push<HomeSofipoViewModel>(PushType.NavigationRoot);
 

@@ -62,7 +62,7 @@ namespace Lorrira.Core.Models.Register.Contracts
         /// <summary>
         /// Ends the flow synchronously.
         /// </summary>
-        public void Finnish();
+        public void Finish();
         /// <summary>
         /// Returns to the Boom status view.
         /// </summary>
