@@ -56,13 +56,13 @@ namespace Lorrira.Core.ViewModels.Sofipo
                     if (await _sofipo.RequestLocationAccessAsync())
                     {
                         var loader = _loader.Loading();
-                        var r = await _sofipo.GetUserLocationAsync();
+                        var location = await _sofipo.GetUserLocationAsync();
                         // The loader is closed before any alert, so no alert appears underneath
                         // it.
                         loader.Dispose();
-                        if (r.LocationFound)
+                        if (location.LocationFound)
                         {
-                            if (r.IsValidLocation)
+                            if (location.IsValidLocation)
                             {
                                 // Returns without clearing _movingPage, so further taps are
                                 // ignored once navigation has started.

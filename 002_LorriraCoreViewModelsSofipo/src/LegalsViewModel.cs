@@ -146,14 +146,13 @@ namespace Lorrira.Core.ViewModels.Sofipo
                 ServiceLocator.Instance.Get<ILogService>().LogInfo("Comando para mostrar la siguiente vista",
                     nameof(NextStepCommand));
 
-                var x = new Tyc();
+                var tyc = new Tyc();
                 // Acceptance is tied to the registration through the value stored under
                 // "RegisterGuid".
-                x.Guid = _localStorage.GetConfig("RegisterGuid");
-                x.Legals = true;
-                var e = x;
+                tyc.Guid = _localStorage.GetConfig("RegisterGuid");
+                tyc.Legals = true;
                 // If acceptance fails, the user stays on this page and no message is shown.
-                if (await _sofipo.AcceptTermsAndConditionsAsync(e))
+                if (await _sofipo.AcceptTermsAndConditionsAsync(tyc))
                 {
                     await _controller.NextAsync(Convert.ToInt32(PageId));
                 }
