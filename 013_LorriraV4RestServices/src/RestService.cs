@@ -601,23 +601,22 @@ namespace Lorrira.V4.RestServices
                         });
                     }
                     var multiCont = new MultipartFormDataContent();
-                    foreach (var item in model.Keys)
+                    foreach (var key in model.Keys)
                     {
-                        var key = item;
                         // The "File" key holds base64 data and is sent as a file part named
                         // claim.jpg. An empty or whitespace "File" entry is dropped entirely.
                         // Invalid base64 throws FormatException, which the catch logs before
                         // returning the input model.
-                        if (key == "File" && !string.IsNullOrWhiteSpace(model[item]))
+                        if (key == "File" && !string.IsNullOrWhiteSpace(model[key]))
                         {
-                            var stream = new MemoryStream(Convert.FromBase64String(model[item]));
+                            var stream = new MemoryStream(Convert.FromBase64String(model[key]));
                             multiCont.Add(new StreamContent(stream), key, "claim.jpg");
                         }
                         else
                         if (key != "File")
                         {
                             // Null values are sent as empty string parts, not omitted.
-                            var modelItem = model[item] ?? "";
+                            var modelItem = model[key] ?? "";
 
                             multiCont.Add(new StringContent(modelItem), key);
                         }
