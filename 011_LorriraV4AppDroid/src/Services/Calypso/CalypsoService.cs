@@ -18,7 +18,7 @@ namespace Lorrira.V4.App.Droid.Services.Calypso
     {
         private static Android.App.Activity _context;
         private NfcAdapter _nfcAdapter;
-        private bool ban;
+        private bool _suppressBalanceDialog;
         public event EventHandler<decimal> OnBalanceRead;
         public event EventHandler<string> OnTextRead;
         public event EventHandler<EventArgs> OnNotSupportedTag;
@@ -46,7 +46,7 @@ namespace Lorrira.V4.App.Droid.Services.Calypso
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     var alert=new SaldoMetroDialog(_context, LocalizationService.Instance.Localize("AD_04_AD.152_Button"), LocalizationService.Instance.Localize("ZZ_99_ZZ.39_Text"), e);
-                    if (!this.ban)
+                    if (!this._suppressBalanceDialog)
                     {
                         alert.Show();
                     }
@@ -78,7 +78,7 @@ namespace Lorrira.V4.App.Droid.Services.Calypso
 
         public void ValidateFlag(bool bandera)
         {
-            this.ban = bandera;
+            this._suppressBalanceDialog = bandera;
         }
     }
 }
