@@ -35,9 +35,9 @@ namespace Lorrira.Core.ViewModels.Sofipo
             }
             else
             {
-                // App id 2 gets its own completed-registration picture. Every other id uses the
+                // The Att app gets its own completed-registration picture. Every other id uses the
                 // default picture.
-                if (_controller.GetAppId() == 2)
+                if (_controller.GetAppId() == (int)Core.Models.Sofipo.Enums.AppEnumType.Att)
                 {
                     Image = $"{AppImgRepo}/Walkthrough/WT_Att_Onboarding_Register_Completed_01";
                 }
