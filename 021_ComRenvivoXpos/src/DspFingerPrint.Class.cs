@@ -4,8 +4,9 @@ using Android.Runtime;
 namespace Com.Renvivo.Xpos {
 
 	// The pieces of the DspFingerPrint binding that no slice holds: the class boilerplate and the
-	// cb_*/id_* caches its methods (DspFingerPrint.cs, Pos_sdk2.9.3.cs, Pos_sdk2.9.3.2.cs) use, in
-	// the generated pattern of QPOSService.
+	// cb_*/id_* caches its methods (DspFingerPrint.OpenUsb-SetPosExistFlag.cs,
+	// DspFingerPrint.GetModuleAndSerial-OpenLog.cs, DspFingerPrint.SetPosMode-DspCardTradeMode.cs)
+	// use, in the generated pattern of QPOSService.
 	public partial class DspFingerPrint : global::Java.Lang.Object {
 
 		internal static IntPtr java_class_handle;

@@ -5,8 +5,9 @@ namespace Com.Renvivo.Xpos {
 
 	// The pieces of the QPOSService binding that no slice holds: the class boilerplate (class_ref,
 	// the threshold members and the wrapping constructor), onOperateMifareCardResult, whose
-	// connector is in QPOSService.12.cs, and the NFCBatchData property; written in the generated
-	// pattern from the Java names and signatures that the id_* fields of QPOSService.cs record.
+	// connector is in QPOSService.OnError-OnNeedPermissionDevice.cs, and the NFCBatchData property;
+	// written in the generated pattern from the Java names and signatures that the id_* fields of
+	// QPOSService.cs record.
 	public partial class QPOSService : global::Java.Lang.Object {
 
 		internal static IntPtr class_ref {

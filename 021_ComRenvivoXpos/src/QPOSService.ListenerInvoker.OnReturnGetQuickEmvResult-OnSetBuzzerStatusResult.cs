@@ -4,8 +4,10 @@ using Android.Runtime;
 namespace Com.Renvivo.Xpos {
 	public partial class QPOSService {
 		// The listener invoker's members for onReturnGetQuickEmvResult..onSetBuzzerStatusResult, which
-		// no slice holds (their cb_/id_ fields are in QPOSService.30.cs), in the generated pattern of
-		// QPOSService.31.cs and .32.cs, from the Java names and signatures of IQPOSServiceListener.
+		// no slice holds (their cb_/id_ fields are in QPOSService.MifareCardErrorCode-ListenerInvoker.cs),
+		// in the generated pattern of QPOSService.ListenerInvoker.GetMifareCardVersion-OnError.cs and
+		// QPOSService.ListenerInvoker.OnFinishMifareCardResult-OnQposDoSetRsaPublicKey.cs, from the Java
+		// names and signatures of IQPOSServiceListener.
 		internal partial class IQPOSServiceListenerInvoker {
 
 			public unsafe void OnReturnGetQuickEmvResult (bool p0)

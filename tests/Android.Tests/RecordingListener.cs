@@ -1,4 +1,4 @@
-// Generated from the Java listener's members (QPOSService.40.cs): a listener that records each
+// Generated from the Java listener's members (QPOSService.Listener.cs): a listener that records each
 // callback with its arguments, and runs the test's reaction to it, if any.
 using System;
 using System.Collections.Generic;
