@@ -143,11 +143,7 @@ namespace Lorrira.V4.App.Droid.Services.Calypso
             // Each header is already a complete APDU, so it is sent as given with nothing
             // appended.
             NFCResponse response = new NFCResponse();
-            string cadenaOpcion1 = "A000000291A000000191"; //Dominio de aplicación
-            string cadenaOpcion2 = "";
-            string command = header;
-            var lc = cadenaOpcion1.Length / 2 + cadenaOpcion2.Length / 2;
-            var commandArray = HexStringToByteArray(command);
+            var commandArray = HexStringToByteArray(header);
             response.Result = isoDep.Transceive(commandArray);
             response.HexResult = ByteArrayToHexString(response.Result);
 
