@@ -79,11 +79,11 @@ namespace Lorrira.Core.Models.Linking
                 // Header values come from the first row only; the cast throws if Id is DBNull or
                 // not a Guid.
                 retVal.Id = (Guid)dt.Rows[0]["Id"];
-                // DBNull is read as no value; otherwise unboxing to int? accepts only int or null,
-                // so a long value throws.
-                var linkModuleId = dt.Rows[0]["IdModule"] == DBNull.Value ? null : (int?)dt.Rows[0]["IdModule"];
+                // Field<int?> reads DBNull as no value; otherwise it unboxes, which accepts only an
+                // int, so a long value throws.
+                var linkModuleId = dt.Rows[0].Field<int?>("IdModule");
                 var linkModuleName = dt.Rows[0]["Module"]?.ToString();
-                var linkIdAction = dt.Rows[0]["IdAction"] == DBNull.Value ? null : (int?)dt.Rows[0]["IdAction"];
+                var linkIdAction = dt.Rows[0].Field<int?>("IdAction");
                 var linkNameAction = dt.Rows[0]["Action"]?.ToString();
                 // TModel is the default, so a link without a known action still gets an empty
                 // model.
