@@ -44,7 +44,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
         public ICommand AuthorizeCommand => _cmd.Create(
              async () =>
             {
-                AuthorizeBusy = false;
+                AuthorizeBusy = true;
 
                 ServiceLocator.Instance.Get<ILogService>().LogInfo("Comando para la autorización",
                     nameof(AuthorizeCommand));
@@ -86,7 +86,7 @@ namespace Lorrira.Core.ViewModels.Sofipo
                     _movingPage = false;
                 }
 
-                AuthorizeBusy = true;
+                AuthorizeBusy = false;
                 return;
             },
             () => !AuthorizeBusy);

@@ -160,7 +160,8 @@ namespace Lorrira.Core.ViewModels.Sofipo
                     NextStepBusy = true;
 
                     global::System.IDisposable loaderI = _loader.Loading();
-
+                    try
+                    {
                     ServiceLocator.Instance.Get<ILogService>().LogInfo("Comando para la siguiente página", nameof(NextStep));
 
                     CreateAccountResponse response = await _sofipo.ValidateVirtualCardAsync();
@@ -184,9 +185,15 @@ namespace Lorrira.Core.ViewModels.Sofipo
                         await _popup.Alert(_localeService.GetCopy("BP_00_BP.186_Text"), _localeService.GetCopy("AD_02_AD.26_Error"),
                             _localeService.GetCopy("AD_09.1_AD.10_Button"));
                     }
+                    }
+                    finally
+                    {
+                    // Reset on both outcomes, and when a call throws, so the button works again
+                    // after a failure; a tap ignored above leaves the running one busy.
+                    NextStepBusy = false;
+                    loaderI.Dispose();
+                    }
                 }
-                // Reset on both outcomes, so the button works again after a failure.
-                NextStepBusy = false;
                 return;
             },
             () => !NextStepBusy);

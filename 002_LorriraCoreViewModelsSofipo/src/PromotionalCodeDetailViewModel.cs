@@ -116,6 +116,8 @@ namespace Lorrira.Core.ViewModels.Sofipo
                         var loaderNexStep = _loader.Loading();
 
                         NextStepBusy = true;
+                        try
+                        {
 
                         // Registramos el Log
                         ServiceLocator.Instance.Get<ILogService>().LogInfo("Comando para ir a la vista siguiente", "NextStepCommand");
@@ -138,11 +140,15 @@ namespace Lorrira.Core.ViewModels.Sofipo
                             // Enviamos un mensaje de alerta al usuario en caso de que haya un error
                             await _popup.Alert(_localeService.GetCopy("BP_00_BP.186_Text"), _localeService.GetCopy("AD_02_AD.26_Error"), _localeService.GetCopy("AD_09.1_AD.10_Button"));
                         }
-                        // Reached on both branches, so the command can run again after a success
-                        // or a failure.
+                        }
+                        finally
+                        {
+                        // Reached on both branches, and when a call throws, so the command can run
+                        // again after a success or a failure.
                         NextStepBusy = false;
                         // This is the second disposal of the same loader on each branch.
                         loaderNexStep.Dispose();
+                        }
                     }
                 }, () => !NextStepBusy);
             }

@@ -120,6 +120,8 @@ namespace Lorrira.Core.ViewModels.Sofipo
                         var loaderNexStep = _loader.Loading();
 
                         NextStepBusy = true;
+                        try
+                        {
                         // Registramos el Log
                         ServiceLocator.Instance.Get<ILogService>().LogInfo("Comando para ir a la vista siguiente", "NextStepCommand");
 
@@ -138,10 +140,14 @@ namespace Lorrira.Core.ViewModels.Sofipo
                             // Enviamos un mensaje de alerta al usuario en caso de que haya un error
                             await _popup.Alert(_localeService.GetCopy("BP_00_BP.186_Text"), _localeService.GetCopy("AD_02_AD.26_Error"), _localeService.GetCopy("AD_09.1_AD.10_Button"));
                         }
-                        // Runs after either branch, so the command is released whether the card
-                        // check passed or failed.
+                        }
+                        finally
+                        {
+                        // Runs after either branch, and when a call throws, so the command is
+                        // released whether the card check passed or failed.
                         NextStepBusy = false;
                         loaderNexStep.Dispose();
+                        }
                     }
                 }, () => !NextStepBusy);
             }

@@ -89,6 +89,7 @@ namespace App.Tests
             geo.AuthorizeCommand.Execute(null);
             await Until(() => Headless.Alerts.Count > alerts, "outside alert");
             Assert.Equal("El servicio solo está disponible dentro de México.", LastAlert());
+            await Until(() => geo.AuthorizeCommand.CanExecute(null), "authorize enabled again after the alert");
             Phone.Location = new GeolocationPoint { Latitude = 19.43, Longitude = -99.13 };
             geo.AuthorizeCommand.Execute(null);
             await Until(() => Screen<CellphoneViewModel>() != null, "cellphone");
@@ -141,6 +142,9 @@ namespace App.Tests
             Assert.True(id.EnableUI);
             Assert.Equal("Passport", Storage.GetConfig("SelectDocumentation"));
             id.NextStep.Execute(null);
+            // a second tap while the card is validated is ignored and leaves the first one busy
+            id.NextStep.Execute(null);
+            Assert.True(id.NextStepBusy);
             await Until(() => Screen<CardWalkthroughViewModel>() != null, "walkthrough");
         }
 
