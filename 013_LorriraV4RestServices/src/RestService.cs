@@ -104,7 +104,7 @@ namespace Lorrira.V4.RestServices
                             // Headers go on DefaultRequestHeaders. Add throws for content headers
                             // such as Content-Type, and the outer catch then swallows it.
                             client.DefaultRequestHeaders.Add(e.Name, e.Value);
-                            GuardaLog(TypeLog.Debug, e.Name + ":" + e.Value);
+                            GuardaLog(TypeLog.Debug, e.Name + ":" + (e.Name == "Authorization" ? string.Empty : e.Value));
                         });
                     }
                     var request = JsonConvert.SerializeObject(modelRequest);
@@ -284,7 +284,7 @@ namespace Lorrira.V4.RestServices
                         headers.ForEach(e =>
                         {
                             client.DefaultRequestHeaders.Add(e.Name, e.Value);
-                            GuardaLog(TypeLog.Debug, e.Name + ":" + e.Value);
+                            GuardaLog(TypeLog.Debug, e.Name + ":" + (e.Name == "Authorization" ? string.Empty : e.Value));
                         });
                     }
 
@@ -353,7 +353,8 @@ namespace Lorrira.V4.RestServices
 
         /// <summary>
         /// Sends with no retry: the policies built below are not used by the calls. Errors are
-        /// logged. The null-filling pass then runs on whatever modelResponse holds.
+        /// logged, and an empty or "null" body keeps the caller's model. The null-filling pass then
+        /// runs on whatever modelResponse holds.
         /// </summary>
         public async Task<T> ExcuteGreenDot<T, U>(U modelRequest, T modelResponse, string UriBase, string controller, TypeVerb verb, List<HeaderValue> headers, bool retry = true)
 
@@ -372,7 +373,7 @@ namespace Lorrira.V4.RestServices
                         headers.ForEach(e =>
                         {
                             client.DefaultRequestHeaders.Add(e.Name, e.Value);
-                            GuardaLog(TypeLog.Debug, e.Name + ":" + e.Value);
+                            GuardaLog(TypeLog.Debug, e.Name + ":" + (e.Name == "Authorization" ? string.Empty : e.Value));
                         });
                     }
                     var request = JsonConvert.SerializeObject(modelRequest);
@@ -398,7 +399,7 @@ namespace Lorrira.V4.RestServices
                             postTaskresult = await client.PostAsync(controller, content);
                             var raw = await postTaskresult.Content.ReadAsStringAsync();
                             GuardaLog(TypeLog.Debug, "response:" + ValidateJsonResponse(raw, request, UriBase));
-                            modelResponse = JsonConvert.DeserializeObject<T>(raw);
+                            modelResponse = JsonConvert.DeserializeObject<T>(raw) ?? modelResponse;
                             PosResponseAction?.Invoke(postTaskresult);
                         }
                         catch (Exception ex)
@@ -418,7 +419,7 @@ namespace Lorrira.V4.RestServices
                             // This logs the caller's model as it was before parsing, not the raw
                             // body.
                             GuardaLog(TypeLog.Debug, string.Format("response:{0}", modelResponse));
-                            modelResponse = JsonConvert.DeserializeObject<T>(raw);
+                            modelResponse = JsonConvert.DeserializeObject<T>(raw) ?? modelResponse;
                             PosResponseAction?.Invoke(postTaskresult);
                         }
                         catch (Exception ex)
@@ -481,7 +482,7 @@ namespace Lorrira.V4.RestServices
                         headers.ForEach(e =>
                         {
                             client.DefaultRequestHeaders.Add(e.Name, e.Value);
-                            GuardaLog(TypeLog.Debug, e.Name + ":" + e.Value);
+                            GuardaLog(TypeLog.Debug, e.Name + ":" + (e.Name == "Authorization" ? string.Empty : e.Value));
                         });
                     }
 
@@ -533,10 +534,11 @@ namespace Lorrira.V4.RestServices
         {
             GuardaLog(TypeLog.Informacion, string.Format("Se realiza petición con SendFormEncoded a UriBase: {0} Controller: {1} Verb: {2}", UriBase, controller, verb));
 
-            // Every form value is logged in full, including any credentials in the dictionary.
+            // Values of password and secret fields are logged blank, as ValidateJson does for JSON.
             foreach (var item in model)
             {
-                GuardaLog(TypeLog.Debug, "    - Parameter:" + item.Key + " Value:" + item.Value);
+                bool secret = item.Key.ToLower().Contains("password") || item.Key.ToLower().Contains("secret");
+                GuardaLog(TypeLog.Debug, "    - Parameter:" + item.Key + " Value:" + (secret ? string.Empty : item.Value));
             }
             try
             {
@@ -552,7 +554,7 @@ namespace Lorrira.V4.RestServices
                         GuardaLog(TypeLog.Debug, string.Format("Headers:{0}", responseModel));
                         headers.ForEach(e =>
                         {
-                            GuardaLog(TypeLog.Debug, e.Name + ":" + e.Value);
+                            GuardaLog(TypeLog.Debug, e.Name + ":" + (e.Name == "Authorization" ? string.Empty : e.Value));
                             client.DefaultRequestHeaders.Add(e.Name, e.Value);
                         });
                     }
@@ -596,7 +598,7 @@ namespace Lorrira.V4.RestServices
                         GuardaLog(TypeLog.Debug, string.Format("Headers:{0}", responseModel));
                         headers.ForEach(e =>
                         {
-                            GuardaLog(TypeLog.Debug, e.Name + ":" + e.Value);
+                            GuardaLog(TypeLog.Debug, e.Name + ":" + (e.Name == "Authorization" ? string.Empty : e.Value));
                             client.DefaultRequestHeaders.Add(e.Name, e.Value);
                         });
                     }
@@ -812,7 +814,7 @@ namespace Lorrira.V4.RestServices
                         headers.ForEach(e =>
                         {
                             client.DefaultRequestHeaders.Add(e.Name, e.Value);
-                            GuardaLog(TypeLog.Debug, e.Name + ":" + e.Value);
+                            GuardaLog(TypeLog.Debug, e.Name + ":" + (e.Name == "Authorization" ? string.Empty : e.Value));
                         });
                     }
 

@@ -11,6 +11,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading.Tasks;
 using Lorrira.Core.Models.Entities.Apis;
+using Lorrira.Core.Models.Log.Contracts;
 using Lorrira.V4.RestServices;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
@@ -27,13 +28,29 @@ namespace Utilities.Tests
 
         private static List<HeaderValue> Bearer(string token) => new List<HeaderValue> { HeaderValue.BearerAuthorization(token) };
 
+        /// <summary>Keeps every line the service logs.</summary>
+        private class LogLines : List<string>, ILoggerLorrira<RestService>
+        {
+            public void LogVerbose(string verbose, bool Encrypt = false) => Add(verbose);
+            public void LogDebug(string debugData, bool Encrypt = false) => Add(debugData);
+            public void LogInformation(string information, bool Encrypt = false) => Add(information);
+            public void LogWarning(string warning, bool Encrypt = false) => Add(warning);
+            public void LogError(Exception ex, bool Encrypt = false) => Add(ex?.ToString());
+            public void LogError(string ex, bool Encrypt = false) => Add(ex);
+            public void LogFatal(string trackData, bool Encrypt = false) => Add(trackData);
+            public string EncryptInfo(string info) => info;
+            public string LogInformationTest(string information) => information;
+        }
+
         [Fact]
         public async Task Execute2PostsJsonWithHeadersAndReadsTheAnswer()
         {
             using var server = new LoopbackServer(_ => (200, "{\"ResponseType\":200,\"Success\":true,\"Result\":\"ok\"}"));
             var headers = new List<HeaderValue> { HeaderValue.BearerAuthorization("tok"), HeaderValue.ApiKey("key") };
 
-            var r = await new RestService().Execute2(new { Name = "Ana" }, new ResponseBase(), server.BaseUri, "api/echo", TypeVerb.POST, headers);
+            var log = new LogLines();
+
+            var r = await new RestService(logger: log).Execute2(new { Name = "Ana" }, new ResponseBase(), server.BaseUri, "api/echo", TypeVerb.POST, headers);
 
             Assert.True(r.Success);
             Assert.Equal("ok", r.Result);
@@ -41,6 +58,8 @@ namespace Utilities.Tests
             Assert.Equal(("POST", "/api/echo", "{\"Name\":\"Ana\"}"), (hit.Method, hit.Path, hit.Body));
             Assert.Equal("Bearer tok", hit.Headers["Authorization"]);
             Assert.Equal("key", hit.Headers["ApiKey"]);
+            Assert.Contains("Authorization:", log);
+            Assert.DoesNotContain(log, line => line.Contains("tok"));
         }
 
         [Fact]
@@ -90,13 +109,26 @@ namespace Utilities.Tests
         public async Task SendFormEncodedPostsTheFields()
         {
             using var server = new LoopbackServer(_ => (200, "{\"Value\":\"done\"}"));
-            var form = new Dictionary<string, string> { { "user", "ana" }, { "note", "a b" } };
+            var form = new Dictionary<string, string> { { "user", "ana" }, { "note", "a b" }, { "password", "Clave9" }, { "client_secret", "s3" } };
+            var log = new LogLines();
 
-            var r = await new RestService().SendFormEncoded(form, new Echo(), server.BaseUri, "token", TypeVerb.POST, Bearer("t"));
+            var r = await new RestService(logger: log).SendFormEncoded(form, new Echo(), server.BaseUri, "token", TypeVerb.POST, Bearer("t"));
 
             Assert.Equal("done", r.Value);
             var hit = Assert.Single(server.Hits);
-            Assert.Equal(("application/x-www-form-urlencoded", "user=ana&note=a+b"), (hit.ContentType, hit.Body));
+            Assert.Equal(("application/x-www-form-urlencoded", "user=ana&note=a+b&password=Clave9&client_secret=s3"), (hit.ContentType, hit.Body));
+            Assert.Contains("    - Parameter:user Value:ana", log);
+            Assert.DoesNotContain(log, line => line.Contains("Clave9") || line.Contains("s3"));
+        }
+
+        [Fact]
+        public async Task ExcuteGreenDotKeepsTheCallersModelWhenTheBodyIsEmpty()
+        {
+            using var server = new LoopbackServer(_ => (200, ""));
+
+            var r = await new RestService().ExcuteGreenDot(new { Id = 1 }, new Echo { Value = "sent" }, server.BaseUri, "api/barcode", TypeVerb.POST, null);
+
+            Assert.Equal("sent", r.Value);
         }
 
         [Fact]
