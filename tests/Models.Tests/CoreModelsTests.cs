@@ -2,12 +2,17 @@ using System.Data;
 using System.Globalization;
 using Lorrira.Core.Models.AccountsAndCards.Cards;
 using Lorrira.Core.Models.Home;
+using Lorrira.Core.Models.In;
+using Lorrira.Core.Models.In.GreenDot;
 using Lorrira.Core.Models.Linking;
 using Lorrira.Core.Models.Loans;
 using Lorrira.Core.Models.Loans.MYO;
 using Lorrira.Core.Models.Login;
 using Lorrira.Core.Models.Remittances.Galileo;
 using Lorrira.Core.Models.Remittances.Galileo.AccountEnrollment;
+using Lorrira.Core.Models.Remittances.Galileo.Card;
+using Lorrira.Core.Models.Remittances.Galileo.Events;
+using Lorrira.Core.Models.Remittances.Galileo.Transactions;
 using Lorrira.Core.Models.Sofipo.Attributes;
 using Lorrira.Core.Models.Sofipo.Enums;
 using Lorrira.Core.Models.Transfer.Contracts;
@@ -56,6 +61,22 @@ public class CoreModelsTests
         var created = JsonConvert.DeserializeObject<ResponseCreateAccountGalielo>(reply).ResponseDataAccounts.Single();
         var completed = JsonConvert.DeserializeObject<ResponseCompleteEnrollment>(reply).ResponseDataAccounts.Single();
         Assert.Equal((7, "4111", 7, "4111"), (created.CardId, created.CardNumber, completed.CardId, completed.CardNumber));
+    }
+
+    [Fact]
+    public void PartnerMessagesKeepTheirTextsAndWireNames()
+    {
+        var activated = JsonConvert.DeserializeObject<ResponseActivateCard>("{\"response_data\":{\"card_number_last_four\":\"0123\"}}");
+        Assert.Equal("0123", activated.ResponseData.CardNumberLastFour);
+        // Galileo's events send the moment of the transaction with its date and offset
+        const string at = "{\"timestamp\":\"2024-03-05 17:00:00 -06:00\"}";
+        Assert.Equal("2024-03-05 17:00:00 -06:00", JsonConvert.DeserializeObject<RequestSettlement>(at).TimeStamp);
+        Assert.Equal("2024-03-05 17:00:00 -06:00", JsonConvert.DeserializeObject<RequestAuthorization>(at).TimeStamp);
+        Assert.Equal("17:00:00 -06:00", JsonConvert.DeserializeObject<RequestAccountEvent>("{\"timestamp\":\"17:00:00 -06:00\"}").timestamp);
+        Assert.Contains("\"expirationDateTime\":", JsonConvert.SerializeObject(new RequestExpireHold { HoldId = 5 }));
+        Assert.Contains("\"recipient_address\":\"Calle 5\"", JsonConvert.SerializeObject(new SenderCustomerRefGDRequest { RecipientAddress = "Calle 5" }));
+        var steps = JsonConvert.DeserializeObject<RetailerDetailsResponse>("{\"RetailerSteps\":[{\"Index\":1,\"Description\":\"Paga en caja\"}],\"RetailerDescriptions\":[{\"Description\":\"Abierto 24 h\"}]}");
+        Assert.Equal(("Paga en caja", "Abierto 24 h"), (steps.RetailerSteps[0].Description, steps.RetailerDescriptions[0].Description));
     }
 
     [Fact]

@@ -12,6 +12,7 @@ namespace Lorrira.Core.Models.In
         public int IdRetailer { get; set; }
         public int Index { get; set; }
         public string AutomationId { get; set; }
+        public string Description { get; set; }
         #endregion
     }
 }

@@ -37,11 +37,7 @@ namespace Lorrira.Core.Models.In.GreenDot
         public string RecipientEmail { get; set; }
         [Newtonsoft.Json.JsonProperty("recipient_phone")]
         public string RecipientPhone { get; set; }
-        /// <summary>
-        /// This name is not snake_case like the others, so the service receives it exactly as
-        /// written.
-        /// </summary>
-        [Newtonsoft.Json.JsonProperty("RecipientAddress")]
+        [Newtonsoft.Json.JsonProperty("recipient_address")]
         public string RecipientAddress { get; set; }
         [Newtonsoft.Json.JsonProperty("notification_channel_type")]
         public string NotificationChannelType { get; set; }

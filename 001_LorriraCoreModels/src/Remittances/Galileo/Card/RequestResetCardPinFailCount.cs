@@ -20,6 +20,6 @@ namespace Lorrira.Core.Models.Remittances.Galileo.Card
         /// Any 4 out of 6 corresponding to middle digits of the PAN (e.g. 532*** ***0545)
         /// </summary>
         [JsonProperty("cardNumberLastFour")]
-        public int? CardNumberLastFour { get; set; } = null;
+        public string CardNumberLastFour { get; set; } = null;
     }
 }

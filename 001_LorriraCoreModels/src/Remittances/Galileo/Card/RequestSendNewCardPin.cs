@@ -21,6 +21,6 @@ namespace Lorrira.Core.Models.Remittances.Galileo.Card
         /// </summary>
         [Required]
         [JsonProperty("cardNumberLastFour")]
-        public int? CardNumberLastFour { get; set; } = null;
+        public string CardNumberLastFour { get; set; } = null;
     }
 }

@@ -24,6 +24,6 @@ namespace Lorrira.Core.Models.Remittances.Galileo.Card
         /// UPC pass through
         /// </summary>
         [JsonProperty("card_number_last_four")]
-        public int CardNumberLastFour { get; set; }
+        public string CardNumberLastFour { get; set; }
     }
 }

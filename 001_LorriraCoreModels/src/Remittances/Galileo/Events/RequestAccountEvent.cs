@@ -140,7 +140,7 @@ namespace Lorrira.Core.Models.Remittances.Galileo.Events
         /// -
         /// </summary>
         [DataMember(Name = "timestamp")]
-        public TimeSpan? timestamp { get; set; }
+        public string timestamp { get; set; }
 
         /// <summary>
         /// Description: An API defined unique numeric identifier.

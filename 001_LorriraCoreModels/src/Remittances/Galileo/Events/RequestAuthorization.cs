@@ -179,7 +179,7 @@ namespace Lorrira.Core.Models.Remittances.Galileo.Events
         /// -
         /// </summary>
         [DataMember(Name = "timestamp")]
-        public TimeSpan? TimeStamp { get; set; }
+        public string TimeStamp { get; set; }
 
         /// <summary>
         /// Description: An API defined unique numeric identifier.

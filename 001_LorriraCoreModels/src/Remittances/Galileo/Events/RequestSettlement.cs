@@ -189,7 +189,7 @@ namespace Lorrira.Core.Models.Remittances.Galileo.Events
         /// -
         /// </summary>
         [DataMember(Name = "timestamp")]
-        public TimeSpan? TimeStamp { get; set; }
+        public string TimeStamp { get; set; }
 
         /// <summary>
         /// Description: API defined unique numeric identifier for a transaction.

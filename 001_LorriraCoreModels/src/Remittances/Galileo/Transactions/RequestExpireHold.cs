@@ -11,7 +11,7 @@ namespace Lorrira.Core.Models.Remittances.Galileo.Transactions
         [JsonProperty("holdId")]
         public int HoldId { get; set; }
         // Required	The hold expiration date in ISO 8601 format yyyy-MM-dd
-        [JsonProperty("ExpirationDateTime")]
+        [JsonProperty("expirationDateTime")]
         public DateTime expirationDateTime { get; set; }
     }
 }

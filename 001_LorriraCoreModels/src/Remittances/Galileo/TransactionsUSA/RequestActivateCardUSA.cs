@@ -19,12 +19,9 @@ namespace Lorrira.Core.Models.Remittances.Galileo.TransactionsUSA
         [JsonProperty("cardExpiryDate")]
         public string CardExpiryDate { get; set; }
 
-        /// <summary>
-        /// Stored as int, so leading zeros are lost: digits "0123" become 123.
-        /// </summary>
         [Required]
         [JsonRequired]
         [JsonProperty("cardNumberLastFour")]
-        public int CardNumberLastFour { get; set; }
+        public string CardNumberLastFour { get; set; }
     }
 }
