@@ -153,6 +153,14 @@ namespace DataAccess.Tests
                 Assert.Equal(3L, Convert.ToInt64(result.Value.Tables[1].Rows[0]["Total"]));
                 Assert.Equal(135.40m, result.Value.Tables[1].Rows[0]["Amount"]);
             }
+            Assert.Equal("Cafe \"Oro\"", db.BindingDatos<Item>(set.Value)[2].Name);
+            // a name that does not convert to its property's type is an error, not an empty result
+            Assert.Throws<FormatException>(() => db.BindingDatos<NumberedItem>(set.Value));
+        }
+
+        public class NumberedItem
+        {
+            public int Name { get; set; }
         }
 
         [Theory]

@@ -368,7 +368,9 @@ namespace Lorrira.DataAccess.Interface
                     list.Add(item);
                 }
             }
-            catch
+            // A DataSet without a table binds to no rows. A value that fails to convert throws to
+            // the caller instead of passing for an empty result.
+            catch (IndexOutOfRangeException)
             {
                 list = new List<X>();
             }

@@ -618,7 +618,9 @@ namespace Lorrira.DataAccess.Interface
                     rsp.Add((X)model);
                 }
             }
-            catch
+            // A DataSet without a table binds to no rows. A value that fails to convert throws to
+            // the caller instead of passing for an empty result.
+            catch (IndexOutOfRangeException)
             {
                 rsp = new List<X>();
             }
