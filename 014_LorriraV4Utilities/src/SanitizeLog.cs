@@ -49,7 +49,7 @@ namespace Lorrira.V4.Utilities
             }
             catch (Exception ex)
             {
-                Console.WriteLine("Error al sanitizar objecto", ex.ToString());
+                Console.WriteLine("Error al sanitizar objecto: {0}", ex.ToString());
             }
             return obj;
         }

@@ -66,6 +66,14 @@ namespace Utilities.Tests
             SanitizeLog.SanitizeLogObject(c, new[] { "Card" });
 
             Assert.Equal((7, "", "Ana"), (c.CardId, c.CardNumber, c.Name));
+
+            // a property that can't be set is reported with the error's text
+            var console = new StringWriter();
+            var output = Console.Out;
+            Console.SetOut(console);
+            try { SanitizeLog.SanitizeLogObject(new { Name = "Ana" }, new[] { "Name" }); }
+            finally { Console.SetOut(output); }
+            Assert.Contains("System.ArgumentException", console.ToString());
         }
 
         public class Point
