@@ -72,6 +72,13 @@ namespace Droid.Tests
 
             Assert.Equal(EnumEstatusDevice.PleaseTryAgain, card.EstatusDevice.Estatus);
             Assert.DoesNotContain(Phone.Reader.Calls.Skip(before), c => c.Name == "finalConfirm");
+
+            // a contact read takes its tracks from the same batch TLV
+            var tried = card.EstatusDevice;
+            MPOSOperations.Instance.Listener.CardInfo = new CardDataModel { TypeOfReading = EnumTypeOfReading.Contact };
+            Assert.NotSame(tried, card.EstatusDevice);
+            Assert.Equal(EnumEstatusDevice.PleaseTryAgain, card.EstatusDevice.Estatus);
+            Assert.DoesNotContain(Phone.Reader.Calls.Skip(before), c => c.Name == "finalConfirm");
         }
 
         [Fact]

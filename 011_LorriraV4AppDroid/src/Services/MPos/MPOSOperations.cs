@@ -86,17 +86,29 @@ namespace Lorrira.V4.App.Droid.Services.MPos
                     else
                     {
                         CardInfo = Listener.CardInfo;
+                        try
+                        {
                         if (CardInfo.TypeOfReading == EnumTypeOfReading.Contact)
                         {
                             // Contact reads take encrypted track 2 (tag C2) and its KSN (tag C0)
                             // from the batch TLV held by the service, not from the listener's card
-                            // data.
+                            // data. A missing tag reports PleaseTryAgain instead of confirming, as
+                            // for a chip read below.
                             var listModels = BerTLV.ParseTlv(pos.NFCBatchData.Get("tlv").ToString());
 
                             CardInfo.encTrack2 = listModels.FirstOrDefault(x => x.HexTag == "C2").HexValue;
                             CardInfo.trackKsn = listModels.FirstOrDefault(x => x.HexTag == "C0").HexValue;
                         }
                         pos.FinalConfirm(true);
+                        }
+                        catch
+                        {
+                            EstatusDevice = new DeviceEstatusModel
+                            {
+                                Estatus = EnumEstatusDevice.PleaseTryAgain,
+                                Message = "Error al leer la tarjeta, intentelo de nuevo"
+                            };
+                        }
                     }
                     break;
 
