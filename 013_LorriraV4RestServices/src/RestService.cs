@@ -315,7 +315,7 @@ namespace Lorrira.V4.RestServices
                         {
                             // A deserialization error is logged and leaves the previous
                             // modelResponse in place.
-                            modelResponse = JsonConvert.DeserializeObject<T>(raw, settings);
+                            modelResponse = JsonConvert.DeserializeObject<T>(raw, settings) ?? modelResponse;
                         }
                         catch (Exception ex)
                         {
@@ -332,7 +332,7 @@ namespace Lorrira.V4.RestServices
                         GuardaLog(TypeLog.Debug, "response:" + ValidateJsonResponse(raw, request, UriBase));
                         try
                         {
-                            modelResponse = JsonConvert.DeserializeObject<T>(raw, settings);
+                            modelResponse = JsonConvert.DeserializeObject<T>(raw, settings) ?? modelResponse;
                         }
                         catch (Exception ex)
                         {
@@ -508,13 +508,13 @@ namespace Lorrira.V4.RestServices
                         // The raw response is logged without the Resultado truncation that the
                         // other methods apply.
                         GuardaLog(TypeLog.Debug, "response:" + raw);
-                        modelResponse = JsonConvert.DeserializeObject<T>(raw, settings);
+                        modelResponse = JsonConvert.DeserializeObject<T>(raw, settings) ?? modelResponse;
                     }
                     if (verb == TypeVerb.GET)
                     {
                         var raw = await (await wrappedPolicies.ExecuteAsync(async ctx => await client.GetAsync(controller), CancellationToken.None)).Content.ReadAsStringAsync();
                         GuardaLog(TypeLog.Debug, "response:" + raw);
-                        modelResponse = JsonConvert.DeserializeObject<T>(raw, settings);
+                        modelResponse = JsonConvert.DeserializeObject<T>(raw, settings) ?? modelResponse;
                     }
                 }
             }
@@ -566,7 +566,7 @@ namespace Lorrira.V4.RestServices
                     {
                         var result = await client.PostAsync(controller, content);
                         var raw = await result.Content.ReadAsStringAsync();
-                        responseModel = JsonConvert.DeserializeObject<T>(raw);
+                        responseModel = JsonConvert.DeserializeObject<T>(raw) ?? responseModel;
                         GuardaLog(TypeLog.Debug, string.Format("response:{0}", responseModel));
                     }
                 }
@@ -625,7 +625,7 @@ namespace Lorrira.V4.RestServices
                     }
                     client.BaseAddress = new Uri(UriBase);
                     var jsonResult = await (await client.PostAsync(controller, multiCont)).Content.ReadAsStringAsync();
-                    responseModel = JsonConvert.DeserializeObject<T>(jsonResult);
+                    responseModel = JsonConvert.DeserializeObject<T>(jsonResult) ?? responseModel;
                     GuardaLog(TypeLog.Debug, string.Format("response:{0}", responseModel));
                 }
             }

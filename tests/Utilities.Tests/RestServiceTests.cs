@@ -122,13 +122,17 @@ namespace Utilities.Tests
         }
 
         [Fact]
-        public async Task ExcuteGreenDotKeepsTheCallersModelWhenTheBodyIsEmpty()
+        public async Task AnEmptyBodyKeepsTheCallersModel()
         {
-            using var server = new LoopbackServer(_ => (200, ""));
+            using var server = new LoopbackServer(_ => (401, ""));
+            var service = new RestService();
+            var form = new Dictionary<string, string> { { "user", "ana" } };
 
-            var r = await new RestService().ExcuteGreenDot(new { Id = 1 }, new Echo { Value = "sent" }, server.BaseUri, "api/barcode", TypeVerb.POST, null);
-
-            Assert.Equal("sent", r.Value);
+            Assert.Equal("sent", (await service.ExcuteGreenDot(new { Id = 1 }, new Echo { Value = "sent" }, server.BaseUri, "api/barcode", TypeVerb.POST, null)).Value);
+            Assert.Equal("sent", (await service.Execute3(new { Id = 1 }, new Echo { Value = "sent" }, server.BaseUri, "api/balance", TypeVerb.GET, null)).Value);
+            Assert.Equal("sent", (await service.ExecuteLorriraApi(new { Id = 1 }, new Echo { Value = "sent" }, server.BaseUri, "api/op", TypeVerb.POST, null)).Value);
+            Assert.Equal("sent", (await service.SendFormEncoded(form, new Echo { Value = "sent" }, server.BaseUri, "token", TypeVerb.POST, null)).Value);
+            Assert.Equal("sent", (await service.SendFormData(form, new Echo { Value = "sent" }, server.BaseUri, "claims", TypeVerb.POST, null)).Value);
         }
 
         [Fact]
