@@ -91,14 +91,14 @@ namespace Lorrira.Logger
             /// <returns></returns>
             public Task RegistraBitacora(BitacoraModel evento)
             {
-                // Entries are written one at a time, and a failing entry is reported without
-                // stopping the rest. LogEvent contains no await, so each call runs to completion
-                // before the next item starts.
+                // Entries are written one at a time, and an error that leaves LogEvent is reported
+                // without stopping the rest; LogEvent itself drops the database's errors. LogEvent
+                // contains no await, so each call has run to completion when its task is read.
                 evento.RegistrosLogBd.ForEach(item =>
                 {
                     try
                     {
-                        new LogBd().LogEvent(item, string.Empty, _manager, PID, envoirementl, envoirementLog);
+                        new LogBd().LogEvent(item, string.Empty, _manager, PID, envoirementl, envoirementLog).GetAwaiter().GetResult();
                     }
                     catch (Exception e)
                     {

@@ -89,9 +89,15 @@ namespace Logger.Tests
             string app = "App" + Guid.NewGuid().ToString("N").Substring(0, 8);
             var entry = Entry(app, $"cobro {Card} y {Visa}", false);
             entry.registroApiLog.Response = null;
+            // an entry without text can't be stored, and is reported without stopping the next
+            var untold = Entry(app, null, false);
+            var data = new Log.BitacoraData(EnvoirementLog.DEV, Envoirement.Dev);
+            var errors = new List<Exception>();
+            data.OnException += (sender, e) => errors.Add(e);
 
-            await new Log.BitacoraData(EnvoirementLog.DEV, Envoirement.Dev).RegistraBitacora(new BitacoraModel { RegistrosLogBd = { entry } });
+            await data.RegistraBitacora(new BitacoraModel { RegistrosLogBd = { untold, entry } });
 
+            Assert.IsType<ArgumentNullException>(Assert.Single(errors));
             var row = Assert.Single(Rows(app).Rows.Cast<DataRow>());
             Assert.DoesNotContain(row.ItemArray, v => v.ToString().Contains(Card) || v.ToString().Contains(Visa));
             Assert.Equal(Visa, fixture.DecryptCard(row["Request"].ToString().Split('"')[3]));
