@@ -72,7 +72,8 @@ public class CoreModelsTests
         const string at = "{\"timestamp\":\"2024-03-05 17:00:00 -06:00\"}";
         Assert.Equal("2024-03-05 17:00:00 -06:00", JsonConvert.DeserializeObject<RequestSettlement>(at).TimeStamp);
         Assert.Equal("2024-03-05 17:00:00 -06:00", JsonConvert.DeserializeObject<RequestAuthorization>(at).TimeStamp);
-        Assert.Equal("17:00:00 -06:00", JsonConvert.DeserializeObject<RequestAccountEvent>("{\"timestamp\":\"17:00:00 -06:00\"}").timestamp);
+        var accountEvent = JsonConvert.DeserializeObject<RequestAccountEvent>("{\"timestamp\":\"17:00:00 -06:00\",\"protected_pan_four\":\"0545\"}");
+        Assert.Equal(("17:00:00 -06:00", "0545"), (accountEvent.timestamp, accountEvent.protected_pan_four));
         Assert.Contains("\"expirationDateTime\":", JsonConvert.SerializeObject(new RequestExpireHold { HoldId = 5 }));
         Assert.Contains("\"recipient_address\":\"Calle 5\"", JsonConvert.SerializeObject(new SenderCustomerRefGDRequest { RecipientAddress = "Calle 5" }));
         var steps = JsonConvert.DeserializeObject<RetailerDetailsResponse>("{\"RetailerSteps\":[{\"Index\":1,\"Description\":\"Paga en caja\"}],\"RetailerDescriptions\":[{\"Description\":\"Abierto 24 h\"}]}");

@@ -120,7 +120,7 @@ namespace Lorrira.Core.Models.Remittances.Galileo.Events
         /// Only populated when card activation events happen. Thus account_id and card_id are populated and need to be compared to a previous account event to determine if things have changed.
         /// </summary>
         [DataMember(Name = "protected_pan_four")]
-        public int? protected_pan_four { get; set; }
+        public string protected_pan_four { get; set; }
 
         /// <summary>
         /// Description: Textual description answering why, for example the "Bob and Alice Credit Union Account has been flagged for FRAUD.".
