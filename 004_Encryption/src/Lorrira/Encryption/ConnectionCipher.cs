@@ -83,7 +83,10 @@ namespace Lorrira.Encryption {
 							using (CryptoStream cs = new CryptoStream(ms, decryptor, CryptoStreamMode.Read)) {
 								ret = new byte[bytesToBeDecrypted.Length];
 
-								decryptedCount = cs.Read(ret, 0, ret.Length);
+								// A read may return part of the text, so it is read until the stream ends.
+								int read;
+								while ((read = cs.Read(ret, decryptedCount, ret.Length - decryptedCount)) > 0)
+									decryptedCount += read;
 							}
 						}
 					}
