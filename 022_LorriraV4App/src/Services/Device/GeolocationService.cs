@@ -10,8 +10,17 @@ namespace Lorrira.V4.App.Services.Device
     {
         public async Task<GeolocationPoint> GetGeolocationPointAsync()
         {
-            var location = await Xamarin.Essentials.Geolocation.GetLocationAsync(new GeolocationRequest(GeolocationAccuracy.Medium));
-            return location == null ? null : new GeolocationPoint { Latitude = location.Latitude, Longitude = location.Longitude };
+            try
+            {
+                var location = await Xamarin.Essentials.Geolocation.GetLocationAsync(new GeolocationRequest(GeolocationAccuracy.Medium));
+                return location == null ? null : new GeolocationPoint { Latitude = location.Latitude, Longitude = location.Longitude };
+            }
+            catch (FeatureNotEnabledException)
+            {
+                // The phone's location is switched off: no point, as when no fix is found, so the
+                // screen shows its "location not found" alert and lets the user try again.
+                return null;
+            }
         }
 
         public async Task<bool> ValidAllGeolocationPermissionAsync()
