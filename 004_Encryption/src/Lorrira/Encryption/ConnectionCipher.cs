@@ -83,10 +83,8 @@ namespace Lorrira.Encryption {
 							using (CryptoStream cs = new CryptoStream(ms, decryptor, CryptoStreamMode.Read)) {
 								ret = new byte[bytesToBeDecrypted.Length];
 
-								// A read may return part of the text, so it is read until the stream ends.
-								int read;
-								while ((read = cs.Read(ret, decryptedCount, ret.Length - decryptedCount)) > 0)
-									decryptedCount += read;
+								// One read may return part of the text, so it is read until the stream ends.
+								decryptedCount = cs.ReadAtLeast(ret, ret.Length, throwOnEndOfStream: false);
 							}
 						}
 					}
