@@ -104,7 +104,7 @@ namespace Lorrira.V4.RestServices
                             // Headers go on DefaultRequestHeaders. Add throws for content headers
                             // such as Content-Type, and the outer catch then swallows it.
                             client.DefaultRequestHeaders.Add(e.Name, e.Value);
-                            GuardaLog(TypeLog.Debug, e.Name + ":" + (e.Name == "Authorization" ? string.Empty : e.Value));
+                            GuardaLog(TypeLog.Debug, HeaderForLog(e));
                         });
                     }
                     var request = JsonConvert.SerializeObject(modelRequest);
@@ -284,7 +284,7 @@ namespace Lorrira.V4.RestServices
                         headers.ForEach(e =>
                         {
                             client.DefaultRequestHeaders.Add(e.Name, e.Value);
-                            GuardaLog(TypeLog.Debug, e.Name + ":" + (e.Name == "Authorization" ? string.Empty : e.Value));
+                            GuardaLog(TypeLog.Debug, HeaderForLog(e));
                         });
                     }
 
@@ -373,7 +373,7 @@ namespace Lorrira.V4.RestServices
                         headers.ForEach(e =>
                         {
                             client.DefaultRequestHeaders.Add(e.Name, e.Value);
-                            GuardaLog(TypeLog.Debug, e.Name + ":" + (e.Name == "Authorization" ? string.Empty : e.Value));
+                            GuardaLog(TypeLog.Debug, HeaderForLog(e));
                         });
                     }
                     var request = JsonConvert.SerializeObject(modelRequest);
@@ -482,7 +482,7 @@ namespace Lorrira.V4.RestServices
                         headers.ForEach(e =>
                         {
                             client.DefaultRequestHeaders.Add(e.Name, e.Value);
-                            GuardaLog(TypeLog.Debug, e.Name + ":" + (e.Name == "Authorization" ? string.Empty : e.Value));
+                            GuardaLog(TypeLog.Debug, HeaderForLog(e));
                         });
                     }
 
@@ -537,7 +537,8 @@ namespace Lorrira.V4.RestServices
             // Values of password and secret fields are logged blank, as ValidateJson does for JSON.
             foreach (var item in model)
             {
-                bool secret = item.Key.ToLower().Contains("password") || item.Key.ToLower().Contains("secret");
+                string key = item.Key.ToLower();
+                bool secret = key.Contains("password") || key.Contains("secret");
                 GuardaLog(TypeLog.Debug, "    - Parameter:" + item.Key + " Value:" + (secret ? string.Empty : item.Value));
             }
             try
@@ -554,7 +555,7 @@ namespace Lorrira.V4.RestServices
                         GuardaLog(TypeLog.Debug, string.Format("Headers:{0}", responseModel));
                         headers.ForEach(e =>
                         {
-                            GuardaLog(TypeLog.Debug, e.Name + ":" + (e.Name == "Authorization" ? string.Empty : e.Value));
+                            GuardaLog(TypeLog.Debug, HeaderForLog(e));
                             client.DefaultRequestHeaders.Add(e.Name, e.Value);
                         });
                     }
@@ -598,7 +599,7 @@ namespace Lorrira.V4.RestServices
                         GuardaLog(TypeLog.Debug, string.Format("Headers:{0}", responseModel));
                         headers.ForEach(e =>
                         {
-                            GuardaLog(TypeLog.Debug, e.Name + ":" + (e.Name == "Authorization" ? string.Empty : e.Value));
+                            GuardaLog(TypeLog.Debug, HeaderForLog(e));
                             client.DefaultRequestHeaders.Add(e.Name, e.Value);
                         });
                     }
@@ -709,6 +710,14 @@ namespace Lorrira.V4.RestServices
         }
 
         /// <summary>
+        /// The header as logged: the Authorization value, which carries the token, is left blank.
+        /// </summary>
+        private static string HeaderForLog(HeaderValue header)
+        {
+            return header.Name + ":" + (header.Name == "Authorization" ? string.Empty : header.Value);
+        }
+
+        /// <summary>
         /// Returns a copy of the JSON with top-level "passwordHash" and "Password" values blanked,
         /// for logging only. Nested objects keep their values.
         /// </summary>
@@ -814,7 +823,7 @@ namespace Lorrira.V4.RestServices
                         headers.ForEach(e =>
                         {
                             client.DefaultRequestHeaders.Add(e.Name, e.Value);
-                            GuardaLog(TypeLog.Debug, e.Name + ":" + (e.Name == "Authorization" ? string.Empty : e.Value));
+                            GuardaLog(TypeLog.Debug, HeaderForLog(e));
                         });
                     }
 
